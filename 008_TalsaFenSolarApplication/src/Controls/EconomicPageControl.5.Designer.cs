@@ -1,0 +1,534 @@
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Localization;
+using DevExpress.XtraTab;
+using DevExpress.XtraEditors.DXErrorProvider;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.BandedGrid;
+using DevExpress.XtraGrid.Views.BandedGrid.ViewInfo;
+
+namespace TalsaFen.SolarApplication.Controls
+{
+	public partial class EconomicPageControl : System.Windows.Forms.UserControl
+	{
+		private void InitializeComponentPart5() {
+			this.groupControlSalesRate.Controls.Add(this.spinEditEnergyIncreaseBT);
+			this.groupControlSalesRate.Location = new System.Drawing.Point(17, 13);
+			this.groupControlSalesRate.Name = "groupControlSalesRate";
+			this.groupControlSalesRate.Size = new System.Drawing.Size(803, 279);
+			this.groupControlSalesRate.TabIndex = 91;
+			this.groupControlSalesRate.Text = "Tariffe di vendita";
+			this.hyperLinkEditGME.EditValue = "www.mercatoelettrico.org";
+			this.hyperLinkEditGME.Location = new System.Drawing.Point(430, 188);
+			this.hyperLinkEditGME.Margin = new System.Windows.Forms.Padding(4);
+			this.hyperLinkEditGME.Name = "hyperLinkEditGME";
+			this.hyperLinkEditGME.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.hyperLinkEditGME.Properties.Appearance.Options.UseBackColor = true;
+			this.hyperLinkEditGME.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.hyperLinkEditGME.Size = new System.Drawing.Size(231, 18);
+			this.hyperLinkEditGME.TabIndex = 122;
+			this.hyperLinkEditGME.TabStop = false;
+			this.labelControl19.Location = new System.Drawing.Point(12, 67);
+			this.labelControl19.Name = "labelControl19";
+			this.labelControl19.Size = new System.Drawing.Size(143, 13);
+			this.labelControl19.TabIndex = 120;
+			this.labelControl19.Text = "Tabella prezzi minimi garantiti:";
+			this.labelControl18.Location = new System.Drawing.Point(12, 37);
+			this.labelControl18.Name = "labelControl18";
+			this.labelControl18.Size = new System.Drawing.Size(74, 13);
+			this.labelControl18.TabIndex = 119;
+			this.labelControl18.Text = "Opzione prezzo";
+			this.radioGroupOptionRate.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+				| System.Windows.Forms.AnchorStyles.Right)));
+			this.radioGroupOptionRate.Location = new System.Drawing.Point(260, 31);
+			this.radioGroupOptionRate.Name = "radioGroupOptionRate";
+			this.radioGroupOptionRate.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.radioGroupOptionRate.Properties.Appearance.Options.UseBackColor = true;
+			this.radioGroupOptionRate.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.radioGroupOptionRate.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Minimo garantito"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Zonale orario")});
+			this.radioGroupOptionRate.Size = new System.Drawing.Size(532, 28);
+			this.radioGroupOptionRate.TabIndex = 0;
+			this.radioGroupOptionRate.SelectedIndexChanged += new System.EventHandler(this.radioGroupOptionRate_SelectedIndexChanged);
+			this.labelControl10.Location = new System.Drawing.Point(11, 252);
+			this.labelControl10.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControl10.Name = "labelControl10";
+			this.labelControl10.Size = new System.Drawing.Size(168, 13);
+			this.labelControl10.TabIndex = 118;
+			this.labelControl10.Text = "Maggiorazione energia immessa MT";
+			this.gridControlSalesRate.EmbeddedNavigator.Margin = new System.Windows.Forms.Padding(4);
+			this.gridControlSalesRate.Location = new System.Drawing.Point(12, 90);
+			this.gridControlSalesRate.MainView = this.gridViewSalesRate;
+			this.gridControlSalesRate.Margin = new System.Windows.Forms.Padding(4);
+			this.gridControlSalesRate.Name = "gridControlSalesRate";
+			this.gridControlSalesRate.Size = new System.Drawing.Size(780, 91);
+			this.gridControlSalesRate.TabIndex = 9;
+			this.gridControlSalesRate.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridViewSalesRate,
+            this.advBandedGridView2});
+			this.gridViewSalesRate.GridControl = this.gridControlSalesRate;
+			this.gridViewSalesRate.Name = "gridViewSalesRate";
+			this.gridViewSalesRate.OptionsCustomization.AllowColumnMoving = false;
+			this.gridViewSalesRate.OptionsCustomization.AllowFilter = false;
+			this.gridViewSalesRate.OptionsCustomization.AllowGroup = false;
+			this.gridViewSalesRate.OptionsCustomization.AllowSort = false;
+			this.gridViewSalesRate.OptionsFilter.AllowColumnMRUFilterList = false;
+			this.gridViewSalesRate.OptionsFilter.AllowFilterEditor = false;
+			this.gridViewSalesRate.OptionsFilter.AllowMRUFilterList = false;
+			this.gridViewSalesRate.OptionsMenu.EnableColumnMenu = false;
+			this.gridViewSalesRate.OptionsMenu.EnableFooterMenu = false;
+			this.gridViewSalesRate.OptionsMenu.EnableGroupPanelMenu = false;
+			this.gridViewSalesRate.OptionsMenu.ShowGroupSortSummaryItems = false;
+			this.gridViewSalesRate.OptionsSelection.EnableAppearanceFocusedCell = false;
+			this.gridViewSalesRate.OptionsSelection.EnableAppearanceFocusedRow = false;
+			this.gridViewSalesRate.OptionsSelection.EnableAppearanceHideSelection = false;
+			this.gridViewSalesRate.OptionsSelection.UseIndicatorForSelection = false;
+			this.gridViewSalesRate.OptionsView.ShowDetailButtons = false;
+			this.gridViewSalesRate.OptionsView.ShowGroupPanel = false;
+			this.gridViewSalesRate.OptionsView.ShowIndicator = false;
+			this.advBandedGridView2.Bands.AddRange(new DevExpress.XtraGrid.Views.BandedGrid.GridBand[] {
+            this.gridBand2});
+			this.advBandedGridView2.GridControl = this.gridControlSalesRate;
+			this.advBandedGridView2.Name = "advBandedGridView2";
+			this.gridBand2.Caption = "gridBand1";
+			this.gridBand2.MinWidth = 20;
+			this.gridBand2.Name = "gridBand2";
+			this.spinEditEnergyIncreaseMT.EditValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.spinEditEnergyIncreaseMT.Location = new System.Drawing.Point(260, 249);
+			this.spinEditEnergyIncreaseMT.Margin = new System.Windows.Forms.Padding(4);
+			this.spinEditEnergyIncreaseMT.Name = "spinEditEnergyIncreaseMT";
+			this.spinEditEnergyIncreaseMT.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.spinEditEnergyIncreaseMT.Properties.Appearance.Options.UseForeColor = true;
+			this.spinEditEnergyIncreaseMT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+			this.spinEditEnergyIncreaseMT.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.spinEditEnergyIncreaseMT.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.spinEditEnergyIncreaseMT.Properties.Mask.EditMask = "P";
+			this.spinEditEnergyIncreaseMT.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.spinEditEnergyIncreaseMT.Properties.MaxValue = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+			this.spinEditEnergyIncreaseMT.Size = new System.Drawing.Size(115, 20);
+			this.spinEditEnergyIncreaseMT.TabIndex = 117;
+			this.textEditZonalPrice.Location = new System.Drawing.Point(260, 189);
+			this.textEditZonalPrice.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditZonalPrice.Name = "textEditZonalPrice";
+			this.textEditZonalPrice.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditZonalPrice.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditZonalPrice.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditZonalPrice.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditZonalPrice.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditZonalPrice.Properties.Mask.EditMask = "########0.0## €/kWh";
+			this.textEditZonalPrice.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditZonalPrice.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditZonalPrice.Size = new System.Drawing.Size(115, 20);
+			this.textEditZonalPrice.TabIndex = 87;
+			this.labelControl11.Location = new System.Drawing.Point(12, 222);
+			this.labelControl11.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControl11.Name = "labelControl11";
+			this.labelControl11.Size = new System.Drawing.Size(166, 13);
+			this.labelControl11.TabIndex = 116;
+			this.labelControl11.Text = "Maggiorazione energia immessa BT";
+			this.labelControl6.Location = new System.Drawing.Point(12, 192);
+			this.labelControl6.Name = "labelControl6";
+			this.labelControl6.Size = new System.Drawing.Size(97, 13);
+			this.labelControl6.TabIndex = 90;
+			this.labelControl6.Text = "Prezzo zonale orario";
+			this.spinEditEnergyIncreaseBT.EditValue = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
+			this.spinEditEnergyIncreaseBT.Location = new System.Drawing.Point(260, 219);
+			this.spinEditEnergyIncreaseBT.Margin = new System.Windows.Forms.Padding(4);
+			this.spinEditEnergyIncreaseBT.Name = "spinEditEnergyIncreaseBT";
+			this.spinEditEnergyIncreaseBT.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.spinEditEnergyIncreaseBT.Properties.Appearance.Options.UseForeColor = true;
+			this.spinEditEnergyIncreaseBT.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+			this.spinEditEnergyIncreaseBT.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.spinEditEnergyIncreaseBT.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.spinEditEnergyIncreaseBT.Properties.Mask.EditMask = "P";
+			this.spinEditEnergyIncreaseBT.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.spinEditEnergyIncreaseBT.Properties.MaxValue = new decimal(new int[] {
+            100,
+            0,
+            0,
+            0});
+			this.spinEditEnergyIncreaseBT.Size = new System.Drawing.Size(115, 20);
+			this.spinEditEnergyIncreaseBT.TabIndex = 115;
+			this.xtraTabPageTax.AutoScroll = true;
+			this.xtraTabPageTax.Controls.Add(this.groupControlTax);
+			this.xtraTabPageTax.Controls.Add(this.groupControlTaxRate);
+			this.xtraTabPageTax.Controls.Add(this.groupControlTaxSubject);
+			this.xtraTabPageTax.Margin = new System.Windows.Forms.Padding(4);
+			this.xtraTabPageTax.Name = "xtraTabPageTax";
+			this.xtraTabPageTax.Size = new System.Drawing.Size(1416, 780);
+			this.xtraTabPageTax.Text = "Imposte";
+			this.groupControlTax.Controls.Add(this.labelControl21);
+			this.groupControlTax.Controls.Add(this.comboBoxEditOnIncentive);
+			this.groupControlTax.Controls.Add(this.labelControlTypeTax);
+			this.groupControlTax.Controls.Add(this.checkEditTaxSeparateSite);
+			this.groupControlTax.Controls.Add(this.comboBoxEditTypeTax);
+			this.groupControlTax.Controls.Add(this.checkEditOnSale);
+			this.groupControlTax.Controls.Add(this.checkEditIrapSubject);
+			this.groupControlTax.Controls.Add(this.checkEditDepreciationCheck);
+			this.groupControlTax.Controls.Add(this.textEditDepreciationSys);
+			this.groupControlTax.Location = new System.Drawing.Point(17, 507);
+			this.groupControlTax.Name = "groupControlTax";
+			this.groupControlTax.Size = new System.Drawing.Size(623, 187);
+			this.groupControlTax.TabIndex = 134;
+			this.groupControlTax.Text = "Imposte ed ammortamento";
+			this.labelControl21.Location = new System.Drawing.Point(12, 67);
+			this.labelControl21.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControl21.Name = "labelControl21";
+			this.labelControl21.Size = new System.Drawing.Size(148, 13);
+			this.labelControl21.TabIndex = 135;
+			this.labelControl21.Text = "Imposta su tariffa incentivante";
+			this.comboBoxEditOnIncentive.Location = new System.Drawing.Point(291, 64);
+			this.comboBoxEditOnIncentive.Margin = new System.Windows.Forms.Padding(4);
+			this.comboBoxEditOnIncentive.Name = "comboBoxEditOnIncentive";
+			this.comboBoxEditOnIncentive.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.comboBoxEditOnIncentive.Properties.Appearance.Options.UseForeColor = true;
+			this.comboBoxEditOnIncentive.Properties.Appearance.Options.UseTextOptions = true;
+			this.comboBoxEditOnIncentive.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.comboBoxEditOnIncentive.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			this.comboBoxEditOnIncentive.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			this.comboBoxEditOnIncentive.Size = new System.Drawing.Size(315, 20);
+			this.comboBoxEditOnIncentive.TabIndex = 134;
+			this.comboBoxEditOnIncentive.SelectedIndexChanged += new System.EventHandler(this.comboBoxEditOnIncentive_SelectedIndexChanged);
+			this.comboBoxEditOnIncentive.Validated += new System.EventHandler(this.text_Validated);
+			this.labelControlTypeTax.Location = new System.Drawing.Point(12, 37);
+			this.labelControlTypeTax.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControlTypeTax.Name = "labelControlTypeTax";
+			this.labelControlTypeTax.Size = new System.Drawing.Size(60, 13);
+			this.labelControlTypeTax.TabIndex = 128;
+			this.labelControlTypeTax.Text = "Tipo imposta";
+			this.checkEditTaxSeparateSite.Location = new System.Drawing.Point(10, 152);
+			this.checkEditTaxSeparateSite.Margin = new System.Windows.Forms.Padding(4);
+			this.checkEditTaxSeparateSite.Name = "checkEditTaxSeparateSite";
+			this.checkEditTaxSeparateSite.Properties.Caption = "Impianto realizzato su area separata";
+			this.checkEditTaxSeparateSite.Size = new System.Drawing.Size(279, 19);
+			this.checkEditTaxSeparateSite.TabIndex = 133;
+			this.checkEditTaxSeparateSite.CheckedChanged += new System.EventHandler(this.checkEditTaxSeparateSite_CheckedChanged);
+			this.checkEditTaxSeparateSite.Validated += new System.EventHandler(this.text_Validated);
+			this.comboBoxEditTypeTax.Location = new System.Drawing.Point(291, 34);
+			this.comboBoxEditTypeTax.Margin = new System.Windows.Forms.Padding(4);
+			this.comboBoxEditTypeTax.Name = "comboBoxEditTypeTax";
+			this.comboBoxEditTypeTax.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.comboBoxEditTypeTax.Properties.Appearance.Options.UseForeColor = true;
+			this.comboBoxEditTypeTax.Properties.Appearance.Options.UseTextOptions = true;
+			this.comboBoxEditTypeTax.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.comboBoxEditTypeTax.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			this.comboBoxEditTypeTax.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+			this.comboBoxEditTypeTax.Size = new System.Drawing.Size(166, 20);
+			this.comboBoxEditTypeTax.TabIndex = 129;
+			this.comboBoxEditTypeTax.SelectedIndexChanged += new System.EventHandler(this.comboBoxEditTypeTax_SelectedIndexChanged);
+			this.comboBoxEditTypeTax.Validated += new System.EventHandler(this.text_Validated);
+			this.checkEditOnSale.Location = new System.Drawing.Point(10, 94);
+			this.checkEditOnSale.Margin = new System.Windows.Forms.Padding(4);
+			this.checkEditOnSale.Name = "checkEditOnSale";
+			this.checkEditOnSale.Properties.Caption = "Imposta su vendita energia";
+			this.checkEditOnSale.Size = new System.Drawing.Size(279, 19);
+			this.checkEditOnSale.TabIndex = 132;
+			this.checkEditOnSale.Validated += new System.EventHandler(this.text_Validated);
+			this.checkEditIrapSubject.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
+			this.checkEditIrapSubject.Location = new System.Drawing.Point(289, 94);
+			this.checkEditIrapSubject.Margin = new System.Windows.Forms.Padding(4);
+			this.checkEditIrapSubject.Name = "checkEditIrapSubject";
+			this.checkEditIrapSubject.Properties.Caption = "Soggetto IRAP";
+			this.checkEditIrapSubject.Size = new System.Drawing.Size(217, 19);
+			this.checkEditIrapSubject.TabIndex = 130;
+			this.checkEditIrapSubject.Validated += new System.EventHandler(this.text_Validated);
+			this.checkEditDepreciationCheck.AllowHtmlTextInToolTip = DevExpress.Utils.DefaultBoolean.True;
+			this.checkEditDepreciationCheck.Location = new System.Drawing.Point(10, 123);
+			this.checkEditDepreciationCheck.Margin = new System.Windows.Forms.Padding(4);
+			this.checkEditDepreciationCheck.Name = "checkEditDepreciationCheck";
+			this.checkEditDepreciationCheck.Properties.Caption = "Ammortamento impianto";
+			this.checkEditDepreciationCheck.Size = new System.Drawing.Size(217, 19);
+			this.checkEditDepreciationCheck.TabIndex = 124;
+			this.checkEditDepreciationCheck.Validated += new System.EventHandler(this.text_Validated);
+			this.textEditDepreciationSys.AllowDrop = true;
+			this.textEditDepreciationSys.EnterMoveNextControl = true;
+			this.textEditDepreciationSys.Location = new System.Drawing.Point(291, 123);
+			this.textEditDepreciationSys.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditDepreciationSys.Name = "textEditDepreciationSys";
+			this.textEditDepreciationSys.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditDepreciationSys.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditDepreciationSys.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditDepreciationSys.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditDepreciationSys.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditDepreciationSys.Properties.Mask.EditMask = "P2";
+			this.textEditDepreciationSys.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditDepreciationSys.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditDepreciationSys.Size = new System.Drawing.Size(84, 20);
+			this.textEditDepreciationSys.TabIndex = 114;
+			this.textEditDepreciationSys.Validated += new System.EventHandler(this.text_Validated);
+			this.groupControlTaxRate.Controls.Add(this.textEditIRPEF);
+			this.groupControlTaxRate.Controls.Add(this.labelControlIRPEF);
+			this.groupControlTaxRate.Controls.Add(this.textEditIRES);
+			this.groupControlTaxRate.Controls.Add(this.labelControlDepreciation);
+			this.groupControlTaxRate.Controls.Add(this.textEditDepreciation);
+			this.groupControlTaxRate.Controls.Add(this.labelControlIRES);
+			this.groupControlTaxRate.Controls.Add(this.textEditIRAP);
+			this.groupControlTaxRate.Controls.Add(this.labelControlIRAP);
+			this.groupControlTaxRate.Location = new System.Drawing.Point(17, 405);
+			this.groupControlTaxRate.Name = "groupControlTaxRate";
+			this.groupControlTaxRate.Size = new System.Drawing.Size(623, 96);
+			this.groupControlTaxRate.TabIndex = 127;
+			this.groupControlTaxRate.Text = "Aliquote";
+			this.textEditIRPEF.EnterMoveNextControl = true;
+			this.textEditIRPEF.Location = new System.Drawing.Point(60, 34);
+			this.textEditIRPEF.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditIRPEF.Name = "textEditIRPEF";
+			this.textEditIRPEF.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditIRPEF.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditIRPEF.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditIRPEF.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditIRPEF.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditIRPEF.Properties.Mask.EditMask = "P2";
+			this.textEditIRPEF.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditIRPEF.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditIRPEF.Size = new System.Drawing.Size(84, 20);
+			this.textEditIRPEF.TabIndex = 116;
+			this.textEditIRPEF.Validated += new System.EventHandler(this.text_Validated);
+			this.labelControlIRPEF.Location = new System.Drawing.Point(12, 37);
+			this.labelControlIRPEF.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControlIRPEF.Name = "labelControlIRPEF";
+			this.labelControlIRPEF.Size = new System.Drawing.Size(29, 13);
+			this.labelControlIRPEF.TabIndex = 117;
+			this.labelControlIRPEF.Text = "IRPEF";
+			this.textEditIRES.EnterMoveNextControl = true;
+			this.textEditIRES.Location = new System.Drawing.Point(291, 34);
+			this.textEditIRES.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditIRES.Name = "textEditIRES";
+			this.textEditIRES.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditIRES.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditIRES.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditIRES.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditIRES.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditIRES.Properties.Mask.EditMask = "P2";
+			this.textEditIRES.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditIRES.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditIRES.Size = new System.Drawing.Size(84, 20);
+			this.textEditIRES.TabIndex = 118;
+			this.textEditIRES.Validated += new System.EventHandler(this.text_Validated);
+			this.labelControlDepreciation.Location = new System.Drawing.Point(12, 67);
+			this.labelControlDepreciation.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControlDepreciation.Name = "labelControlDepreciation";
+			this.labelControlDepreciation.Size = new System.Drawing.Size(106, 13);
+			this.labelControlDepreciation.TabIndex = 123;
+			this.labelControlDepreciation.Text = "Ammortamento annuo";
+			this.textEditDepreciation.EnterMoveNextControl = true;
+			this.textEditDepreciation.Location = new System.Drawing.Point(291, 64);
+			this.textEditDepreciation.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditDepreciation.Name = "textEditDepreciation";
+			this.textEditDepreciation.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditDepreciation.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditDepreciation.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditDepreciation.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditDepreciation.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditDepreciation.Properties.Mask.EditMask = "P2";
+			this.textEditDepreciation.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditDepreciation.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditDepreciation.Size = new System.Drawing.Size(84, 20);
+			this.textEditDepreciation.TabIndex = 122;
+			this.textEditDepreciation.Validated += new System.EventHandler(this.text_Validated);
+			this.labelControlIRES.Location = new System.Drawing.Point(249, 37);
+			this.labelControlIRES.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControlIRES.Name = "labelControlIRES";
+			this.labelControlIRES.Size = new System.Drawing.Size(23, 13);
+			this.labelControlIRES.TabIndex = 119;
+			this.labelControlIRES.Text = "IRES";
+			this.textEditIRAP.EnterMoveNextControl = true;
+			this.textEditIRAP.Location = new System.Drawing.Point(522, 34);
+			this.textEditIRAP.Margin = new System.Windows.Forms.Padding(4);
+			this.textEditIRAP.Name = "textEditIRAP";
+			this.textEditIRAP.Properties.Appearance.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+			this.textEditIRAP.Properties.Appearance.Options.UseForeColor = true;
+			this.textEditIRAP.Properties.Appearance.Options.UseTextOptions = true;
+			this.textEditIRAP.Properties.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+			this.textEditIRAP.Properties.EditFormat.FormatType = DevExpress.Utils.FormatType.Numeric;
+			this.textEditIRAP.Properties.Mask.EditMask = "P2";
+			this.textEditIRAP.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.textEditIRAP.Properties.Mask.UseMaskAsDisplayFormat = true;
+			this.textEditIRAP.Size = new System.Drawing.Size(84, 20);
+			this.textEditIRAP.TabIndex = 120;
+			this.textEditIRAP.Validated += new System.EventHandler(this.text_Validated);
+			this.labelControlIRAP.Location = new System.Drawing.Point(480, 37);
+			this.labelControlIRAP.Margin = new System.Windows.Forms.Padding(4);
+			this.labelControlIRAP.Name = "labelControlIRAP";
+			this.labelControlIRAP.Size = new System.Drawing.Size(24, 13);
+			this.labelControlIRAP.TabIndex = 121;
+			this.labelControlIRAP.Text = "IRAP";
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit7);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit6);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit5);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit4);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit3);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit2);
+			this.groupControlTaxSubject.Controls.Add(this.memoEdit1);
+			this.groupControlTaxSubject.Controls.Add(this.radioGroupTaxSubject);
+			this.groupControlTaxSubject.Location = new System.Drawing.Point(17, 13);
+			this.groupControlTaxSubject.Name = "groupControlTaxSubject";
+			this.groupControlTaxSubject.Size = new System.Drawing.Size(623, 386);
+			this.groupControlTaxSubject.TabIndex = 125;
+			this.groupControlTaxSubject.Text = "Soggetto responsabile (Circ. 46/E Agenzia delle Entrate)";
+			this.memoEdit7.EditValue = "Soggetto definito dall\'utente";
+			this.memoEdit7.Location = new System.Drawing.Point(67, 339);
+			this.memoEdit7.Name = "memoEdit7";
+			this.memoEdit7.Properties.AllowFocused = false;
+			this.memoEdit7.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit7.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit7.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit7.Properties.ReadOnly = true;
+			this.memoEdit7.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit7.Size = new System.Drawing.Size(540, 38);
+			this.memoEdit7.TabIndex = 8;
+			this.memoEdit6.EditValue = "Persona fisica esercente attività di lavoro autonomo, o associazione professional" +
+"e, che utilizza l’impianto nell’ambito della propria attività e vende l’energ" +
+"ia prodotta in eccesso";
+			this.memoEdit6.Location = new System.Drawing.Point(65, 284);
+			this.memoEdit6.Name = "memoEdit6";
+			this.memoEdit6.Properties.AllowFocused = false;
+			this.memoEdit6.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit6.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit6.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit6.Properties.ReadOnly = true;
+			this.memoEdit6.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit6.Size = new System.Drawing.Size(542, 49);
+			this.memoEdit6.TabIndex = 7;
+			this.memoEdit5.EditValue = "Persona fisica che svolge un’attività di lavoro autonomo ed utilizza l’impianto per" +
+" produrre energia da destinare promiscuamente all’uso personale ed all’esercizio" +
+" della propria attività";
+			this.memoEdit5.Location = new System.Drawing.Point(65, 233);
+			this.memoEdit5.Name = "memoEdit5";
+			this.memoEdit5.Properties.AllowFocused = false;
+			this.memoEdit5.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit5.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit5.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit5.Properties.ReadOnly = true;
+			this.memoEdit5.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit5.Size = new System.Drawing.Size(542, 45);
+			this.memoEdit5.TabIndex = 6;
+			this.memoEdit4.EditValue = "Persona fisica esercente attività di lavoro autonomo, o associazione professional" +
+"e, che utilizza l’impianto esclusivamente per le esigenze di detta attività";
+			this.memoEdit4.Location = new System.Drawing.Point(65, 184);
+			this.memoEdit4.Name = "memoEdit4";
+			this.memoEdit4.Properties.AllowFocused = false;
+			this.memoEdit4.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit4.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit4.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit4.Properties.ReadOnly = true;
+			this.memoEdit4.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit4.Size = new System.Drawing.Size(542, 40);
+			this.memoEdit4.TabIndex = 5;
+			this.memoEdit3.EditValue = "Persona fisica o giuridica che realizza un impianto fotovoltaico nell’ambito di u" +
+"n’attività commerciale";
+			this.memoEdit3.Location = new System.Drawing.Point(65, 133);
+			this.memoEdit3.Name = "memoEdit3";
+			this.memoEdit3.Properties.AllowFocused = false;
+			this.memoEdit3.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit3.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit3.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit3.Properties.ReadOnly = true;
+			this.memoEdit3.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit3.Size = new System.Drawing.Size(542, 40);
+			this.memoEdit3.TabIndex = 4;
+			this.memoEdit2.EditValue = "Persona fisica o ente non commerciale che, al di fuori dell’esercizio di attività" +
+" di impresa, produce energia fotovoltaica in eccedenza rispetto ai consumi privat" +
+"i";
+			this.memoEdit2.Location = new System.Drawing.Point(65, 82);
+			this.memoEdit2.Name = "memoEdit2";
+			this.memoEdit2.Properties.AllowFocused = false;
+			this.memoEdit2.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit2.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit2.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit2.Properties.ReadOnly = true;
+			this.memoEdit2.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit2.Size = new System.Drawing.Size(542, 40);
+			this.memoEdit2.TabIndex = 3;
+			this.memoEdit1.EditValue = "Persona fisica o ente non commerciale che, al di fuori dell’esercizio di attività" +
+" di impresa, utilizza un impianto fotovoltaico a soli fini privati";
+			this.memoEdit1.Location = new System.Drawing.Point(65, 32);
+			this.memoEdit1.Name = "memoEdit1";
+			this.memoEdit1.Properties.AllowFocused = false;
+			this.memoEdit1.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.memoEdit1.Properties.Appearance.Options.UseBackColor = true;
+			this.memoEdit1.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.memoEdit1.Properties.ReadOnly = true;
+			this.memoEdit1.Properties.ScrollBars = System.Windows.Forms.ScrollBars.None;
+			this.memoEdit1.Size = new System.Drawing.Size(542, 40);
+			this.memoEdit1.TabIndex = 2;
+			this.radioGroupTaxSubject.Location = new System.Drawing.Point(8, 13);
+			this.radioGroupTaxSubject.Name = "radioGroupTaxSubject";
+			this.radioGroupTaxSubject.Properties.Appearance.BackColor = System.Drawing.Color.Transparent;
+			this.radioGroupTaxSubject.Properties.Appearance.Options.UseBackColor = true;
+			this.radioGroupTaxSubject.Properties.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+			this.radioGroupTaxSubject.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[] {
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.1", "9.1"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.2", "9.2"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.3", "9.3"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.4", "9.4"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.5", "9.5"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("9.6", "9.6"),
+            new DevExpress.XtraEditors.Controls.RadioGroupItem("  ", "  ")});
+			this.radioGroupTaxSubject.Properties.Tag = "<Null>";
+			this.radioGroupTaxSubject.Size = new System.Drawing.Size(53, 368);
+			this.radioGroupTaxSubject.TabIndex = 1;
+			this.radioGroupTaxSubject.SelectedIndexChanged += new System.EventHandler(this.radioGroupTaxSubject_SelectedIndexChanged);
+			this.radioGroupTaxSubject.Validated += new System.EventHandler(this.text_Validated);
+			this.xtraTabPageTable.Margin = new System.Windows.Forms.Padding(4);
+			this.xtraTabPageTable.Name = "xtraTabPageTable";
+			this.xtraTabPageTable.Size = new System.Drawing.Size(1416, 780);
+			this.xtraTabPageTable.Text = "Tabella";
+			this.xtraTabPageGraph.AutoScroll = true;
+			this.xtraTabPageGraph.Controls.Add(this.checkedListBoxCharts);
+			this.xtraTabPageGraph.Controls.Add(this.panelGraph);
+			this.xtraTabPageGraph.Name = "xtraTabPageGraph";
+			this.xtraTabPageGraph.Size = new System.Drawing.Size(1416, 780);
+			this.xtraTabPageGraph.Text = "Grafici";
+			this.checkedListBoxCharts.Appearance.BackColor = System.Drawing.Color.White;
+			this.checkedListBoxCharts.Appearance.Options.UseBackColor = true;
+			this.checkedListBoxCharts.Location = new System.Drawing.Point(17, 13);
+			this.checkedListBoxCharts.Name = "checkedListBoxCharts";
+			this.checkedListBoxCharts.Size = new System.Drawing.Size(281, 444);
+			this.checkedListBoxCharts.TabIndex = 1;
+			this.checkedListBoxCharts.ItemCheck += new DevExpress.XtraEditors.Controls.ItemCheckEventHandler(this.checkedListBoxCharts_ItemCheck);
+			this.panelGraph.Location = new System.Drawing.Point(304, 13);
+			this.panelGraph.Name = "panelGraph";
+			this.panelGraph.Size = new System.Drawing.Size(1020, 580);
+			this.panelGraph.TabIndex = 0;
+			this.ContractErrorProvider.ContainerControl = this;
+			this.BonusTypeErrorProvider.ContainerControl = this;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+			this.AutoScroll = true;
+			this.Controls.Add(this.xtraTabControlEconomicMain);
+			this.Enabled = false;
+			this.Margin = new System.Windows.Forms.Padding(4);
+			this.Name = "EconomicPageControl";
+			this.Size = new System.Drawing.Size(1519, 786);
+			((System.ComponentModel.ISupportInitialize)(this.groupControlRate)).EndInit();
+			this.groupControlRate.ResumeLayout(false);
+			this.groupControlRate.PerformLayout();
+
+		}
+	}
+}
