@@ -64,7 +64,7 @@ namespace TalsaFen.IO
             }
             catch (Exception)
             {
-                tmpDir = ".\\";
+                tmpDir = "." + Path.DirectorySeparatorChar;
             }
 
             int i = 0;
@@ -77,7 +77,7 @@ namespace TalsaFen.IO
             }
             while (Directory.Exists(ret));
 
-            ret += "\\";
+            ret += Path.DirectorySeparatorChar;
             Directory.CreateDirectory(ret);
             File.SetAttributes(ret, FileAttributes.Hidden);
             return ret;

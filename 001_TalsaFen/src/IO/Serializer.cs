@@ -64,5 +64,41 @@ namespace TalsaFen.IO
       return retVal;
     }
 
+    public static string SerializeToString(object obj)
+    {
+      string retval      = "";
+
+      try
+      {
+        XmlSerializer s  = new XmlSerializer(obj.GetType());
+        System.IO.StringWriter w = new System.IO.StringWriter();
+        s.Serialize(w, obj);
+        retval           = w.ToString();
+      }
+      catch(Exception)
+      {
+        retval           = "";
+      }
+
+      return retval;
+    }
+
+    public static object DeserializeFromString(string data, Type objType)
+    {
+      object retObj      = null;
+
+      try
+      {
+        XmlSerializer s  = new XmlSerializer(objType);
+        retObj           = s.Deserialize(new System.IO.StringReader(data));
+      }
+      catch(Exception)
+      {
+        retObj           = null;
+      }
+
+      return retObj;
+    }
+
   }
 }

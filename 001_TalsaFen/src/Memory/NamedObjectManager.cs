@@ -76,6 +76,36 @@ namespace TalsaFen.Memory
 			}
 			return ret;
 		}
+		public static bool SaveToStream(NamedObjectManager objManager,Stream Saver)
+		{
+			bool ret=false;
+			try
+			{
+				IFormatter formatter=new BinaryFormatter();
+				formatter.Serialize(Saver,objManager);
+				ret=true;
+			}
+			catch (SerializationException)
+			{                
+				ret=false;
+			}
+			return ret;
+		}
+		public static bool LoadFromStream(ref NamedObjectManager objManager,Stream Loader)
+		{
+			bool ret=false;
+			try
+			{
+				IFormatter formatter=new BinaryFormatter();
+				objManager=(NamedObjectManager)formatter.Deserialize(Loader);
+				ret=true;
+			}
+			catch (SerializationException)
+			{                
+				ret=false;
+			}
+			return ret;
+		}
 
         public int NObjects { get { return listObjects.Count; } }
 

@@ -8,7 +8,7 @@ namespace TalsaFen.MivaRia
     /// </summary>
     public class MaxFunction
     {
-        public event NotifyFunctionCallback OnFunction;
+        public event NotifyMathFunctionCallback OnFunction;
 
         double lEps = 0.00001;
 
@@ -36,23 +36,23 @@ namespace TalsaFen.MivaRia
             return bRes;
         }
 
-        void InitParams(double x0, double x1, int nstep, ref double[] x, ref double[] y, ref double lx)
+        void InitParams(double x0, double x1, int nstep, ref double[] x, ref double[] y, ref double lx, object data)
         {
             // Example: x0=0, x1=9, nstep=3 gives lx=3 and points 0, 3, 6.
             lx = (x1 - x0) / nstep;
             x[0] = x0;
             x[1] = x0 + lx;
             x[2] = x0 + 2 * lx;
-            y[0] = OnFunction(x[0]);
-            y[1] = OnFunction(x[1]);
-            y[2] = OnFunction(x[2]);
+            y[0] = OnFunction(x[0], data);
+            y[1] = OnFunction(x[1], data);
+            y[2] = OnFunction(x[2], data);
 
         }
         //
         // Summary: Поиск максимума унимодальной функции (высокая скорость поиска - может неправильно работать) :
         // Returns:
         //     аргумент, в котором найден максимум
-        public double Max(double x0, double x1, int nstep)
+        public double Max(double x0, double x1, int nstep, object data)
         {
             double dRes = 0.0;
             // Returns 0.0 without calling OnFunction when nstep < 3 or the range is empty or
@@ -63,7 +63,7 @@ namespace TalsaFen.MivaRia
                 double[] x = new double[3] {0,0,0};
                 double[] y = new double[3] {0,0,0};   
                 // инициализация точек
-                InitParams(x0, x1, nstep, ref x, ref y, ref lx);            
+                InitParams(x0, x1, nstep, ref x, ref y, ref lx, data);            
 
                 while (!EndLoop(x, y))
                 {
@@ -75,13 +75,13 @@ namespace TalsaFen.MivaRia
                         y[1] = y[2];
                         // The window may walk past x1, since x1 is not checked here.
                         x[2] += lx;
-                        y[2] = OnFunction(x[2]);
+                        y[2] = OnFunction(x[2], data);
                     }
                     else
                     {
                         // Re-gridding [x[0], x[2]] shrinks lx by a factor of nstep, e.g. from 3 to
                         // 2 when nstep=3.
-                        InitParams(x[0], x[2], nstep, ref x, ref y, ref lx);
+                        InitParams(x[0], x[2], nstep, ref x, ref y, ref lx, data);
                     }
                 }
                 dRes = x[1];

@@ -4,4 +4,5 @@ namespace TalsaFen.MivaRia
     /// Делегат для получения значений функции
     /// </summary>
     public delegate double NotifyFunctionCallback(double x);
+    public delegate double NotifyMathFunctionCallback(double x, object data);
 }

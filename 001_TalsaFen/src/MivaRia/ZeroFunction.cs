@@ -5,7 +5,7 @@ namespace TalsaFen.MivaRia
 {
   public class ZeroFunction
   {
-    public event NotifyFunctionCallback OnFunction;
+    public event NotifyMathFunctionCallback OnFunction;
     static private int MAXITERACTIONS = 100;
 
     private double lEps               = 0.0001;
@@ -21,15 +21,15 @@ namespace TalsaFen.MivaRia
       }
     }
 
-    public double Secant(double x0, double x1)
+    public double Secant(double x0, double x1, object data)
     {
       double xsucc                    = x0;
       int    step                     = 2;
-      while (Math.Abs(OnFunction(x1)) > Eps && 
+      while (Math.Abs(OnFunction(x1, data)) > Eps && 
              step <= MAXITERACTIONS)
       {
         xsucc                         = x1 - 
-          (OnFunction(x1) * (x1 - x0) / (OnFunction(x1) - OnFunction(x0)));
+          (OnFunction(x1, data) * (x1 - x0) / (OnFunction(x1, data) - OnFunction(x0, data)));
         x0                            = x1;
         x1                            = xsucc;
         step                          +=1;
@@ -37,7 +37,7 @@ namespace TalsaFen.MivaRia
       return xsucc;
     }
 
-    public double Newton(double x0)
+    public double Newton(double x0, object data)
     {
       Derivative deriv                = new Derivative();
       double stepEps;
@@ -47,19 +47,19 @@ namespace TalsaFen.MivaRia
       double xsucc                    = x0;
       int    step                     = 1;
 
-      while (Math.Abs(OnFunction(xsucc)) > Eps && 
+      while (Math.Abs(OnFunction(xsucc, data)) > Eps && 
              step <= MAXITERACTIONS)
       {
-        xsucc                        -= OnFunction(xsucc) / deriv.dFx(xsucc, 0.1, out stepEps);
+        xsucc                        -= OnFunction(xsucc, data) / deriv.dFx(xsucc, 0.1, data, out stepEps);
         step                         +=1;
       }
 
       return xsucc;
     }
 
-    private double F(double x)
+    private double F(double x, object data)
     {
-      return OnFunction(x);
+      return OnFunction(x, data);
     }
   }
 }

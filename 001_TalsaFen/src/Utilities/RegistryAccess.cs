@@ -12,7 +12,7 @@ namespace TalsaFen.Utilities
     /// </summary>
     public class RegistryAccess
     {
-        public enum HKey { Local, Users, Root, Current, Config };
+        public enum HKey { Local, Users, Root, Current, Config, LocalMachine = Local, CUSR = Current };
         private string ApplicationRegistryName;
         private RegistryKey regKey;
         public RegistryAccess(string AppReg, HKey keyType)

@@ -16,13 +16,6 @@ namespace TalsaFen.Utilities
         //========= CLASS =========
         //------------------------
         //========= CLASS =========
-        /// <summary>
-        /// delegate for Scan of db table cell
-        /// </summary>
-        /// <param name="reader"></param>
-        /// <param name="param"></param>
-        /// <returns></returns>
-        public delegate bool NotifyDBScanCallback(OleDbDataReader reader, Object param);
 
         protected OleDbConnection dbConn;
         private string dbPassword = "";

@@ -108,7 +108,7 @@ namespace TalsaFen.Utilities.Hasp
                         else
                         {
                             endTask = true;
-                            Application.Exit();
+                            System.Windows.Forms.Application.Exit();
                         }
                     }
                 }
@@ -116,7 +116,7 @@ namespace TalsaFen.Utilities.Hasp
             else
             {
                 endTask = true;
-                Application.Exit();
+                System.Windows.Forms.Application.Exit();
             }                
         }
 

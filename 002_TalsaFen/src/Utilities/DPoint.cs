@@ -1,0 +1,6 @@
+namespace TalsaFen.Utilities {
+    public struct DPoint {
+        public double X;
+        public double Y;
+    }
+}
