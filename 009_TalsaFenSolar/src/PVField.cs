@@ -31,7 +31,7 @@ namespace TalsaFen.Solar
             // The elements are created in the PVSystem and linked in order inverter <- panel <-
             // strings. Regen relies on this order, reading element 0 of each link.
             lInverter = sys.AddInverter(name, inverter);
-            lPanel = sys.AddPanelDC(null);
+            lPanel = sys.AddPanelDC((string)null);
             lPanel.LinkTo = lInverter;
             lStrings = (PVStringPool)sys.AddString(null, true);
             lStrings.LinkTo = lPanel;

@@ -613,7 +613,7 @@ namespace TalsaFen.Solar
 						int strCountToAdd = fieldSize.NStrings - strList.Count;
 						// A new PanelDC is created only when none exists; otherwise the last
 						// existing one receives the new strings.
-						PVPanelDC curPanelDC = (pvPanelDCList.Count == 0) ? sys.AddPanelDC(null) : null;
+						PVPanelDC curPanelDC = (pvPanelDCList.Count == 0) ? sys.AddPanelDC((string)null) : null;
 						if(curPanelDC != null) 
 						{
 							curPanelDC.LinkTo = owElem;

@@ -1,7 +1,8 @@
-namespace TalsaFen.ElectricNormative.Cable
+namespace TalsaFen.Solar.ElectricNormative.Cable
 {
 	using System;
 	using System.Collections;
+	using TalsaFen.Solar.Electric.Cables;
 	
 	/// <summary>
 	/// Capacity table for buried cables. It supports the installations CbIn_Ap61X, CbIn_Ap61U and
@@ -149,7 +150,7 @@ namespace TalsaFen.ElectricNormative.Cable
 			return ret;
 		}	//InsulationList
 		//------------------------------------------------
-		public virtual double DefTemperature
+		public override double DefTemperature
 		{	//Temperatura di default
 			// 20 degrees is the TabII row whose factors are 1.00 for both insulations.
 			get{return 20;}

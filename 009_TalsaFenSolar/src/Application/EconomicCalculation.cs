@@ -124,8 +124,8 @@ namespace TalsaFen.Solar.Application
 
         public double PickupCost(int year)
         {
-            // Pickup costs apply only under Exchange_on_Site, and are 0 under Metering.
-            if (ecoData.SaleContract == NetContract.Exchange_on_Site)
+            // Pickup costs apply only under Sales, and are 0 under Metering.
+            if (ecoData.SaleContract == NetContract.Sales)
             { return MeasurementCost(year) + TransmissionCost(year) + AdminCost(year); }
             return 0.0;
         }
@@ -158,7 +158,7 @@ namespace TalsaFen.Solar.Application
             if (years > 0)
             {
                 double Shortage = 0.0;
-                if (ecoData.SaleContract == NetContract.Exchange_on_Site)
+                if (ecoData.SaleContract == NetContract.Sales)
                 {
                     Shortage = EnergySaleProfit(years) + EnergyCTRProfit(years);
                 }
@@ -187,7 +187,7 @@ namespace TalsaFen.Solar.Application
             double val = 0.0;
             if (year > 0)
             {
-                if (ecoData.SaleContract == NetContract.Exchange_on_Site)
+                if (ecoData.SaleContract == NetContract.Sales)
                 {
                     double pEne = EnergyToNet(year);
                     double pPrc = 0.0;
@@ -228,7 +228,7 @@ namespace TalsaFen.Solar.Application
                         pPrc = pEne * ecoData.ZonalPrice * (System.Math.Pow(1.0 + ecoData.DevaluationEnergyIndex / 100.0, year - 1));
                     }
                     if (ecoData.NetTypeBt) { pPrc *= (1.0 + ecoData.EnergyIncreaseBT / 100.0); }
-                    else { pPrc *= (1.0 + ecoData.EnergyIncreaseBT / 100.0); }
+                    else { pPrc *= (1.0 + ecoData.EnergyIncreaseMT / 100.0); }
                     val = pPrc;
                 }
             }
@@ -478,7 +478,7 @@ namespace TalsaFen.Solar.Application
                 double Shortage = 0.0;
                 if (ecoData.TaxOnSale)
                 {
-                    if (ecoData.SaleContract == NetContract.Exchange_on_Site)
+                    if (ecoData.SaleContract == NetContract.Sales)
                     {
                         Shortage = EnergySaleProfit(year) + EnergyCTRProfit(year);
                     }
@@ -530,7 +530,7 @@ namespace TalsaFen.Solar.Application
                 double Shortage = 0.0;
                 if (ecoData.TaxOnSale)
                 {
-                    if (ecoData.SaleContract == NetContract.Exchange_on_Site)
+                    if (ecoData.SaleContract == NetContract.Sales)
                     {
                         Shortage = EnergySaleProfit(year) + EnergyCTRProfit(year);
                     }

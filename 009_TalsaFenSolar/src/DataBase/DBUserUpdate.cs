@@ -1,4 +1,3 @@
-using TalsaFen.Data.Sqlite;
 
 namespace TalsaFen.Solar.DataBase
 {

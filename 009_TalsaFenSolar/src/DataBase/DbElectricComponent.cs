@@ -483,7 +483,7 @@ namespace TalsaFen.Solar.DataBase
         public ArrayList Manufacturers()
         {
             // The list is sorted here, after the query returns.
-            ArrayList lst = this.QueryList(TableName, DbBase.FIELD_MANUFACTURER, null, null, true);
+            ArrayList lst = this.QueryList(TableName, FIELD_MANUFACTURER, null, null, true);
             lst.Sort();
             return lst;
         }

@@ -229,7 +229,7 @@ namespace TalsaFen.Solar.DataBase
                 String strWWeek; String[] strSplitted;
                 String strWMonth; String[] strWMonth_Splitted;
 
-                load.DbSrc = userDb ? DbSolarBase.DbSource.User : DbSolarBase.DbSource.Production;
+                load.DbSrc = userDb ? DbSolarBase.DbSource.User : DbSolarBase.DbSource.Standard;
                 load.Name = reader.GetString(reader.GetOrdinal(FIELD_LOADS_NAMEDESC)).Trim();
                 load.Power = reader.GetDouble(reader.GetOrdinal(FIELD_LOADS_POWER));
                 load.NDevices = reader.GetInt32(reader.GetOrdinal(FIELD_LOADS_NDEVICES));
@@ -243,7 +243,7 @@ namespace TalsaFen.Solar.DataBase
                 }
                 intWearUnit = reader.GetInt32(reader.GetOrdinal(FIELD_LOADS_UNIT));
                 load.Unit = (intWearUnit == 1) ? 
-                    TalsaFen.Solar.Load.LoadUnit.kW : TalsaFen.Solar.Load.LoadUnit.kWh;// 0 = Q, 1 = ore
+                    TalsaFen.Solar.Load.LoadUnit.kWh : TalsaFen.Solar.Load.LoadUnit.Min;// 0 = Q, 1 = ore
                 strWWeek = reader.GetString(reader.GetOrdinal(FIELD_LOADS_WEARWEEK)).Trim();
                 // Saved strings end with ';', so with a limit of 7 the last piece keeps the
                 // separator. For example, "1;1;1;1;1;0;0;" gives a seventh item "0;", which is cut

@@ -5,7 +5,6 @@ using System.Data;
 
 using TalsaFen.Windows;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.MessageHistory;
 
 namespace TalsaFen.Solar.DataBase
 {
@@ -267,14 +266,10 @@ namespace TalsaFen.Solar.DataBase
         }
 
         /// <summary>
-        /// A non-blank producer is quoted and escaped here before it is passed on; a blank or null
-        /// producer is passed as given.
+        /// The producer is passed as given; the base binds it as a query parameter.
         /// </summary>
         public override ArrayList Products(string producer, string addFields, string filterSQL)
         {
-            if (producer != null && producer.Trim().Length > 0)
-                producer = "'" + SqlEscape(producer) + "'";
-
             return Products(producer, TAB_INVERTERS, FIELD_MANUFACTURER, FIELD_MODEL, addFields, filterSQL);
         }
 

@@ -51,11 +51,11 @@ namespace TalsaFen.Solar.Electric
 				{
 					// The diode passes only if its current and voltage ratings are both at least
 					// the panel's maximum, equality included.
-					result			= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultYes : VerifyResults.ResultNo);
+					result			= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo);
 				}
 				else if (GetInsertion()==ElectricInsertion.Out)
 				{
-					result			= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultYes : VerifyResults.ResultNo);
+					result			= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo);
 				}
 				else
 					result			= VerifyResults.ResultNo;

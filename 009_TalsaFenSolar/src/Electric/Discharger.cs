@@ -64,7 +64,7 @@ namespace TalsaFen.Solar.Electric
                  // On the DC side the rated voltage must exceed 1.25 times the panel's STC
                  // open-circuit voltage. For example, 600 V needs more than 750 V.
                  double vMax = po.MaxVoltageSTC;
-                 ret = (vMax * 1.25 < Voltage) ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+                 ret = (vMax * 1.25 < Voltage) ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
              }
              else if (GetOwner().Type == PVElementType.PanelAC)
              {                 
@@ -72,7 +72,7 @@ namespace TalsaFen.Solar.Electric
                  // On the AC side the AC voltage only has to exceed the panel voltage, with no
                  // margin.
                  double vMax = po.Voltage;
-                 ret = (vMax*1.0 < VoltageAC) ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+                 ret = (vMax*1.0 < VoltageAC) ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
              }
          }
          return ret;

@@ -138,21 +138,21 @@ namespace TalsaFen.Solar.Electric
 				// On a DC panel, a switch whose CurrentType is AC alone is never checked and falls
 				// through to ResultNo.
 				if (GetOwner().Type == PVElementType.PanelDC && 
-					(this.CurrentType == UseCurrentType.None || this.CurrentType == UseCurrentType.DC_AC))
+					(this.CurrentType == UseCurrentType.DC || this.CurrentType == UseCurrentType.DC_AC))
 				{
 					PVPanelDC p = (PVPanelDC) GetOwner();
 					if (GetInsertion() == ElectricInsertion.In)
 					{
 						vr = p.MaxCurrentInput <=	Current &&
 							p.MaxVoltageInput   <=  Voltage ?
-							VerifyResults.ResultYes : VerifyResults.ResultNo;
+							VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						return vr;
 					}
 					if (GetInsertion() == ElectricInsertion.Out)
 					{
 						vr = p.MaxCurrent    <=   Current &&
 							p.MaxVoltage    <=  Voltage ?
-							VerifyResults.ResultYes : VerifyResults.ResultNo;
+							VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						return vr;
 					}
 					// An insertion that is neither In nor Out never passes.
@@ -175,14 +175,14 @@ namespace TalsaFen.Solar.Electric
 							return vr;
 						vr = p.CurrentInput <=	Current &&
 							p.Voltage   <=  Voltage ?
-							VerifyResults.ResultYes : VerifyResults.ResultNo;
+							VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						return vr;
 					}
 					if (GetInsertion() == ElectricInsertion.Out)
 					{
 						vr = p.Current    <=   Current &&
 							p.Voltage    <=  Voltage ?
-							VerifyResults.ResultYes : VerifyResults.ResultNo;
+							VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						return vr;
 					}
 					return VerifyResults.ResultNo;
@@ -196,7 +196,7 @@ namespace TalsaFen.Solar.Electric
 					(this.CurrentType == UseCurrentType.AC || this.CurrentType ==  UseCurrentType.DC_AC))
 				{
 					PVInverter p = (PVInverter) GetOwner();
-					vr = p.Current <= Current && p.Voltage <= Voltage ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+					vr = p.Current <= Current && p.Voltage <= Voltage ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 					return vr;
 				}
 				#endregion Inverter
@@ -213,7 +213,7 @@ namespace TalsaFen.Solar.Electric
 					{
 						PVElementDeviceAC next = (PVElementDeviceAC) p.GetLinkedElement(0);
 						vr = next.Current <= Current && next.Voltage <= Voltage ?
-							VerifyResults.ResultYes : VerifyResults.ResultNo;
+							VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 					}
 					else
 						vr = VerifyResults.ResultNo;

@@ -61,11 +61,11 @@ namespace TalsaFen.Solar.Electric
 				{
 					// The fuse passes only if its current and voltage ratings are both at least
 					// the panel's maximum, equality included.
-					result				= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultYes : VerifyResults.ResultNo);
+					result				= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo);
 				}
 				else if (GetInsertion()==ElectricInsertion.On)
 				{
-					result				= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultYes : VerifyResults.ResultNo);
+					result				= (modCurrent<=Current && modVoltage<=Voltage ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo);
 				}
 				else
 				{

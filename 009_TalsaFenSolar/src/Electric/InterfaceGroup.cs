@@ -83,7 +83,7 @@ namespace TalsaFen.Solar.Electric
 				foreach (PVInverter inv in r.ListInverters)
 					tot += inv.Current;
 
-				retVal = tot <= Current ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+				retVal = tot <= Current ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 			}
 
 			return retVal;

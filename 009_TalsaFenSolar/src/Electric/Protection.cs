@@ -8,7 +8,7 @@ namespace TalsaFen.Solar.Electric
  public class Protection
     {
      private PVElement m_Owner = null;
-     private ElectricInsertion m_Insertion = ElectricInsertion.Input;
+     private ElectricInsertion m_Insertion = ElectricInsertion.In;
      private ElectricType m_ActiveProtection  = ElectricType.None;
      private Switch m_Switch = null;
      private Breaker m_Breaker = null;

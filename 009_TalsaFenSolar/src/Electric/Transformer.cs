@@ -76,7 +76,7 @@ namespace TalsaFen.Solar.Electric
 							// several.
 							vOut = system.GetInverter(0).Voltage;
 						}
-						ver = CheckCompatibilityVoltage(vOut,vSupply) ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+						ver = CheckCompatibilityVoltage(vOut,vSupply) ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 					}
 				}
 				else if (GetOwner().Type==PVElementType.PanelAC)  
@@ -84,14 +84,14 @@ namespace TalsaFen.Solar.Electric
 					PVPanelAC panelAC = (PVPanelAC)GetOwner();
 					if (Power*1000 >= panelAC.Power) 
 					{
-						if (system.VoltageType==VoltageTypeEnum.LowVoltageSupply)
+						if (system.VoltageType==VoltageTipology.BT)
 						{
-							ver = CheckCompatibilityVoltage(panelAC.VoltageIn,vSupply) ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+							ver = CheckCompatibilityVoltage(panelAC.VoltageIn,vSupply) ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						}
 						else 
 						{
 							// Outside low voltage supply the primary must match a fixed 400.
-							ver = CheckCompatibilityVoltage(panelAC.VoltageIn,400) ? VerifyResults.ResultYes : VerifyResults.ResultNo;
+							ver = CheckCompatibilityVoltage(panelAC.VoltageIn,400) ? VerifyResults.ResultOkOptimal : VerifyResults.ResultNo;
 						}
 					}
 				}

@@ -1,10 +1,6 @@
-using TalsaFen.Solar.GUI;
 using TalsaFen.Solar.ElectricNormative;
 using TalsaFen.Solar.Electric.Cables;
 using System.Windows.Forms;
-using TalsaFen.Solar.Electric.ElectricComponents;
-using TalsaFen.Solar.Std;
-using TalsaFen.Solar.Connections;
 
 namespace TalsaFen.Solar.FTVElements
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using TalsaFen.Solar.Electric.Cables;
-using TalsaFen.Solar.FTV;
 using CabCableType = TalsaFen.Solar.ElectricNormative.Cable.CableType;
 
 namespace TalsaFen.Solar.FTVElements
@@ -634,7 +633,7 @@ namespace TalsaFen.Solar.FTVElements
                 // calculated.
                 if ((Voltage > 0) && (Current > 0) && ((LengthPlus + LengthMinus) > 0) && (Area > 0))
                 {
-                    int cableType = (CableType == CabCableType.Unipolar)? 0:1;
+                    int cableType = (CableType == CabCableType.UniPolar)? 0:1;
                     // The current is divided among the parallel phase conductors. The mean of the
                     // plus and minus lengths is passed as the one-way length. For example, lengths
                     // of 10 and 14 give 12.
@@ -650,7 +649,7 @@ namespace TalsaFen.Solar.FTVElements
         public override double GetLenAmount()
         {
             double len = 0;
-            if (Properties.Type == CabCableType.Unipolar)
+            if (Properties.Type == CabCableType.UniPolar)
             {
                 // When the cable's start and end are the same element, only one length is counted.
                 // Otherwise both conductors are counted. For example, plus 10 and minus 12 give 22
@@ -748,11 +747,11 @@ namespace TalsaFen.Solar.FTVElements
                 //per rappresentazione in schema, cercare inverter di riferimento.                
                 PVInverter inv = null;                
                 // DC cables look up their inverter upstream through JoinInInverter, and AC cables
-                // look downstream through JoinOutInverter. This needs a Navigator.
+                // look downstream through JoinOutInverter.
                 if (!IsAc)
-                    inv = this.Navigator.JoinInInverter((PVElement)this);
+                    inv = Navigator.JoinInInverter((PVElement)this);
                 else
-                    inv = this.Navigator.JoinOutInverter(this);
+                    inv = Navigator.JoinOutInverter(this);
                 //Prelevo da inverter relativo le propriet di default se definite.
                 if (inv != null)
                 {                    
@@ -846,7 +845,7 @@ namespace TalsaFen.Solar.FTVElements
         public override double GetLenAmount()
         {
             double len = 0;
-            if (Properties.Type == CabCableType.Unipolar)
+            if (Properties.Type == CabCableType.UniPolar)
             {
                 PVElement linkFrom = LinkFrom;
                 if (linkFrom != null)
@@ -982,7 +981,7 @@ namespace TalsaFen.Solar.FTVElements
                 // Length is the longer of the plus and minus lengths, rounded to 2 decimals.
                 if ((Voltage > 0) && (Current > 0) && (Length > 0) && (Area > 0))
                 {
-                    int cableType = (CableType == CabCableType.Unipolar) ? 0 : 1;
+                    int cableType = (CableType == CabCableType.UniPolar) ? 0 : 1;
                     int lineType = (LineType == ConnectionTipology.Mono) ? 0 : 1;
                     // Cable type is 0 for unipolar and 1 otherwise. Line type is 0 for
                     // single-phase and 1 otherwise.

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
 using System.IO;
-using TalsaFen.UI.DataGridINT;
 
 namespace TalsaFen.Solar.FTVElements
 {
@@ -31,7 +30,7 @@ namespace TalsaFen.Solar.FTVElements
         /// <summary>
         /// Tipo di elemento
         /// </summary>
-        private PVElementType m_Type = PVElementType.NotDefined;
+        private PVElementType m_Type = PVElementType.Null;
 
         /// <summary>
         /// Proprietario

@@ -44,7 +44,7 @@ namespace TalsaFen.Solar.FTVElements
             if (ret.Mppt != null) ret.Mppt.Assign(this.Mppt);
             if (ret.Monitor != null) ret.Monitor.Assign(Monitor);
             // The clone is passed as the new owner of the copied protection.
-            ret.InNextProtection.Assign(InNextProtection, this);
+            ret.InNextProtection.Assign(InNextProtection, ret);
             return ret;
         }
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using TalsaFen.Solar.MathCore;
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.ExcelXml;
 
 namespace TalsaFen.Solar.FTVElements
 {

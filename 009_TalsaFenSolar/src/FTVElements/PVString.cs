@@ -1,8 +1,6 @@
 using System;
 using System.Collections;
-using TalsaFen.Support;
 using TalsaFen.Utilities;
-using TalsaFen.Expressions;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.Radiaction.Shades;
 

@@ -4,8 +4,6 @@ using System.Collections;
 using System.Runtime.Serialization;	
 using System.Runtime.Serialization.Formatters.Binary;
 
-using TalsaFen.Base.ID;
-using TalsaFen.Base.IO;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.Electric.Cables;
 using TalsaFen.Solar.FTVElements;
@@ -459,7 +457,7 @@ namespace TalsaFen.Solar.FTVElements {
 		}
 
 		public PVString AddString(string name, int nmodules, PVElement element, double orientation, double tilt, PVModuleFeature module) {
-			PVString pvStr = AddString(null);
+			PVString pvStr = AddString((string)null);
 			
 			pvStr.NModules = nmodules;
 			pvStr.Module = module;
@@ -1017,7 +1015,7 @@ namespace TalsaFen.Solar.FTVElements {
 			int i = 0;
 			
 			// Solving the inverters list
-			if(eType == PVElementType.Inverter || eType == PVElementType.Blank){
+			if(eType == PVElementType.Inverter || eType == PVElementType.Null){
 				i = 0;
 				for (; i < listInverter.Count; i++){
 					PVInverter inv = (PVInverter)listInverter[i];
@@ -1028,7 +1026,7 @@ namespace TalsaFen.Solar.FTVElements {
 
 			// Solving the DC panels list
 
-			if(eType == PVElementType.PanelDC || eType == PVElementType.Blank) {
+			if(eType == PVElementType.PanelDC || eType == PVElementType.Null) {
 				i = 0;
 				for (; i < listPanels.Count; i++){
 					PVPanelDC p = (PVPanelDC)listPanels[i];
@@ -1037,7 +1035,7 @@ namespace TalsaFen.Solar.FTVElements {
 			}
 			
 			// Solving the strings list
-			if(eType == PVElementType.String || eType == PVElementType.Blank) {
+			if(eType == PVElementType.String || eType == PVElementType.Null) {
 				i = 0;
 				for (; i < listStrings.Count; i++){
 					PVString str  = (PVString)listStrings[i];
@@ -1054,7 +1052,7 @@ namespace TalsaFen.Solar.FTVElements {
 			int i = 0;
 			
 			// Solving the inverters list
-			if(eType == PVElementType.Inverter || eType == PVElementType.Blank){
+			if(eType == PVElementType.Inverter || eType == PVElementType.Null){
 				i = 0;
 				for (; i < listInverter.Count; i++){
 					PVInverter inv = (PVInverter)listInverter[i];
@@ -1064,7 +1062,7 @@ namespace TalsaFen.Solar.FTVElements {
 
 			// Solving the DC panels list
 
-			if(eType == PVElementType.PanelDC || eType == PVElementType.Blank) {
+			if(eType == PVElementType.PanelDC || eType == PVElementType.Null) {
 				i = 0;
 				for (; i < listPanels.Count; i++){
 					PVPanelDC p = (PVPanelDC)listPanels[i];
@@ -1073,7 +1071,7 @@ namespace TalsaFen.Solar.FTVElements {
 			}
 			
 			// Solving the strings list
-			if(eType == PVElementType.String || eType == PVElementType.Blank) {
+			if(eType == PVElementType.String || eType == PVElementType.Null) {
 				i = 0;
 				for (; i < listStrings.Count; i++){
 					PVString str = (PVString)listStrings[i];

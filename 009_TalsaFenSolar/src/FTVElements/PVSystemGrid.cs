@@ -6,8 +6,6 @@ using System.Collections;
 
 using TalsaFen.Windows;
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.PVLib;
-using TalsaFen.Solar.Tools;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.PVSolvers;
 

@@ -5,9 +5,6 @@ using System;
 using TalsaFen.Windows;
 
 using TalsaFen.Solar.PVSolvers;
-using TalsaFen.Solar.PVLib;
-using TalsaFen.Solar.Reports;
-using TalsaFen.Solar.Reports.ReportPanels;
 
 #endregion
 

@@ -2,8 +2,6 @@ using System;
 using System.Reflection;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Graphics;
-using TalsaFen.Ntorus.Presenters;
 
 
 namespace TalsaFen.Solar.Load

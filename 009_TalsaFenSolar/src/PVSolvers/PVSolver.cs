@@ -3,7 +3,6 @@ using System.Collections;
 
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.Radiaction.Shades;
-using TalsaFen.Solar.Radiaction.Climate;
 using TalsaFen.Solar.FTVElements;
 
 
@@ -270,7 +269,7 @@ namespace TalsaFen.Solar.PVSolvers
                             // and system efficiency turn it into energy.
                             double yieldstr = r * SolarIncidence.MonthDays(month) * pvstr.Area * pvstr.Module.Efficency * System.GlobalEfficiency;
                             energy += yieldstr;
-                            pvstr.Yield += yieldstr;
+                            lock (pvstr) pvstr.Yield += yieldstr; // PVSolverMT runs the months in parallel
                         }
                     }
                 }
@@ -574,11 +573,11 @@ namespace TalsaFen.Solar.PVSolvers
 
         private static double getTabResistence(int index, int cabType, PVCableMaterial material)
         {
-            // Columns 1 and 3 hold resistance in ohm/km (1 for DC, 3 for other cable types);
+            // Columns 1 and 3 hold resistance in ohm/km (1 for unipolar, 3 for multipolar cables);
             // columns 2 and 4 hold the reactance used by the AC drop. Aluminium scales the copper
-            // value by the resistivity ratio, 0.034944 / 0.021376 ≈ 1.635, so 2.5 mm² DC goes from
+            // value by the resistivity ratio, 0.034944 / 0.021376 ≈ 1.635, so 2.5 mm² unipolar goes from
             // 8.91 to about 14.57 ohm/km.
-            double res = tabCabResistance[index, ((cabType == (int)PVCableType.DC) ? 1 : 3)];
+            double res = tabCabResistance[index, ((cabType == (int)TalsaFen.Solar.ElectricNormative.Cable.CableType.UniPolar) ? 1 : 3)];
             if (material == PVCableMaterial.Al)
             {
                 res = res * RESISTIVITY_AL / RESISTIVITY_CU;
@@ -623,11 +622,11 @@ namespace TalsaFen.Solar.PVSolvers
             if (index != -1)
             {
                 double res = getTabResistence(index, cabType, material);
-                double xL = tabCabResistance[index, ((cabType == (int)PVCableType.DC) ? 2 : 4)];
+                double xL = tabCabResistance[index, ((cabType == (int)TalsaFen.Solar.ElectricNormative.Cable.CableType.UniPolar) ? 2 : 4)];
                 // Single phase uses 2 for the outgoing and return conductor; three phase uses 1.73
                 // (about the square root of 3).
-                double k = (lineType == (int)PVElectricSystem.Mono) ? 2 : 1.73;
-                // Impedance is the vector sum of resistance and reactance. Example: 16 mm² copper
+                double k = (lineType == (int)ConnectionTipology.Mono) ? 2 : 1.73;
+                // Impedance is the vector sum of resistance and reactance. Example: 16 mm² copper multipolar
                 // AC, 20 A, 100 m, three phase gives 1.73 * sqrt(1.43² + 0.0817²) * 20 * 100 /
                 // 1000 ≈ 4.96 V.
                 u = k * Math.Sqrt(res * res + xL * xL) * i * len / 1000;

@@ -11,6 +11,8 @@ namespace TalsaFen.Solar.PVSolvers
      {
          get
          {     
+             // clear, because it is a sum on the year
+             System.ClearStringYields();
              // The year is split into 12 independent month jobs; each callback gets a zero-based
              // state, so it adds 1 to get months 1..12.
              ParallelCalc pCalc = new ParallelCalc(
@@ -31,7 +33,7 @@ namespace TalsaFen.Solar.PVSolvers
      }
      public override double GetEnergyYield(PVElement elem)
      {           
-         return 0;
+         return base.GetEnergyYield(elem);
      }     
   }       
 }

@@ -1,18 +1,13 @@
 using System;
 using System.Collections;
-using TalsaFen.BaseLib;
 
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.Electric.Modules;
-using TalsaFen.Solar.Electric.Cells;
 using TalsaFen.Solar.Electric.Cables;
-using TalsaFen.Solar.Electric.Inverters;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.Solar.Radiaction;
 
 namespace TalsaFen.Solar.PVSolvers
 {
-	public delegate bool NotifySimulatorProgressCallback(string strTime, int day);
 
 	public class PVSysSimulator
 	{

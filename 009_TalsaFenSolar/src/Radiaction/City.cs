@@ -1,7 +1,5 @@
 using System.Data.OleDb;
 using System.Windows.Forms;
-using TalsaFen.Solar.Std;
-using TalsaFen.Solar.GUI;
 
 namespace TalsaFen.Solar.Radiaction
 {

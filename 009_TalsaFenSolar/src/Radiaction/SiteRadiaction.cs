@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 
-using TalsaFen.BaseLib;
 
 namespace TalsaFen.Solar.Radiaction
 {

@@ -1,13 +1,9 @@
 using System;
 using TalsaFen.Solar.ElectricNormative.Cable;
-using TalsaFen.Solar.GUI;
 using System.Windows.Forms;
 using TalsaFen.Solar.Electric.Cables;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.Electric.ElectricComponents;
-using TalsaFen.Solar.Std;
 using TalsaFen.Solar.ElectricNormative;
-using TalsaFen.Solar.ElectricNormative.Std;
 
 namespace TalsaFen.Solar.Electric.Cables
 {

@@ -6,7 +6,6 @@ using System.Data.OleDb;
 using System.IO;
 using System.Drawing;
 using TalsaFen.Solar.Electric.Cables;
-using TalsaFen.Graphics;
 
 #endregion
 
