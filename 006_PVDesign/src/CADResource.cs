@@ -1,6 +1,6 @@
 using System;
 
-namespace PVDesign {
+namespace PVDesign.View {
   /// <summary>
   /// A strongly-typed resource class, for looking up localized strings, etc.
   /// </summary>
@@ -39,7 +39,7 @@ namespace PVDesign {
           // The base name must equal the embedded resource name, which is the namespace plus the
           // class name. If no neutral resources exist under that name, the first lookup throws
           // MissingManifestResourceException.
-          global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PVDesign.CADResource", typeof(CADResource).Assembly);
+          global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PVDesign.View.CADResource", typeof(CADResource).Assembly);
           resourceMan = temp;
         }
         // Later calls reuse this one manager, which keeps the resource sets it has loaded per
@@ -341,6 +341,13 @@ namespace PVDesign {
     internal static System.Drawing.Bitmap Text {
       get {
         object obj = ResourceManager.GetObject("Text", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+      }
+    }
+    
+    internal static System.Drawing.Bitmap InsTitleBlock {
+      get {
+        object obj = ResourceManager.GetObject("InsTitleBlock", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
       }
     }

@@ -313,9 +313,9 @@ namespace PVDesign
             this.checkEditMultiTask.Name = "checkEditMultiTask";
             this.checkEditMultiTask.Properties.Caption = "Attivazione del calcolo parallelo";
             this.checkEditMultiTask.Size = new System.Drawing.Size(743, 21);
-            toolTipTitleItem1.Appearance.Image = global::PVDesign.MainResource.Info_small;
+            toolTipTitleItem1.Appearance.Image = global::PVDesign.View.MainResource.Info_small;
             toolTipTitleItem1.Appearance.Options.UseImage = true;
-            toolTipTitleItem1.Image = global::PVDesign.MainResource.Info_small;
+            toolTipTitleItem1.Image = global::PVDesign.View.MainResource.Info_small;
             toolTipTitleItem1.Text = "Calcolo parallelo";
             toolTipItem1.LeftIndent = 6;
             toolTipItem1.Text = resources.GetString("toolTipItem1.Text");
@@ -535,9 +535,9 @@ namespace PVDesign
             this.checkEditUseSysTemperature.Name = "checkEditUseSysTemperature";
             this.checkEditUseSysTemperature.Properties.Caption = "Verifica impianto su temperature minime e massime specificate dall\'utente";
             this.checkEditUseSysTemperature.Size = new System.Drawing.Size(743, 21);
-            toolTipTitleItem2.Appearance.Image = global::PVDesign.MainResource.Info_small;
+            toolTipTitleItem2.Appearance.Image = global::PVDesign.View.MainResource.Info_small;
             toolTipTitleItem2.Appearance.Options.UseImage = true;
-            toolTipTitleItem2.Image = global::PVDesign.MainResource.Info_small;
+            toolTipTitleItem2.Image = global::PVDesign.View.MainResource.Info_small;
             toolTipTitleItem2.Text = "Temperatura di verifica impianto";
             toolTipItem2.LeftIndent = 6;
             toolTipItem2.Text = resources.GetString("toolTipItem2.Text");

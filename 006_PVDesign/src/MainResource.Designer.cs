@@ -1,4 +1,4 @@
-namespace PVDesign {
+namespace PVDesign.View {
     using System;
     
     
@@ -29,7 +29,7 @@ namespace PVDesign {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PVDesign.MainResource", typeof(MainResource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("PVDesign.View.MainResource", typeof(MainResource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -766,6 +766,226 @@ namespace PVDesign {
         internal static System.Drawing.Bitmap ZoomOut_Large {
             get {
                 object obj = ResourceManager.GetObject("ZoomOut_Large", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap AddInverter {
+            get {
+                object obj = ResourceManager.GetObject("AddInverter", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap AddPanelAC {
+            get {
+                object obj = ResourceManager.GetObject("AddPanelAC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap AddPanelDC {
+            get {
+                object obj = ResourceManager.GetObject("AddPanelDC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap AddString {
+            get {
+                object obj = ResourceManager.GetObject("AddString", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap DbInterfaceGroup {
+            get {
+                object obj = ResourceManager.GetObject("DbInterfaceGroup", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap DbLoads {
+            get {
+                object obj = ResourceManager.GetObject("DbLoads", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap DbPlug {
+            get {
+                object obj = ResourceManager.GetObject("DbPlug", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap DbTransformer {
+            get {
+                object obj = ResourceManager.GetObject("DbTransformer", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap EnergyProduction {
+            get {
+                object obj = ResourceManager.GetObject("EnergyProduction", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap EnergyProduction_Small {
+            get {
+                object obj = ResourceManager.GetObject("EnergyProduction_Small", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap ExportChart {
+            get {
+                object obj = ResourceManager.GetObject("ExportChart", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap InsertPanelAC {
+            get {
+                object obj = ResourceManager.GetObject("InsertPanelAC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap InsertPanelDC {
+            get {
+                object obj = ResourceManager.GetObject("InsertPanelDC", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap List_Small {
+            get {
+                object obj = ResourceManager.GetObject("List_Small", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap Question {
+            get {
+                object obj = ResourceManager.GetObject("Question", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap Rename {
+            get {
+                object obj = ResourceManager.GetObject("Rename", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap Rename_Large {
+            get {
+                object obj = ResourceManager.GetObject("Rename_Large", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap Resize {
+            get {
+                object obj = ResourceManager.GetObject("Resize", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap UnregKey {
+            get {
+                object obj = ResourceManager.GetObject("UnregKey", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap WizardCableSmall {
+            get {
+                object obj = ResourceManager.GetObject("WizardCableSmall", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap WizardComponent {
+            get {
+                object obj = ResourceManager.GetObject("WizardComponent", resourceCulture);
+                return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Cerca una risorsa di tipo System.Drawing.Bitmap associata a .
+        /// </summary>
+        internal static System.Drawing.Bitmap WizardComponentSmall {
+            get {
+                object obj = ResourceManager.GetObject("WizardComponentSmall", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

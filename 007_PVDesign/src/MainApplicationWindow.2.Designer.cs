@@ -1,11 +1,6 @@
 namespace PVDesign {
 
    partial class MainApplicationWindow {
-      /// <summary>
-      /// Required designer variable.
-      /// </summary>
-      private System.ComponentModel.IContainer components = null;
-
       #region App Designer generated code
 
       /// <summary>

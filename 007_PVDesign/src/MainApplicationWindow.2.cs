@@ -13,13 +13,8 @@ using TalsaFen.IO;
 using TalsaFen.Solar;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.Radiaction.Shades;
-using TalsaFen.Solar.Components;
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.Economic;
 using TalsaFen.Solar.DataBase;
-using TalsaFen.Units;
-using TalsaFen.Solar.Annual;
-using TalsaFen.Solar.ThermalModel;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.SolarApplication.Controls;
@@ -27,10 +22,9 @@ using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Controls.CAD;
 using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.SolarApplication.Application.PVDesign.Controls;
+using PVDesign.Controller;
 
 using System.Windows.Forms;
-
-using TalsaFen.IO.FASB.Block;
 
 using DevExpress.Utils;
 using DevExpress.XtraTab;
@@ -89,6 +83,7 @@ namespace PVDesign {
 			if(keyLock!=null) {
 				if(!keyLock.Open()) {	// Dystrybucja przez Lock'i i jest brak kluczy
 					System.Windows.Forms.Application.Exit();
+					return;		// nothing starts after a refused licence
 				}
 				barButtonItemUnregLic.Visibility=DevExpress.XtraBars.BarItemVisibility.Always;
 			}
@@ -98,7 +93,7 @@ namespace PVDesign {
 			App.appEvent+=new NotifyPVApplicationCallback(ApplicationEvents);
 			PVAppParams ps=new PVAppParams();
 			ps.MainForm=this;
-			ps.Build=TypeOfBuild.FullDesign;
+			ps.Build=TypeOfBuild.Release;
 			ps.CodeUpdate=PVDesignApplication.CODEUPDATE;
 			if(App.Start(ps))	{	// Aplikacja zaladowana poprawnie
 
@@ -153,6 +148,8 @@ namespace PVDesign {
 		//--------------------------------------------------------------------
 
 		private void MainApplicationWindow_Shown(object sender, EventArgs e) {
+			if(IsDisposed)	// Mono raises Shown also for a window closed while loading (refused licence)
+				return;
 			// A recovery file takes precedence over a command-line file and over the start dialog.
 			// Once the user accepts recovery, neither of those runs, even if the recovery file
 			// could not be read.
@@ -214,7 +211,7 @@ namespace PVDesign {
 			// Closing is allowed outright only while CheckStart is false. Otherwise it is allowed
 			// only after loading, and only for a user close or an Application.Exit call. Every
 			// other close reason reaches the cancel at the end.
-			if(App.CheckStart) {
+			if(App!=null && App.CheckStart) {	// App is null after a refused licence: nothing started
 				if(IsLoaded) {
 					// ForceClose ends with Application.Exit, so it arrives here as
 					// ApplicationExitCall. A modified project still gets the save question, but
@@ -511,7 +508,7 @@ namespace PVDesign {
 
 		private void NewProject(bool useWizard) {
 			HourGlass hg=new HourGlass();
-			App.NewProject(ProjectType.System,App.NewSolver());
+			App.NewProject(ProjectType.Design_GridConnected,App.NewSolver());
 			xtraTabControlMain.SelectedTabPage=xtraTabPageProperties;
 			MainRibbon.SelectedPage=ribbonPageProperties;
 			Focus();
@@ -553,7 +550,7 @@ namespace PVDesign {
 		#region Open Project
 
 		private void barButtonItemEstimate_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) {
-			App.NewProject(ProjectType.Estimate,App.NewSolver());
+			App.NewProject(ProjectType.Design_GridConnected,App.NewSolver());
 			xtraTabControlMain.SelectedTabPage=xtraTabPageProperties;
 			MainRibbon.SelectedPage=ribbonPageProperties;
 		}

@@ -21,7 +21,7 @@ namespace PVDesign
         {
             object tag = e.Item.Tag;
             TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject p = (TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject)App.Project;
-            TalsaFen.SolarApplication.Application.Interfaces.IControllerPageCAD pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemElectric;
+            TalsaFen.SolarApplication.Controls.CAD.CADPageControl pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemElectric;
             pageEl.Broadcast.InputCommand((string)tag);
         }
 
@@ -139,7 +139,7 @@ namespace PVDesign
         {
             object tag = e.PageGroup.Tag;
             TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject p = (TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject)App.Project;
-            TalsaFen.SolarApplication.Application.Interfaces.IControllerPageCAD pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemLayout;
+            TalsaFen.SolarApplication.Controls.CAD.CADPageControl pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemLayout;
             pageEl.Broadcast.InputCommand((string)tag);
         }
 
@@ -147,7 +147,7 @@ namespace PVDesign
         {
             object tag = e.PageGroup.Tag;
             TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject p = (TalsaFen.SolarApplication.Application.PVDesign.PVDesignProject)App.Project;
-            TalsaFen.SolarApplication.Application.Interfaces.IControllerPageCAD pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemElectric;
+            TalsaFen.SolarApplication.Controls.CAD.CADPageControl pageEl = (TalsaFen.SolarApplication.Controls.CAD.CADPageControl)p.SystemElectric;
             pageEl.Broadcast.InputCommand((string)tag);
         }
 
@@ -156,11 +156,11 @@ namespace PVDesign
             System.Windows.Forms.SaveFileDialog dlg = new System.Windows.Forms.SaveFileDialog();
             TalsaFen.SolarApplication.Application.Registry reg = new TalsaFen.SolarApplication.Application.Registry(App);
 
-            dlg.Filter = TalsaFen.SolarApplication.Application.Messages.TEXT_FilterXLS;
-            dlg.Title = TalsaFen.SolarApplication.Application.Messages.TEXT_ExportXLS;
+            dlg.Filter = PVDesign.Controller.Messages.TEXT_FilterXLS;
+            dlg.Title = PVDesign.Controller.Messages.TEXT_ExportXLS;
             dlg.CheckFileExists = false;
             dlg.OverwritePrompt = true;
-            dlg.FileName = TalsaFen.SolarApplication.Application.Messages.TEXT_EconomicTable;
+            dlg.FileName = PVDesign.Controller.Messages.TEXT_EconomicTable;
 
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
@@ -169,7 +169,7 @@ namespace PVDesign
                 TalsaFen.SolarApplication.Application.BindPageControl mBind = (TalsaFen.SolarApplication.Application.BindPageControl)(this.xtraTabPageEconomic.Tag);
                 if (mBind == null || !((TalsaFen.SolarApplication.Controls.EconomicPageControl)mBind.PageControl).ExportToXls(dlg.FileName))
                 {
-                    TalsaFen.Windows.MessageWin.Error(TalsaFen.SolarApplication.Application.Messages.MSG_ErrorOnExportXLS, dlg.FileName);
+                    TalsaFen.Windows.MessageWin.Error(PVDesign.Controller.Messages.MSG_ErrorOnExportXLS, dlg.FileName);
                 }
 
                 this.Cursor = System.Windows.Forms.Cursors.Default;

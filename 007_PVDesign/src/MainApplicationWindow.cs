@@ -11,6 +11,7 @@ using TalsaFen.SolarApplication.Controls.CAD;
 using TalsaFen.Windows;
 
 using TalsaFen.Utilities;
+using PVDesign.Controller;
 
 #endregion
 
@@ -381,9 +382,9 @@ namespace PVDesign
 			//crear nuevos
 			switch(type)
 			{
-				// Only autonomous-system projects get page controls. For any other type no new
+				// Only grid-connected design projects get page controls. For any other type no new
 				// bindings are created, and the Tags keep the previous, already unbound ones.
-				case ProjectType.AutonomousSystem:
+				case ProjectType.Design_GridConnected:
 					//------
 					// Site
 					//------
@@ -469,10 +470,10 @@ namespace PVDesign
 		{
 			
 			// Returns true for every notification except an OpenProject with another project kind
-			// and a cancelled CloseProject.
+			// and a cancelled ClosingProject.
 			switch(evenType)
 			{
-				case PVApplicationNotifications.NewProject:
+				case PVApplicationNotifications.NewDesignProject:
 					{
 						this.Text = App.TitleApplication;
 						// Same order as in OpenProject: first rebuild the bindings, then show the
@@ -508,13 +509,13 @@ namespace PVDesign
 						}
 					}
 					return false;
-				case PVApplicationNotifications.ProjectClosed:
+				case PVApplicationNotifications.SaveProject:
 					{
 						this.Text = App.TitleApplication;
 						mostRecentControl.UpdateList(App);
 					}
 					break;
-				case PVApplicationNotifications.ProjectSaved:
+				case PVApplicationNotifications.SaveAsProject:
 					{
 						mostRecentControl.UpdateList(App);
 					}
@@ -522,7 +523,7 @@ namespace PVDesign
 				// The return value decides whether closing goes on. Yes saves and then allows it,
 				// No allows it without saving, and only Cancel returns false. An unmodified
 				// project falls through to the final true.
-				case PVApplicationNotifications.CloseProject:
+				case PVApplicationNotifications.ClosingProject:
 					{
 						if (App.IsProjectModified())
 						{
@@ -544,7 +545,7 @@ namespace PVDesign
 						}
 					}
 					break;
-				case PVApplicationNotifications.ApplicationClosed:
+				case PVApplicationNotifications.ClosedProject:
 					{
 						// After the application closes, the title shows only the application name
 						// and no project.
@@ -552,8 +553,8 @@ namespace PVDesign
 						this.Text = App.ApplicationName;
 					}
 					break;
-				case PVApplicationNotifications.BeginProgressBar:
-				case PVApplicationNotifications.StepProgressBar:
+				case PVApplicationNotifications.OpenProgress:
+				case PVApplicationNotifications.SaveProgress:
 					// Both values are unboxed, so param1 and param2 must arrive as boxed int; any
 					// other boxed numeric type throws InvalidCastException.
 					int p = (int)param1;
@@ -565,9 +566,9 @@ namespace PVDesign
 						barEditItemProgress.Tag = param2;
 						barEditItemProgress.EditValue = 0;
 						// The same start code serves both notifications, and only the caption
-						// tells them apart: BeginProgressBar shows the open-file text,
-						// StepProgressBar the save-file text.
-						if(evenType == PVApplicationNotifications.BeginProgressBar)
+						// tells them apart: OpenProgress shows the open-file text,
+						// SaveProgress the save-file text.
+						if(evenType == PVApplicationNotifications.OpenProgress)
 						{
 							barEditItemProgress.Caption = Messages.TEXT_OpenFile;
 						}
@@ -594,7 +595,7 @@ namespace PVDesign
 					// operation, which runs on this UI thread.
 					System.Windows.Forms.Application.DoEvents();
 					break;
-				case PVApplicationNotifications.SystemElementSelected:
+				case PVApplicationNotifications.ShowPVElementSettings:
 					PVElementType systemElementType = (PVElementType)param1;
 					// The index must arrive as a boxed ulong. A boxed int or long fails the
 					// unboxing cast.
@@ -606,7 +607,7 @@ namespace PVDesign
 					((SystemDesignPageControl)pageSystem.PageControl).ShowSystemElement(systemElementType, 
 						systemElementIndex);
 					break;
-				case PVApplicationNotifications.SiteElementSelected:
+				case PVApplicationNotifications.ShowPVElementLayout:
 					PVElement element = (PVElement)param1;
 					// A null element is ignored silently. If ShowPVElement returns false, the
 					// layout page is not selected and an error names the element.
@@ -622,7 +623,7 @@ namespace PVDesign
 						}
 					}
 					break;
-				case PVApplicationNotifications.UpdateElements:
+				case PVApplicationNotifications.UpdateSysSummary:
 					OutputResults output = new OutputResults(App.Project);
 					double outVal = 0.0;
 					string strVal;

@@ -1,7 +1,7 @@
 using System.Threading;
 using System.Globalization;
 
-using TalsaFen.Utilities.RegistryAccess;
+using static TalsaFen.Utilities.RegistryAccess;
 using TalsaFen.SolarApplication.Application;
 
 

@@ -77,26 +77,26 @@ namespace TalsaFen.SolarApplication
 				// branches changes which series appears.
 				if ((economicParam & EconomicChartParam.CashFlow) == EconomicChartParam.CashFlow)
 					value = Calc.CashFlow(i);
-                else if ((economicParam & EconomicChartParam.EnergySales) == EconomicChartParam.EnergySales)
+                else if ((economicParam & EconomicChartParam.EnergySaleTotal) == EconomicChartParam.EnergySaleTotal)
                 {
                     // Sales follow the contract type: energy sale profit for a sale contract,
                     // exchange profit for any other contract.
-                    if(Data.SaleContract == NetContract.SaleEnergy)
+                    if(Data.SaleContract == NetContract.Sales)
                         value = Calc.EnergySaleProfit(i);
                     else
                         value = Calc.ExchangeProfit(i);
                 }
-				else if ((economicParam & EconomicChartParam.FinancingInstallment) == EconomicChartParam.FinancingInstallment)
+				else if ((economicParam & EconomicChartParam.Financing) == EconomicChartParam.Financing)
 					value = Calc.FinancingInstallmentYear(i);
 				else if ((economicParam & EconomicChartParam.FinancingCapital) == EconomicChartParam.FinancingCapital)
 					value = Calc.FinancingCapitalYear(i);
 				else if ((economicParam & EconomicChartParam.FinancingInterest) == EconomicChartParam.FinancingInterest)
 					value = Calc.FinancingInterestYear(i);
-				else if ((economicParam & EconomicChartParam.GlobalReturn) == EconomicChartParam.GlobalReturn)
+				else if ((economicParam & EconomicChartParam.GlobalProfit) == EconomicChartParam.GlobalProfit)
 					value = Calc.GlobalReturn(i);
-				else if ((economicParam & EconomicChartParam.IncentiveSales) == EconomicChartParam.IncentiveSales)
+				else if ((economicParam & EconomicChartParam.Incentive) == EconomicChartParam.Incentive)
 					value = Calc.EnergyIncentiveSales(i);
-				else if ((economicParam & EconomicChartParam.MaintenanceCost) == EconomicChartParam.MaintenanceCost)
+				else if ((economicParam & EconomicChartParam.Maintenance) == EconomicChartParam.Maintenance)
 					value = Calc.MaintenanceCost(i);
 				else if ((economicParam & EconomicChartParam.NetProfit) == EconomicChartParam.NetProfit)
 					value = Calc.NetProfit(i);
@@ -106,9 +106,9 @@ namespace TalsaFen.SolarApplication
 					value = Calc.Sinking(i);
 				else if ((economicParam & EconomicChartParam.VAN) == EconomicChartParam.VAN)
 					value = Calc.VAN(i);
-				else if ((economicParam & EconomicChartParam.CashFlowIncrease) == EconomicChartParam.CashFlowIncrease)
+				else if ((economicParam & EconomicChartParam.CashFlowInc) == EconomicChartParam.CashFlowInc)
 					value = Calc.CashFlowIncrease(i);
-                else if ((economicParam & EconomicChartParam.GlobalTax) == EconomicChartParam.GlobalTax)
+                else if ((economicParam & EconomicChartParam.Tax) == EconomicChartParam.Tax)
                     value = Calc.GlobalTax(i);
 			}
 			// Zero is returned when no calculation exists or no listed flag is set.

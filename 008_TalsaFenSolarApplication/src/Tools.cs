@@ -4,7 +4,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraExport;
 using DevExpress.XtraGrid.Export;
 using DevExpress.XtraGrid.Views.Grid;
-using TalsaFen.SolarBaseLib;
 using System.Windows.Forms;
 using System.Drawing;
 using TalsaFen.SolarApplication.Properties;

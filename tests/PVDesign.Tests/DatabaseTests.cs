@@ -2,7 +2,16 @@ using System;
 using System.Collections;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Threading;
+using TalsaFen.Solar;
+using TalsaFen.Solar.DataBase;
+using TalsaFen.Solar.Electric;
+using TalsaFen.Solar.FTVElements;
+using TalsaFen.Solar.Load;
+using TalsaFen.Solar.Radiaction;
+using TalsaFen.SolarApplication.Application;
+using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.Utilities;
 using Xunit;
 
@@ -32,41 +41,13 @@ namespace PVDesign.Tests
             return copy;
         }
 
-        [Fact]
-        public void MissingDatabaseIsNotOpenedNorCreated()
-        {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
-            Assert.False(new DbBase(file, "").IsOpen());
-            Assert.False(File.Exists(file));
-        }
-
-        [Fact]
-        public void UserRowsAddedCheckedAndRemovedWithJetSql()
-        {
-            DbBase db = new DbBase(Copy("UserData.db"), DbUserPassword);
-            Assert.True(db.Insert("FavoriteModules", "Manufacturer, Model", "'SunPower', 'SPR-X21-345'"));
-            Assert.True(db.Find("FavoriteModules", "Manufacturer='sunpower'"));     // Jet compares text without case
-            Assert.True(db.ExistsField("Inverters", "NMppt"));                     // SELECT TOP 1
-            Assert.False(db.ExistsField("Inverters", "NoSuchField"));
-            Assert.True(db.Remove("FavoriteModules", "Model='SPR-X21-345'"));      // DELETE * FROM
-            Assert.False(db.Find("FavoriteModules", "Model='SPR-X21-345'"));
-            db.Close();
-        }
-
-        [Fact]
-        public void DatesWrittenInTheCurrentCultureReadBack()
+        static void InCulture(string name, Action test)
         {
             CultureInfo culture = Thread.CurrentThread.CurrentCulture;
-            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(name);
             try
             {
-                DateTime date = new DateTime(2011, 12, 25, 18, 30, 0);
-                DbBase db = new DbBase(Copy("UserData.db"), DbUserPassword);
-                Assert.True(db.Insert("MostRecentProject", "ProjectFileName, CreationDate, LastUpdate",
-                    "'a.bsp','" + date + "','" + date + "'"));
-                ArrayList dates = db.QueryList("MostRecentProject", "LastUpdate", null, "ID", false);
-                Assert.Equal(date, Assert.Single(dates));
-                db.Close();
+                test();
             }
             finally
             {
@@ -75,13 +56,195 @@ namespace PVDesign.Tests
         }
 
         [Fact]
-        public void IdsReadAsJetLongIntegers()
+        public void ModulesAndInvertersListedByManufacturerAndModel()
         {
-            DbBase db = new DbBase(Copy("UserData.db"), DbUserPassword);
-            Assert.IsType<int>(Assert.Single(db.QueryList("Diodes", "ID", "DBCode='DIO-40'", null, false)));
+            DbModule modules = new DbModule(Shipped("Modules.db"), Copy("UserData.db"), true, false);
+            Assert.Contains("Canadian Solar", modules.Manufacturers().Cast<string>());
+            Assert.Equal(new[] { "CS6P-250P", "CS6P-260P" }, modules.Models("Canadian Solar").ToArray());
+            PVModuleFeature module = new PVModuleFeature();
+            Assert.True(modules.AssignModule("SunPower", "SPR-X21-345", module));
+            Assert.Equal(96, module.NCellsInSerie);
+
+            DbInverter inverters = new DbInverter(Shipped("Inverters.db"), Copy("UserData.db"), true, false);
+            Assert.Equal(new[] { "Fronius", "Power-One", "SMA" }, inverters.Manufacturers().ToArray());
+            Assert.Equal(3, inverters.Models("SMA").Count);
+            PVInverterFeature inverter = new PVInverterFeature();
+            Assert.True(inverters.AssignInverter("SMA", "Sunny Boy 3000TL-21", inverter));
+            Assert.Equal(7, inverter.NEfficiencyPoints);
+            modules.Close();
+            inverters.Close();
+        }
+
+        [Fact]
+        public void CompatibleInvertersFoundByPower()
+        {
+            DbInverter inverters = new DbInverter(Shipped("Inverters.db"), Copy("UserData.db"), true, false);
+            ArrayList found = inverters.Compatible(3000, null, new InverterPowerDimensioningRange());
+            Assert.Equal(new[] { "PVI-3.0-TL-OUTD", "Sunny Boy 3000TL-21" },
+                found.ToArray().Select(p => ((ProductLabel)p).Model).OrderBy(m => m).ToArray());
+            inverters.Close();
+        }
+
+        [Fact]
+        public void SiteRadiationAssignedAndUnknownTownInterpolated()
+        {
+            DbRadiactions rad = new DbRadiactions(Shipped("Radiactions_IT.db"), Copy("UserData.db"));
+            rad.SetRadiactionTable("UNI 10349");
+            Site roma = new Site();
+            Assert.True(rad.AssignRadiaction("Roma", "Italia", roma));
+            Assert.Equal(41.9, roma.Latitude, 1);
+            Assert.False(roma.IsFromDifferentSites);
+
+            Site bologna = new Site(), firenze = new Site();
+            rad.AssignRadiaction("Bologna", "Italia", bologna);
+            firenze.LocationCountry = "Italia";
+            Assert.True(rad.AssignRadiaction("Firenze", "Italia", firenze));     // not in the radiation table
+            Assert.True(firenze.IsFromDifferentSites);
+            Assert.Equal("Bologna", firenze.FirstDifferentSite);
+            Assert.Equal("Roma", firenze.SecondDifferentSite);
+            Assert.InRange(firenze.MonthGlobalRadiaction(7), bologna.MonthGlobalRadiaction(7), roma.MonthGlobalRadiaction(7));
+            rad.Close();
+        }
+
+        [Fact]
+        public void UserModuleAddedChangedAndRemoved() => InCulture("it-IT", () =>     // numbers written as '255,5'
+        {
+            DbModule modules = new DbModule(Shipped("Modules.db"), Copy("UserData.db"), true, false);
+            PVModuleFeature module = new PVModuleFeature();
+            Assert.True(modules.AssignModule("Kyocera", "KD245GH-4FB2", module));
+            module.Model = "KD250GH-4FB2";
+            module.PowerMax = 250;
+            Assert.True(modules.NewModule(module));
+
+            PVModuleFeature user = new PVModuleFeature();
+            Assert.True(modules.AssignModule("Kyocera", "KD250GH-4FB2", user));
+            Assert.Equal(DbSolarBase.DbSource.User, user.DbSrc);
+            user.PowerMax = 255.5;
+            Assert.True(modules.ModifyModule(user));
+            Assert.True(modules.AssignModule("Kyocera", "KD250GH-4FB2", user));
+            Assert.Equal(255.5, user.PowerMax);
+            Assert.Equal(-0.46, user.PowerMaxTVariation);
+
+            Assert.True(modules.RemoveModule(user.Label));
+            Assert.False(modules.Find(user.Label));
+            Assert.True(modules.Find(new PVModuleFeature { Manufacturer = "Kyocera", Model = "KD245GH-4FB2" }.Label));
+            modules.Close();
+        });
+
+        [Fact]
+        public void ElectricComponentInsertedAndFoundByCode()
+        {
+            string user = Copy("UserData.db");
+            Diode diode = new Diode(null, ElectricInsertion.In);
+            diode.Manufacturer = "Vishay";
+            diode.Model = "VS-60EPS12";
+            diode.DBCode = "DIO-60";
+            diode.Current = 60;
+            diode.Voltage = 1200;
+            DbDiode db = new DbDiode(user);
+            Assert.True(db.InsertElectric(diode));
+            Assert.True(db.GetIDByDBCode("DIO-60") > 0);
+
+            Diode found = new Diode(null, ElectricInsertion.In);
+            Assert.True(new DbDiode(user).AssignElectric("DIO-60", found));
+            Assert.Equal("VS-60EPS12", found.Model);
+            Assert.Equal(60, found.Current);
+            Assert.Equal(-1, db.GetIDByDBCode("NONE"));
             db.Close();
         }
 
-        const string DbUserPassword = "<user-db-password>";
+        [Fact]
+        public void LoadProfileSavedAndReadBack()
+        {
+            string file = Copy("LoadProfiles.db");
+            ElectricLoadManager profile = new ElectricLoadManager();
+            profile.Name = "Casa";
+            ElectricLoad fridge = new ElectricLoad("Frigorifero");
+            fridge.Power = 0.15;
+            fridge.SetHourWear(3, 0.05);
+            profile.Add(fridge);
+            Assert.True(new DbElectricLoadsProfile(file, false).NewProfile(profile));
+
+            DbElectricLoadsProfile db = new DbElectricLoadsProfile(file, false);
+            Assert.Equal(new[] { "Abitazione", "Casa", "Ufficio" }, db.ListProfiles().ToArray());
+            ElectricLoadManager read = new ElectricLoadManager();
+            Assert.True(db.AssignProfile("Casa", ref read));
+            Assert.Equal(0.05, ((ElectricLoad)Assert.Single(read.Loads)).GetHourWearKWh(3));
+            Assert.True(db.AssignProfile("Abitazione", ref read));
+            Assert.Equal(4, read.Loads.Count);
+            db.Close();
+        }
+
+        [Fact]
+        public void UserDatabaseExportedAndImported()
+        {
+            string from = Copy("UserData.db"), to = Copy("UserData.db");
+            string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
+            DbDiode diodes = new DbDiode(from);
+            Diode diode = new Diode(null, ElectricInsertion.In);
+            Assert.True(diodes.AssignElectric("DIO-40", diode));
+            diode.Voltage = 1600;
+            Assert.True(diodes.UpdateElectric(diode));
+            diode.Model = "VS-40EPS16";
+            diode.DBCode = "DIO-40-16";
+            Assert.True(diodes.InsertElectric(diode));
+            diodes.Close();
+
+            DbUserImportExport export = new DbUserImportExport(from);
+            Assert.Equal(0, export.SaveAs(zip, false));
+            export.Close();
+            DbUserImportExport import = new DbUserImportExport(to);
+            Assert.Equal(0, import.Open(zip));
+            import.Close();
+
+            DbDiode imported = new DbDiode(to);
+            Assert.Equal(4, imported.GetDataSet(null).Tables[0].Rows.Count);        // 3 matched by maker and model, 1 added
+            Assert.True(imported.AssignElectric("DIO-40-16", diode));
+            Assert.True(imported.AssignElectric("DIO-40", diode));
+            Assert.Equal(1600, diode.Voltage);
+            imported.Close();
+            File.Delete(zip);
+        }
+
+        [Fact]
+        public void ShippedUserDatabaseNeedsNoUpdate()
+        {
+            Assert.True(new DBUserUpdate(Copy("UserData.db")).AllUpdate());
+        }
+
+        [Fact]
+        public void MissingDatabaseIsNotOpenedNorCreated()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
+            Assert.False(new DbUser(file).IsOpen());
+            Assert.False(File.Exists(file));
+        }
+
+        [Fact]
+        public void SettingsSavedAndReadBack() => InCulture("en-GB", () =>     // birth date written as 25/12/1970
+        {
+            string user = Copy("UserData.db");
+            ApplicationInit ai;
+            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
+            ai.registryPath = @"Software\TalsaFen\PVDesignTests";
+            ai.version = "1.0";
+            ai.revision = "0";
+            ai.splash = null;
+            ai.handle = IntPtr.Zero;
+            PVDesignApplication app = new PVDesignApplication(ai);
+            AppSettings settings = new AppSettings(app, user);
+            Assert.Equal(120, settings.InverterPRatio.Max);
+            settings.AppDesigner.Name = "Mario";
+            settings.AppDesigner.BirthDate = new DateTime(1970, 12, 25);
+            settings.CableMaxDownVoltage = 1.5;
+            settings.Save();
+            settings.Close();
+
+            AppSettings read = new AppSettings(app, user);
+            Assert.Equal("Mario", read.AppDesigner.Name);
+            Assert.Equal(new DateTime(1970, 12, 25), read.AppDesigner.BirthDate);
+            Assert.Equal(1.5, read.CableMaxDownVoltage);
+            read.Close();
+        });
     }
 }

@@ -2,7 +2,6 @@ namespace TalsaFen.SolarApplication.Application
 {
 	using System;
 	using System.Data.OleDb;
-	using TalsaFen.Sql;
 	using TalsaFen.Solar.DataBase;
 	using TalsaFen.Solar;
 	using TalsaFen.Solar.FTVElements;

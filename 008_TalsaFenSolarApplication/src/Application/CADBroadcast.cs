@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using TalsaFen.Solar.Appli;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.Windows;

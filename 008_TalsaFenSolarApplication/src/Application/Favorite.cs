@@ -240,7 +240,7 @@ namespace TalsaFen.SolarApplication.Application
                 Application.InvertersDB.AssignInverter((ProductLabel)invs[i], inver);
                 // Only the Maxpowerout outcome is rejected. Every other dimensioning result counts
                 // as compatible.
-                if (SystemDimensioning.GetInverterDimensioning(power, inver, Project.Properties.InverterPRatio) != InverterDimensioning.Maxpowerout)
+                if (SystemDimensioning.GetInverterDimensioning(power, inver, Project.Properties.InverterPRatio) != InverterDimensioning.Error)
                 {
                     result.Add(invs[i]);
                 }

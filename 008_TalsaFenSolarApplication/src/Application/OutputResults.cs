@@ -346,9 +346,9 @@ namespace TalsaFen.SolarApplication.Application
                     {
                         // Only the low and medium voltage values are mapped. Any other
                         // VoltageTipology value leaves the "not defined" text.
-                        if (project.Properties.VoltageType == VoltageTipology.LowVoltage)
+                        if (project.Properties.VoltageType == VoltageTipology.BT)
                             retval = Messages.TEXT_LowVoltage;
-                        else if (project.Properties.VoltageType == VoltageTipology.MediumVoltage)
+                        else if (project.Properties.VoltageType == VoltageTipology.MT)
                             retval = Messages.TEXT_MediumVoltage;
                     }
                 return retval;
@@ -368,9 +368,9 @@ namespace TalsaFen.SolarApplication.Application
                     {
                         // Only MONO and TRI are mapped. Any other ConnectionTipology value leaves
                         // the "not defined" text.
-                        if (project.Properties.ConnectionType == ConnectionTipology.MONO)
+                        if (project.Properties.ConnectionType == ConnectionTipology.Mono)
                             retval = Messages.TEXT_Mono;
-                        else if (project.Properties.ConnectionType == ConnectionTipology.TRI)
+                        else if (project.Properties.ConnectionType == ConnectionTipology.Tri)
                             retval = Messages.TEXT_Tri;
                     }
                 return retval;

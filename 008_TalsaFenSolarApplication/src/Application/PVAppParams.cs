@@ -2,7 +2,7 @@ namespace TalsaFen.SolarApplication.Application
 {
 using System.Windows.Forms;
 using System.Reflection;
-using TalsaFen.Utilities.RegistryAccess;
+using static TalsaFen.Utilities.RegistryAccess;
 
 
 public class PVAppParams
@@ -51,7 +51,7 @@ public class PVAppParams
 	public bool	  DbExclusiveShareModules   = false;
 	public bool	  DbExclusiveShareInverters = false;
 
-	public HKey RegistryHKey = HKey.CUSR;
+	public HKey RegistryHKey = HKey.Current;
 
 	public TypeOfBuild Build;
 

@@ -565,7 +565,7 @@ namespace TalsaFen.SolarApplication.Application
             AddRecord(TABROW_Incentive);
             // With a net purchase contract the sale total, CTR profit and pickup cost rows are
             // shown. Otherwise the exchange profit and surplus rows take their place.
-            if (Data.SaleContract == NetContract.NetPurchase)
+            if (Data.SaleContract == NetContract.Sales)
             {
                 AddRecord(TABROW_EnergySaleTotal);
             }
@@ -573,7 +573,7 @@ namespace TalsaFen.SolarApplication.Application
             {
                 AddRecord(TABROW_ExchangeProfit);
             }
-            if (Data.SaleContract == NetContract.NetPurchase)
+            if (Data.SaleContract == NetContract.Sales)
             {
                 AddRecord(TABROW_EnergyCTRProfit);	
             }
@@ -584,7 +584,7 @@ namespace TalsaFen.SolarApplication.Application
             AddRecord(TABROW_EnergyCost);
             AddRecord(TABROW_EnergyCostSave);
             AddRecord(TABROW_MaintenanceCost);
-            if (Data.SaleContract == NetContract.NetPurchase)
+            if (Data.SaleContract == NetContract.Sales)
             {
                AddRecord(TABROW_PickupCost);
             }
@@ -664,7 +664,7 @@ namespace TalsaFen.SolarApplication.Application
             AddRecord(TABROW_ProductionProfit);
             AddRecord(TABROW_ToNetProfit);
             AddRecord(TABROW_SelfConsumingProfit);
-            if (Data.SaleContract == NetContract.NetPurchase)
+            if (Data.SaleContract == NetContract.Sales)
             {
                 AddRecord(TABROW_EnergySaleTotal);
             }

@@ -308,7 +308,7 @@ namespace TalsaFen.SolarApplication.Application
         {
             BonusType = BonusTypology.None;
             IntegrationType = IntegrationTipology.OnBuilding;
-            ContractType = NetContract.EnergySales;
+            ContractType = NetContract.Sales;
             EfficiencyBonus = false;
         }
 
@@ -376,7 +376,7 @@ namespace TalsaFen.SolarApplication.Application
         {
             bool b = (curIncDM == IncentivesDM.DM_2011 &&
                     (power <= 1000.0 && IntegrationType == IntegrationTipology.OnBuilding ||    // On Roof
-                    power <= 200.0 && ContractType == NetContract.NetMeteringConvention));  // Net Metering
+                    power <= 200.0 && ContractType == NetContract.Metering));  // Net Metering
             
             return b;
         }
@@ -964,9 +964,9 @@ namespace TalsaFen.SolarApplication.Application
         {
             string val = "";
 
-            if (type == NetContract.NetMeteringConvention)
+            if (type == NetContract.Metering)
                 val = Messages.TEXT_NetMeetering;
-            else if (type == NetContract.EnergySales)
+            else if (type == NetContract.Sales)
                 val = Messages.TEXT_NetEnergySales;
 
             return val;
@@ -974,12 +974,12 @@ namespace TalsaFen.SolarApplication.Application
 
         public static NetContract TypeContractTipology(string str)
         {
-            NetContract type = NetContract.EnergySales;
+            NetContract type = NetContract.Sales;
 
             if (str == Messages.TEXT_NetMeetering)
-                type = NetContract.NetMeteringConvention;
+                type = NetContract.Metering;
             else if (str == Messages.TEXT_NetEnergySales)
-                type = NetContract.EnergySales;
+                type = NetContract.Sales;
 
             return type;
         }

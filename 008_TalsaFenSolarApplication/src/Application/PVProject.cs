@@ -31,6 +31,11 @@ namespace TalsaFen.SolarApplication.Application
         protected static String FILE_INCENTIVES = "Incentives.xml";
         protected static String FILE_USERPROPERTIES = "UserProperties.xml";
       
+		public const int OPEN_EXEC_SUCCESS		= FileProject.STATUS_OK;
+		public const int OPEN_EXEC_INVALID_PSWD	= FileProject.STATUS_DECOMPRESSION_ERROR;	// a wrong password shows only as a failed unzip
+		public const int OPEN_EXEC_INVALID		= FileProject.STATUS_OPEN_ERROR;
+		public const int OPEN_EXEC_FORMAT		= FileProject.STATUS_UNKNOW_FORMAT;
+
 		public static String FILEPSWD			= "_BSPSWD090705ED_";
 		public static String FILEVERSION		= "2.0";		//versione da aggiornare ogni volta che si implementano delle modifiche sul file
                                                                 // cambiato costo dell'energia per gli impianti con P > 100 kW
@@ -296,7 +301,7 @@ namespace TalsaFen.SolarApplication.Application
                 eData.CabDistanceAM     = this.Properties.CabDistanceAM;
                 eData.CabDistanceMB     = this.Properties.CabDistanceMB;
 
-                eData.NetTypeBt         = (this.Properties.VoltageType == VoltageTipology.LowVoltage);
+                eData.NetTypeBt         = (this.Properties.VoltageType == VoltageTipology.BT);
                 eData.SaleContract      = (this.Incentives != null ? this.Incentives.ContractType : NetContract.None);
             }
         }
@@ -781,7 +786,7 @@ namespace TalsaFen.SolarApplication.Application
 				{
 					for(int i = 0; i < this.System.NPanels; i++)
 					{
-						if(this.System.GetPanelDC(i).LinkTo.Type == PVElementType.Panel)
+						if(this.System.GetPanelDC(i).LinkTo.Type == PVElementType.PanelDC)
 						{
 							exist = true;
 						}
@@ -800,21 +805,21 @@ namespace TalsaFen.SolarApplication.Application
 		{
 			if(power <= 6000)
 			{
-				con	= ConnectionTipology.Monophase;
-				vt	= VoltageTipology.LowVoltage;
+				con	= ConnectionTipology.Mono;
+				vt	= VoltageTipology.BT;
 				v	= 230.0;
 
 			}
 			else if(power > 6000 && power <= 50000)
 			{
-				con	= ConnectionTipology.Threephase;
-				vt	= VoltageTipology.LowVoltage;
+				con	= ConnectionTipology.Tri;
+				vt	= VoltageTipology.BT;
 				v	= 400.0;
 			}
 			else
 			{
-				con	= ConnectionTipology.Threephase;
-				vt	= VoltageTipology.MediumVoltage;
+				con	= ConnectionTipology.Tri;
+				vt	= VoltageTipology.MT;
 				v	= 20000.0;
 			}
 
@@ -840,7 +845,7 @@ namespace TalsaFen.SolarApplication.Application
             this.Properties.VoltageSupply	= v;
             this.System.VoltageSupply		= v;
 
-            ((PVSystemGrid)this.System).Net.ConversionGroup	= (this.Properties.VoltageType == VoltageTipology.MediumVoltage);
+            ((PVSystemGrid)this.System).Net.ConversionGroup	= (this.Properties.VoltageType == VoltageTipology.MT);
             ((PVSystemGrid)this.System).Net.CounterMeasureLink	= (power > 100000 ? 1 : 0);
 
 			this.System.AssignDefaultPhases();

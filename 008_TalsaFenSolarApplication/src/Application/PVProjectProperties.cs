@@ -2,7 +2,6 @@ using System;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.IO;
-using TalsaFen.Geom;
 using System.Xml.Serialization;
 
 namespace TalsaFen.SolarApplication.Application {
@@ -18,9 +17,9 @@ namespace TalsaFen.SolarApplication.Application {
         /// </summary>
         public static string StringVoltageTipology(VoltageTipology type) {
             string effStr = "";
-            if (type == VoltageTipology.LowVoltage)
+            if (type == VoltageTipology.BT)
                 effStr = Messages.TEXT_LowVoltage;
-            else if (type == VoltageTipology.MediumVoltage)
+            else if (type == VoltageTipology.MT)
                 effStr = Messages.TEXT_MediumVoltage;
             return effStr;
         }
@@ -30,11 +29,11 @@ namespace TalsaFen.SolarApplication.Application {
         /// back to LowVoltage rather than failing.
         /// </summary>
         public static VoltageTipology TypeVoltageTipology(string str) {
-            VoltageTipology type = VoltageTipology.LowVoltage;
+            VoltageTipology type = VoltageTipology.BT;
             if (str == Messages.TEXT_LowVoltage)
-                type = VoltageTipology.LowVoltage;
+                type = VoltageTipology.BT;
             else if (str == Messages.TEXT_MediumVoltage)
-                type = VoltageTipology.MediumVoltage;
+                type = VoltageTipology.MT;
             return type;
         }
 

@@ -1,7 +1,6 @@
 namespace TalsaFen.SolarApplication.Application {
     using System.Xml.Serialization;
     using System.Windows.Forms;
-    using PelroRia = TalsaFen.PelroRiaBaseLib;
     using TalsaFen.IO;
     using TalsaFen.Solar;
 

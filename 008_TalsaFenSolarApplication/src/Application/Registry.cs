@@ -55,6 +55,14 @@ namespace TalsaFen.SolarApplication.Application
 		/// <summary>Name registry value.</summary>
 		static private string LASTUPDATEADVISED = "LastAdvisedUpdate";
 		/// <summary>Name registry value.</summary>
+		static private string UPDATESERVER = "UpdateServer";
+		/// <summary>Name registry value.</summary>
+		static private string UPDATEUSER = "UpdateUser";
+		/// <summary>Name registry value.</summary>
+		static private string UPDATEPASSWORD = "UpdatePassword";
+		/// <summary>Name registry value.</summary>
+		static private string UPDATEFILE = "UpdateFile";
+		/// <summary>Name registry value.</summary>
 		static private string APPUSERFOLDER = "AppUserFolder";
 		/// <summary>Name registry value.</summary>
 		static private string SOLVER = "Solver";
@@ -142,7 +150,7 @@ namespace TalsaFen.SolarApplication.Application
 		{
 			// This tests only whether the value exists, not whether the folder it names is present
 			// on disk.
-			return regApp.ExistsKey( INSTALLDIR );
+			return regApp.Read( INSTALLDIR, "" ) != "";
 		}
 		
 		/// <summary>Return and set database directory.</summary>
@@ -397,6 +405,34 @@ namespace TalsaFen.SolarApplication.Application
 			}
 		}
 		
+		/// <summary>Return and set the server asked for updates (none when empty).</summary>
+		public string UpdateServer
+		{
+			get { return regApp.Read( UPDATESERVER, "" ); }
+			set { regApp.Write( UPDATESERVER, value ); }
+		}
+
+		/// <summary>Return and set the user name on the update server.</summary>
+		public string UpdateUser
+		{
+			get { return regApp.Read( UPDATEUSER, "" ); }
+			set { regApp.Write( UPDATEUSER, value ); }
+		}
+
+		/// <summary>Return and set the password on the update server.</summary>
+		public string UpdatePassword
+		{
+			get { return regApp.Read( UPDATEPASSWORD, "" ); }
+			set { regApp.Write( UPDATEPASSWORD, value ); }
+		}
+
+		/// <summary>Return and set the file on the update server listing the last versions.</summary>
+		public string UpdateFile
+		{
+			get { return regApp.Read( UPDATEFILE, "" ); }
+			set { regApp.Write( UPDATEFILE, value ); }
+		}
+
 		/// <summary>Return and set last type of solver calculator.</summary>
 		public string Solver
 		{

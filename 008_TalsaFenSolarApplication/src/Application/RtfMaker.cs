@@ -689,7 +689,7 @@ namespace TalsaFen.SolarApplication.Application
             {
                string dir = ((EkRtfBase.EkReportVariable)((object[])e.Args)[1]).AsString;
                if(dir.ToUpper() == "PROJECTDIR")
-                  image = Path.GetDirectoryName(Project.Name) + "\\" + Path.GetFileName(fname);
+                  image = Path.Combine(Path.GetDirectoryName(Project.Name), Path.GetFileName(fname));
                else if(dir.ToUpper() == "WORKDIR")
                   image = Project.WorkDirectory + fname;
             }

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.Solar.Application;
-using TalsaFen.Solar.PVComponents.PVField;
-using TalsaFen.Solar.PVComponents.PVSite;
 using TalsaFen.IO;
 using TalsaFen.Windows;
 
@@ -28,15 +26,15 @@ namespace TalsaFen.SolarApplication.Application
         private string    pathTemplate;
         EkRtf             Rtf;
         private RichTextBox rtBox = new RichTextBox();
-        private PVAnalyzer analyzer;
+        private Analyzer analyzer;
         
         public RtfRef(PVProject project, EkRtf ek)
         {
             Project = project;
             Rtf = ek;
             Registry r = new Registry(Project.OwnerApplication);
-            pathTemplate = FileExt.CDirectory(r.ReportTemplateDir) + @"Ref\";
-            analyzer = new PVAnalyzer(Project);
+            pathTemplate = FileExt.CDirectory(FileExt.CDirectory(r.ReportTemplateDir) + "Ref");
+            analyzer = new Analyzer(Project.System);
         }
 
         /// <summary>
@@ -261,9 +259,9 @@ namespace TalsaFen.SolarApplication.Application
             {
                 string s = "";
                 // Contract types other than the two listed give an empty paragraph.
-                if (Project.Economic.SaleContract == NetContract.SalesNet)
+                if (Project.Economic.SaleContract == NetContract.Sales)
                     s = ExtractRef("EnergyCession_Sales.rtf");
-                else if (Project.Economic.SaleContract == NetContract.ExchangeOnSitePower)
+                else if (Project.Economic.SaleContract == NetContract.Metering)
                     s = ExtractRef("EnergyCession_Exchange.rtf");
                 return s;
             }

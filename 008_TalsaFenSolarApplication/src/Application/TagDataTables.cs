@@ -56,7 +56,7 @@ namespace TalsaFen.SolarApplication.Application
                 foreach (PVInverterFeature inv in invs)
                 {
                     // Legge il file rtf da stampare
-                    rtfTxt.LoadFile(new Registry(Project.OwnerApplication).ReportTemplateDir + "\\" + INVERTER_RTF_PROP);
+                    rtfTxt.LoadFile(System.IO.Path.Combine(new Registry(Project.OwnerApplication).ReportTemplateDir, INVERTER_RTF_PROP));
   
                     // Sostituisce i campi rtf (tag) con il formato pronto da visualizzare (formattato)
                     TagReplacer tag = new TagReplacer(Project, new TagData(inv));
@@ -87,7 +87,7 @@ namespace TalsaFen.SolarApplication.Application
                 foreach (PVModuleFeature mod in mods)
                 {
                     // Legge il file rtf da stampare
-                    rtfTxt.LoadFile(new Registry(Project.OwnerApplication).ReportTemplateDir + "\\" + MODULE_RTF_PROP);
+                    rtfTxt.LoadFile(System.IO.Path.Combine(new Registry(Project.OwnerApplication).ReportTemplateDir, MODULE_RTF_PROP));
 
                     // Sostituisce i campi rtf (tag) con il formato pronto da visualizzare (formattato)
                     TagReplacer tag = new TagReplacer(Project, new TagData(mod));

@@ -2,12 +2,9 @@ namespace TalsaFen.SolarApplication.Application {
     using System.Xml.Serialization;
     using System.Collections;
     using System.Windows.Forms;
-    using PelroRia = TalsaFen.PelroRiaBaseLib;
     using TalsaFen.IO;
     using TalsaFen.Solar;
     using TalsaFen.Solar.DataBase;
-    using TalsaFen.Solar.Reports;
-    using TalsaFen.Solar.Presentations;
 
     
     // --------------------------------------------

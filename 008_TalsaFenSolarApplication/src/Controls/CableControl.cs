@@ -101,9 +101,9 @@ namespace TalsaFen.SolarApplication.Controls
 			// index after adding, points at its own image.
 			imageListInstallation.Images.Clear();
 
-			ArrayList lImageList = ((PVDesignProject)(this.Project)).CableNorm.GetImageList(nType, cType == CableType.UNIPOLAR, cType == CableType.MULTIPOLAR);
-			ArrayList lTextList = ((PVDesignProject)(this.Project)).CableNorm.GetDescriptionList(nType, cType == CableType.UNIPOLAR, cType == CableType.MULTIPOLAR);
-			ArrayList lInstallList = ((PVDesignProject)(this.Project)).CableNorm.GetInstallationList(nType, cType == CableType.UNIPOLAR, cType == CableType.MULTIPOLAR);
+			ArrayList lImageList = ((PVDesignProject)(this.Project)).CableNorm.GetImageList(nType, cType == CableType.UniPolar, cType == CableType.MultiPolar);
+			ArrayList lTextList = ((PVDesignProject)(this.Project)).CableNorm.GetDescriptionList(nType, cType == CableType.UniPolar, cType == CableType.MultiPolar);
+			ArrayList lInstallList = ((PVDesignProject)(this.Project)).CableNorm.GetInstallationList(nType, cType == CableType.UniPolar, cType == CableType.MultiPolar);
 
 			// Tag holds the installation enum names in item order, and the Installation property
 			// maps SelectedIndex through it.
@@ -145,10 +145,10 @@ namespace TalsaFen.SolarApplication.Controls
 
 				if (this.Cable != null)
 				{
-					// An undefined installation on the cable falls back to direct burial.
+					// An undefined installation on the cable falls back to no installation (CbIn_None).
 					// Selecting it raises the combo's change handler, which writes the
 					// installation back to the cable.
-					this.Installation = Cable.Properties.Installation == CableInstallation.UNDEFINED ? CableInstallation.BURIED_DIRECTLY : Cable.Properties.Installation;
+					this.Installation = Cable.Properties.Installation == CableInstallation.UNDEFINED ? CableInstallation.CbIn_None : Cable.Properties.Installation;
 				}
 
 				UpdateArrangement(nType, this.Installation, cType);
@@ -161,9 +161,9 @@ namespace TalsaFen.SolarApplication.Controls
 		private void UpdateArrangement(NormativeCableType nType, CableInstallation cInst, CableType cType)
 		{
 			comboBoxEditArrangement.Properties.Items.Clear();
-			// Direct burial has no arrangement list. The cable is marked NO_ARRANGEMENT, which the
+			// No installation means no arrangement list. The cable is marked Arr_None, which the
 			// Arrangement setter turns into an empty selection.
-			if (cInst != CableInstallation.BURIED_DIRECTLY)
+			if (cInst != CableInstallation.CbIn_None)
 			{
 				ArrayList lista = ((PVDesignProject)(this.Project)).CableNorm.ArrangementList(nType, cInst, cType);
 				if (lista != null)
@@ -184,15 +184,15 @@ namespace TalsaFen.SolarApplication.Controls
 					}
 					// An empty list means this installation offers no arrangement choice.
 					if (lista.Count == 0)
-						this.Arrangement = CableArrangementType.NO_ARRANGEMENT;
+						this.Arrangement = CableArrangementType.Arr_None;
 					// With a single option there is nothing to choose, so the combo is disabled.
 					comboBoxEditArrangement.Enabled = (lista.Count == 1 ? false : true);
 
 				}
-				else this.Arrangement = CableArrangementType.NO_ARRANGEMENT;
+				else this.Arrangement = CableArrangementType.Arr_None;
 				
 			}
-			else this.Arrangement = CableArrangementType.NO_ARRANGEMENT;
+			else this.Arrangement = CableArrangementType.Arr_None;
 		}
 
 		#endregion
@@ -471,9 +471,9 @@ namespace TalsaFen.SolarApplication.Controls
 			set
 			{
 				CableArrangementType _value = value;
-				// Both UNDEFINED and NO_ARRANGEMENT clear the selection, so NO_ARRANGEMENT reads
+				// Both UNDEFINED and Arr_None clear the selection, so Arr_None reads
 				// back as UNDEFINED.
-				if (_value != CableArrangementType.UNDEFINED && _value != CableArrangementType.NO_ARRANGEMENT)
+				if (_value != CableArrangementType.UNDEFINED && _value != CableArrangementType.Arr_None)
 				{
 					ArrayList lista = (ArrayList)comboBoxEditArrangement.Tag;
 					if (lista != null)
@@ -602,11 +602,11 @@ namespace TalsaFen.SolarApplication.Controls
 				this.EditFeatureModel = Cable.Properties.Feature.Model;
 				this.EditFeatureCode = Cable.Properties.Feature.DBCode;
 
-                this.Copper = Cable.Material == PVCableMaterial.COPPER;
-                this.Aluminium = Cable.Material == PVCableMaterial.ALUMINIUM;
+                this.Copper = Cable.Material == PVCableMaterial.Cu;
+                this.Aluminium = Cable.Material == PVCableMaterial.Al;
 
-                this.UniPolar = Cable.CableType == CableType.UNIPOLAR;
-                this.MultiPolar = Cable.CableType == CableType.MULTIPOLAR;
+                this.UniPolar = Cable.CableType == CableType.UniPolar;
+                this.MultiPolar = Cable.CableType == CableType.MultiPolar;
 
                 // IsAc implies that the cable is a PVCableAC, and the casts below rely on that.
                 if (Cable.IsAc)
@@ -715,7 +715,7 @@ namespace TalsaFen.SolarApplication.Controls
 		{
 			if (this.Cable != null)
 			{
-				this.Cable.Material = radioButtonCu.Checked ? PVCableMaterial.COPPER : PVCableMaterial.ALUMINIUM;
+				this.Cable.Material = radioButtonCu.Checked ? PVCableMaterial.Cu : PVCableMaterial.Al;
 				this.ShowDimensioningCable();
 			}
 		}
@@ -726,18 +726,18 @@ namespace TalsaFen.SolarApplication.Controls
 			{
 				CableType oldType = Cable.CableType;
 
-				Cable.CableType = radioButtonUniPol.Checked ? CableType.UNIPOLAR : CableType.MULTIPOLAR;
+				Cable.CableType = radioButtonUniPol.Checked ? CableType.UniPolar : CableType.MultiPolar;
 
 				// Both radio buttons raise CheckedChanged on a single switch. Comparing with the
 				// type held before this call makes only the first call rebuild the installation
 				// list, because the second call finds the cable already updated.
-				if ((oldType == CableType.MULTIPOLAR && radioButtonUniPol.Checked) ||
-					(oldType == CableType.UNIPOLAR && !radioButtonUniPol.Checked))
+				if ((oldType == CableType.MultiPolar && radioButtonUniPol.Checked) ||
+					(oldType == CableType.UniPolar && !radioButtonUniPol.Checked))
 				{
 					UpdateInstallations(Cable.Properties.Normative, Cable.Properties.Type);
-					// A type change always restarts from direct burial, whatever was selected
+					// A type change always restarts from no installation, whatever was selected
 					// before.
-					this.Installation = CableInstallation.BURIED_DIRECTLY;
+					this.Installation = CableInstallation.CbIn_None;
 				}
 				this.ShowDimensioningCable();
 			}
@@ -919,11 +919,11 @@ namespace TalsaFen.SolarApplication.Controls
 				comboBoxEditInsulating.Properties.Items.Clear();
 				this.comboBoxEditInsulating.SelectedIndex = -1;
 
-				// Under UK the cable's installation is fixed to direct burial, no installation is
+				// With no normative (NONE) the cable's installation is fixed to CbIn_None, no installation is
 				// selected, and the insulation list is left empty.
-				if (Cable.Properties.Normative == NormativeCableType.UK)
+				if (Cable.Properties.Normative == NormativeCableType.NONE)
 				{
-					Cable.Properties.Installation = CableInstallation.BURIED_DIRECTLY;
+					Cable.Properties.Installation = CableInstallation.CbIn_None;
 					imageComboBoxEditInstallations.SelectedIndex = -1;
 				}
 				else

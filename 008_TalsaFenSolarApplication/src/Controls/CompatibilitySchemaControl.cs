@@ -362,8 +362,8 @@ namespace TalsaFen.SolarApplication.Controls
                     switch (SystemDimensioning.GetInverterDimensioning(perce, dimRange))
                     {
                         case InverterDimensioning.Optimal: color = Brushes.Lime; break;
-                        case InverterDimensioning.OverDimensioning: color = Brushes.OrangeRed; break;
-                        case InverterDimensioning.UnderDimensioning: color = Brushes.Orange; break;
+                        case InverterDimensioning.Overload: color = Brushes.OrangeRed; break;
+                        case InverterDimensioning.Underload: color = Brushes.Orange; break;
                     }
                     e.Graphics.FillRectangle(color, r.X + 50, r.Y + 21, 32, 12);
                 }

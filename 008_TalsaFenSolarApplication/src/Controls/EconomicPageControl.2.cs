@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Views.Base;
 
 using TalsaFen.Solar.Application;
 using TalsaFen.Windows;
-using TalsaFen.Graphics;
 using TalsaFen.SolarApplication.Application;
 
 namespace TalsaFen.SolarApplication.Controls
@@ -133,7 +132,7 @@ namespace TalsaFen.SolarApplication.Controls
             }
             comboBoxEditCreditManagement.Properties.Items.Add(Messages.TEXT_CreditManagement);
             comboBoxEditCreditManagement.Properties.Items.Add(Messages.TEXT_MonetaryPayoff);
-            if(Project.Economic.SaleContract == NetContract.NC_NetMeetering)
+            if(Project.Economic.SaleContract == NetContract.Metering)
                 comboBoxEditCreditManagement.SelectedIndex = Project.Economic.CreditManagement ? 1 : 0;
             else
             {
@@ -168,7 +167,7 @@ namespace TalsaFen.SolarApplication.Controls
                 comboBoxEditSystemType.Text = PVIncentives.StringIntegrationTipology(Project.Incentives.IntegrationType);
                 comboBoxEditContract.Text = PVIncentives.StringContractTipology(Project.Incentives.ContractType);
 
-                if(Project.Incentives.BonusType == PVIncentives.BonusTipology.BT_None)
+                if(Project.Incentives.BonusType == BonusTypology.None)
                 {
                     if(Project.Incentives.CurIncDM == IncentivesDM.DM_2011)
                         checkEditBonusDM2011.Checked = false;
@@ -649,7 +648,7 @@ namespace TalsaFen.SolarApplication.Controls
         #region Funzioni pagina Tasse
         private void UpdateTax()
         {
-            checkEditOnSale.Text = Project.Economic.SaleContract == NetContract.NC_Sale ? Messages.TEXT_TaxOnSales : Messages.TEXT_TaxOnMeetering;
+            checkEditOnSale.Text = Project.Economic.SaleContract == NetContract.Sales ? Messages.TEXT_TaxOnSales : Messages.TEXT_TaxOnMeetering;
             /// Abilita o disabilita la selezione dei soggetti fiscali
             foreach (DevExpress.XtraEditors.Controls.RadioGroupItem rgit in radioGroupTaxSubject.Properties.Items)
                 rgit.Enabled = EconomicCalculation.CompatibilitySubject((string)rgit.Value, Project.Economic.Power, Project.Economic.SaleContract);

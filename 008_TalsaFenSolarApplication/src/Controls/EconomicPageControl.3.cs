@@ -1,15 +1,14 @@
 using System;
 using TalsaFen.Solar.Application;
-using Enumerates;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.Windows;
 
 using TalsaFen.SolarApplication.Application;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using System.Windows.Forms;
 using TalsaFen.SolarApplication.Forms;
-using TalsaFen.SolarApplication.Report;
 using System.Globalization;
 
 namespace TalsaFen.SolarApplication.Controls
@@ -69,18 +68,18 @@ namespace TalsaFen.SolarApplication.Controls
 		}
 
 		/// <summary>
-		/// No selection is stored as NotSet, so it can be told apart from an explicit choice of no
-		/// tax at index 0.
+		/// No selection is stored as None; index 0 is IRPEF and index 1 IRES, the order in which
+		/// the combo is filled.
 		/// </summary>
 		private void comboBoxEditTypeTax_SelectedIndexChanged(object sender, EventArgs e)
 		{
             if (comboBoxEditTypeTax.SelectedIndex == -1)
             {
-                Project.Economic.TaxType = TypeTax.NotSet;
+                Project.Economic.TaxType = TypeTax.None;
                 return;
             }
 
-			Project.Economic.TaxType = (comboBoxEditTypeTax.SelectedIndex == 0) ? TypeTax.None : TypeTax.VAT;
+			Project.Economic.TaxType = (comboBoxEditTypeTax.SelectedIndex == 0) ? TypeTax.IRPEF : TypeTax.IRES;
 		}
 
 		private void checkEditTaxSeparateSite_CheckedChanged(object sender, EventArgs e)
@@ -134,7 +133,7 @@ namespace TalsaFen.SolarApplication.Controls
 					// Verifico il contratto di cessione
 					if (Project.System.PowerDC > Project.Incentives.MaxNetMeteringPower * 1000)
 					{
-						if (Project.Incentives.ContractType == NetContract.SSP)
+						if (Project.Incentives.ContractType == NetContract.Metering)
 						{							
 							string error = Messages.MSG_NoNetMeetering + " " + Project.Incentives.MaxNetMeteringPower + " " + Messages.TEXT_KW;
 							this.ContractErrorProvider.SetError(this.comboBoxEditContract, error);
@@ -221,8 +220,8 @@ namespace TalsaFen.SolarApplication.Controls
             comboBoxEditSystemType.Text = PVIncentives.StringIntegrationTipology(Project.Incentives.IntegrationType);
 
 			// A sale contract is not kept under DM 2011 and is replaced with an exchange contract.
-			if (Project.Incentives.ContractType == NetContract.SALE)
-                Project.Incentives.ContractType = NetContract.Scambio;
+			if (Project.Incentives.ContractType == NetContract.Sales)
+                Project.Incentives.ContractType = NetContract.Metering;
 
             SetBonusPercentge(Project.Incentives.Bonus);
 		}
@@ -237,7 +236,7 @@ namespace TalsaFen.SolarApplication.Controls
 			this.comboBoxEditSystemType.Text = PVIncentives.StringIntegrationTipology(Project.Incentives.IntegrationType);
 
 			// DM 2012 always uses a sale contract.
-			Project.Incentives.ContractType = NetContract.SALE;
+			Project.Incentives.ContractType = NetContract.Sales;
 
             // EuroAndAmiantus checks both boxes, so the two checkboxes rebuild the combined bonus
             // in checkEditComponentsUEAndAmiantus_CheckedChanged.
@@ -264,7 +263,7 @@ namespace TalsaFen.SolarApplication.Controls
 
             ShowIncentivesControls(false, false, false, false, true);
 
-            checkEditEnableSalesContract.Checked = (Project.Incentives.ContractType != NetContract.SALE);
+            checkEditEnableSalesContract.Checked = (Project.Incentives.ContractType != NetContract.Sales);
 
             UpdateViewRates();
         }
@@ -538,7 +537,7 @@ namespace TalsaFen.SolarApplication.Controls
                 // only to SSP, where index 1 means true.
                 Project.Incentives.ContractType = PVIncentives.TypeContractTipology(((ComboBoxEdit)sender).EditValue.ToString());
                 Project.Economic.SaleContract = Project.Incentives.ContractType;
-                this.comboBoxEditCreditManagement.Enabled = Project.Economic.SaleContract == NetContract.SSP;
+                this.comboBoxEditCreditManagement.Enabled = Project.Economic.SaleContract == NetContract.Metering;
                 if (this.comboBoxEditCreditManagement.Enabled)
                     this.comboBoxEditCreditManagement.SelectedIndex = Project.Economic.CreditManagement ? 1 : 0;
                 else
@@ -814,7 +813,7 @@ namespace TalsaFen.SolarApplication.Controls
             {
                 if (!checkEditEnableSalesContract.Checked)
                 {
-                    Project.Incentives.ContractType = NetContract.SALE;                    
+                    Project.Incentives.ContractType = NetContract.Sales;                    
                 }
                 comboBoxEditContract.Enabled = checkEditEnableSalesContract.Checked;                
             }

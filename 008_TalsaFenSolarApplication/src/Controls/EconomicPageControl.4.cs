@@ -16,25 +16,14 @@ using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Printing;
 using DevExpress.XtraPrintingLinks;
 
-using TalmefenWin.Reporting;
 
 using TalsaFen.Solar.Load;
 using TalsaFen.Solar.Application;
-using TalsaFen.Solar.Graphics;
-using TalsaFen.Solar.EConomics;
 using TalsaFen.Solar.Radiaction;
 
-using TalsaFen.GISBase;
 
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
-using TalsaFen.SolarApplication.Application.PVGrid;
-using TalsaFen.SolarApplication.DAO;
-using TalsaFen.SolarApplication.DAO.PVDesign;
-using TalsaFen.SolarApplication.DAO.PVGrid;
-using TalsaFen.SolarApplication.View;
-using TalsaFen.SolarApplication.View.PVDesign;
-using TalsaFen.SolarApplication.View.PVGrid;
 using DevExpress.XtraCharts.Native;
 
 namespace TalsaFen.SolarApplication.Controls
@@ -185,9 +174,9 @@ namespace TalsaFen.SolarApplication.Controls
             textEditSale.Mask.UseMaskAsDisplayFormat = true;
             textEditSale.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
 
-            Project.Economic.SalesRate[0].Description = Messages.TEXT_EnergySaleBand1;
-            Project.Economic.SalesRate[1].Description = Messages.TEXT_EnergySaleBand2;
-            Project.Economic.SalesRate[2].Description = Messages.TEXT_EnergySaleBand3;
+            ((EnergySalesRateBand)Project.Economic.SalesRate[0]).Description = Messages.TEXT_EnergySaleBand1;
+            ((EnergySalesRateBand)Project.Economic.SalesRate[1]).Description = Messages.TEXT_EnergySaleBand2;
+            ((EnergySalesRateBand)Project.Economic.SalesRate[2]).Description = Messages.TEXT_EnergySaleBand3;
 
             gridControlSalesRate.DataSource = Project.Economic.SalesRate;
 
@@ -225,69 +214,69 @@ namespace TalsaFen.SolarApplication.Controls
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.ExchangeProfit, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.EnergySaleTotal, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
-            // Under a venditaGlobale contract this series is labelled as total energy sale instead
+            // Under a Sales contract this series is labelled as total energy sale instead
             // of exchange profit. UpdateSalesGraph repeats this choice.
-            SerieResult.Name =  ( Project.Economic.SaleContract == NetContract.venditaGlobale ) ?
+            SerieResult.Name =  ( Project.Economic.SaleContract == NetContract.Sales ) ?
                 Messages.TEXT_EnergySaleTotal : Messages.TEXT_ExchangeProfit;
-            SerieResult.Visible = ( (Project.Economic.ChartParams & EconomicChartParam.ExchangeProfit) == EconomicChartParam.ExchangeProfit);
+            SerieResult.Visible = ( (Project.Economic.ChartParams & EconomicChartParam.EnergySaleTotal) == EconomicChartParam.EnergySaleTotal);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.RevenueProfit, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.SaveCost, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_EnergyCostSave;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.RevenueProfit) == EconomicChartParam.RevenueProfit);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.SaveCost) == EconomicChartParam.SaveCost);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Finance, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Financing, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_Financing;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Finance) == EconomicChartParam.Finance);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Financing) == EconomicChartParam.Financing);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Interestrate, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.FinancingCapital, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_FinancingCapital;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Interestrate) == EconomicChartParam.Interestrate);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.FinancingCapital) == EconomicChartParam.FinancingCapital);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.FixedYearCost, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.FinancingInterest, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_FinancingInterest;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.FixedYearCost) == EconomicChartParam.FixedYearCost);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.FinancingInterest) == EconomicChartParam.FinancingInterest);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.MaintenanceCost, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Maintenance, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_MaintenanceCost;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.MaintenanceCost) == EconomicChartParam.MaintenanceCost);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Maintenance) == EconomicChartParam.Maintenance);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.SinkingCost, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Sinking, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_Sinking;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.SinkingCost) == EconomicChartParam.SinkingCost);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Sinking) == EconomicChartParam.Sinking);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Taxes, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.Tax, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_GlobalTax;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Taxes) == EconomicChartParam.Taxes);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.Tax) == EconomicChartParam.Tax);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.EarningProfit, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.NetProfit, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_NetProfit;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.EarningProfit) == EconomicChartParam.EarningProfit);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.NetProfit) == EconomicChartParam.NetProfit);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
@@ -298,17 +287,17 @@ namespace TalsaFen.SolarApplication.Controls
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.CashFlowCumulative, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.CashFlowInc, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_CashFlowCum;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.CashFlowCumulative) == EconomicChartParam.CashFlowCumulative);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.CashFlowInc) == EconomicChartParam.CashFlowInc);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
 
-            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.NPV, GraphUserEconomic.Maker);
+            SerieResult = new SerieEconomicParams<ChartControl>(null, EconomicChartParam.VAN, GraphUserEconomic.Maker);
             SerieResult.Project = Project;
             SerieResult.Name = Messages.TEXT_VAN;
-            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.NPV) == EconomicChartParam.NPV);
+            SerieResult.Visible = ((Project.Economic.ChartParams & EconomicChartParam.VAN) == EconomicChartParam.VAN);
             SerieResult.Index = checkedListBoxCharts.Items.Add(SerieResult,
                     SerieResult.Name, SerieResult.Visible ? CheckState.Checked : CheckState.Unchecked, true);
         }
@@ -329,9 +318,9 @@ namespace TalsaFen.SolarApplication.Controls
                     Serie.MaxX = Project.Economic.EvaluationPeriod;
                     this.GraphUserEconomic.Maker.UpdateFunction(Serie);
                 }
-                if ((Serie.EconomicParam & EconomicChartParam.ExchangeProfit) == EconomicChartParam.ExchangeProfit)
+                if ((Serie.EconomicParam & EconomicChartParam.EnergySaleTotal) == EconomicChartParam.EnergySaleTotal)
                 {
-                    Serie.Name = ( Project.Economic.SaleContract == NetContract.venditaGlobale) ?
+                    Serie.Name = ( Project.Economic.SaleContract == NetContract.Sales) ?
                         Messages.TEXT_EnergySaleTotal : Messages.TEXT_ExchangeProfit;
                     // Uses the position captured when the series was added, which stays valid only
                     // while the list items are never reordered or removed.
@@ -340,7 +329,7 @@ namespace TalsaFen.SolarApplication.Controls
             }
         }
 
-        private void checkedListBoxCharts_ItemCheck(object sender, ItemCheckEventArgs e)
+        private void checkedListBoxCharts_ItemCheck(object sender, DevExpress.XtraEditors.Controls.ItemCheckEventArgs e)
         {
             int idx = e.Index;
             // Guards against a negative index before indexing into Items.

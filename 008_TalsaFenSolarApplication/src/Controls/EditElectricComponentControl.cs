@@ -3,16 +3,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using TalsaFen.SolarApplication.Properties;
-using TalsaFen.PelroRiaBaseLib;
-using TalsaFen.SolarApplication.Layout;
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.Base;
 
 namespace TalsaFen.SolarApplication.Controls
 {
     public partial class EditElectricComponentControl : DevExpress.XtraEditors.XtraUserControl
     {
-        public delegate void NotifyEditElectricComponentControl(object sender, ElectricComponent ec);
         public event NotifyEditElectricComponentControl ModifyElectricComponent;
 
         ElectricComponent m_EComponent;
@@ -33,16 +29,16 @@ namespace TalsaFen.SolarApplication.Controls
             Image img = null;
             if (e != null)
             {
-                if (e.Type() == ElectricType.ComponentTypeBreaker) img = Resources.Breaker;
-                else if (e.Type() == ElectricType.ComponentTypeCable) img = Resources.Cable;
-                else if (e.Type() == ElectricType.ComponentTypeDCSwitch) img = Resources.Switch;
-                else if (e.Type() == ElectricType.ComponentTypeSezionatore) img = Resources.Switch;
-                else if (e.Type() == ElectricType.ComponentTypeDiode) img = Resources.Diodo;
-                else if (e.Type() == ElectricType.ComponentTypeDischargers) img = Resources.Discharger;
-                else if (e.Type() == ElectricType.ComponentTypeFuse) img = Resources.Fusibile;
-                else if (e.Type() == ElectricType.ComponentTypeQuadro) img = Resources.Switch;
-                else if (e.Type() == ElectricType.ComponentTypeTransformer) img = Resources.Transformer;
-                else if (e.Type() == ElectricType.ComponentTypeInterfaceGroup) img = Resources.InterfaceGroup;
+                if (e.Type() == ElectricType.Breaker) img = Resources.Breaker;
+                else if (e.Type() == ElectricType.Cable) img = Resources.Cable;
+                else if (e.Type() == ElectricType.Switch) img = Resources.Switch;
+                else if (e.Type() == ElectricType.AllSwitch) img = Resources.Switch;
+                else if (e.Type() == ElectricType.Diode) img = Resources.Diodo;
+                else if (e.Type() == ElectricType.Discharger) img = Resources.Discharger;
+                else if (e.Type() == ElectricType.Fuse) img = Resources.Fusibile;
+                else if (e.Type() == ElectricType.Null) img = Resources.Switch;
+                else if (e.Type() == ElectricType.Transformer) img = Resources.Transformer;
+                else if (e.Type() == ElectricType.InterfaceGroup) img = Resources.InterfaceGroup;
                 else img = null;
             }
             simpleButtonEComponent.Image = img;
@@ -66,17 +62,17 @@ namespace TalsaFen.SolarApplication.Controls
                     if (!EComponent.PLabel().IsEmpty())
                     {
                         VerifyResults er = EComponent.ElectricVerify();
-                        if (er == VerifyResults.VerifyResultOK)
+                        if (er == VerifyResults.ResultOkOptimal)
                         {
                             pictureEditVerify.Image = Resources.Box_Green;
                             pictureEditVerify.ToolTip = Messages.TEXT_ECResultVerifyOk;
                         }
-                        else if (er == VerifyResults.VerifyResultWarning)
+                        else if (er == VerifyResults.ResultOkWarning)
                         {
                             pictureEditVerify.Image = Resources.Box_Orange;
                             pictureEditVerify.ToolTip = Messages.TEXT_ECResultVerifyOkWarning;
                         }
-                        else if (er == VerifyResults.VerifyResultError)
+                        else if (er == VerifyResults.ResultNo)
                         {
                             pictureEditVerify.Image = Resources.Box_Red;
                             pictureEditVerify.ToolTip = Messages.TEXT_ECResultVerifyError;

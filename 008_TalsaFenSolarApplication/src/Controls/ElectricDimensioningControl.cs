@@ -7,9 +7,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Reflection;      // for resources
 using TalsaFen;
-using TalsaFen.PelroRiaBaseLib;     // for CadInt
-using TalsaFen.PELRORIAWrapClasses; // for IntelliCAD Wrapper classes
-using TalsaFen.SolarBaseLib;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.DataBase;

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Solar.DataBase;
-using TalsaFen.Solar.DrawSolar;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.Solar.Load;
 using TalsaFen.Windows;

@@ -309,7 +309,7 @@ namespace TalsaFen.SolarApplication.Controls
 				toolStripButtonModify.Enabled = !curProduct.IsEmpty();
 				toolStripButtonNewCopy.Enabled = !curProduct.IsEmpty();
 				// Only entries from the user database can be erased.
-				toolStripButtonErase.Enabled = (showInverter.SelectedInverter.DbSrc == DbSolarBase.DbSource.USERDB) ? true : false;
+				toolStripButtonErase.Enabled = (showInverter.SelectedInverter.DbSrc == DbSolarBase.DbSource.User) ? true : false;
 
 				toolStripButtonAddFavorite.Enabled = true;
 				toolStripButtonPrint.Enabled = true;

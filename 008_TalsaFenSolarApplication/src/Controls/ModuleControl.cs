@@ -343,7 +343,7 @@ namespace TalsaFen.SolarApplication.Controls
         // When the maker has no models left, it is removed as well.
         if( prodNode.Nodes.Count == 0 )
           {
-          prodNode.RootNode.Nodes.Remove( prodNode );
+          prodNode.TreeList.Nodes.Remove( prodNode );
           }
         }
       }

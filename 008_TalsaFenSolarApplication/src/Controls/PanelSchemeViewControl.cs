@@ -113,7 +113,7 @@ namespace TalsaFen.SolarApplication.Controls
                 PVElement el = value;
                 // An InverterPower element gets a DC scheme and every other element type gets an
                 // AC scheme.
-                PanelScheme sch = (PanelScheme)(el.Type != PVElementType.InverterPower ? new PanelSchemeAC() : (PanelScheme)new PanelSchemeDC());
+                PanelScheme sch = (PanelScheme)(el.Type != PVElementType.Inverter ? new PanelSchemeAC() : (PanelScheme)new PanelSchemeDC());
                 sch.GetProfile(el);
                 this.Scheme = sch;
             }

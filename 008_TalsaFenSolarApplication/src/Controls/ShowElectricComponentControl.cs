@@ -10,7 +10,6 @@ using DevExpress.XtraEditors.Repository;
 using TalsaFen.Solar.Electric;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.SolarApplication.Application;
-using TalsaFen.SolarApplication.Name;
 
 
 namespace TalsaFen.SolarApplication.Controls

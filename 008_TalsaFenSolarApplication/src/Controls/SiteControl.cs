@@ -50,7 +50,7 @@ namespace TalsaFen.SolarApplication.Controls
             // Stays hidden until SetParentPanel attaches it to a panel.
             Visible = false;
             radTab.SetParentPanel(panelRadiactions);
-            selectedSite.Unit = TalsaFen.Solar.Radiaction.Site.MeasurementUnit.SolarPotential;
+            selectedSite.Unit = TalsaFen.Solar.Radiaction.Site.MeasurementUnit.Kwh;
             // Must run before FillPlaces, which reads the source chosen here and relies on the
             // table set on db.
             FillRadiationType();
@@ -143,12 +143,8 @@ namespace TalsaFen.SolarApplication.Controls
             {
                 gridViewPlaces.Columns[0].Caption = Messages.TEXT_District;
                 gridViewPlaces.Columns[0].Width = 30;
-                // Searching by city name keeps the order from the database; otherwise rows are
-                // sorted on the first column.
-                if (db.CurrentDescFind != DbRadiactions.DbFindCriterion.ByCityName)
-                {
-                    gridViewPlaces.Columns[0].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
-                }
+                // Rows are sorted on the first column.
+                gridViewPlaces.Columns[0].SortOrder = DevExpress.Data.ColumnSortOrder.Ascending;
                 gridViewPlaces.Columns[1].Caption = Messages.TEXT_Place;
             }
             FillCountries(descSource);

@@ -9,14 +9,11 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
 using TalsaFen.Solar;
-using TalsaFen.Solar.Common;
 using TalsaFen.Solar.FTVElements;
 
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Verifications;
-using TalsaFen.SolarApplication.Verifications.VrOutput;
-using TalsaFen.SolarApplication.OWBox;
-using TalsaFen.Solar.FTVElements.TechnicEle;
+using static TalsaFen.SolarApplication.Verifications.VrOutput;
 
 namespace TalsaFen.SolarApplication.Controls
 {

@@ -27,7 +27,7 @@ namespace TalsaFen.SolarApplication.Forms
             this.Text = insertMode ? Messages.TEXT_Insert : Messages.TEXT_Add;
             this.Text += " " + SysElement;
             labelControlName.Text += " " + SysElement + ":";
-            if (type == PVElementType.BRANCH_DC)
+            if (type == PVElementType.String)
             {
                 // Selecção de módulo
                 labelControlModel.Text = Messages.TEXT_ChoiceModule;
@@ -37,7 +37,7 @@ namespace TalsaFen.SolarApplication.Forms
                 labelControlNModules.Visible = true;
                 spinEditNModules.Visible = true;
             }
-            else if (type == PVElementType.INVERTER)
+            else if (type == PVElementType.Inverter)
             {
                 labelControlModel.Text = Messages.TEXT_ChoiceInverter;
                 labelControlModel.Visible = true;
@@ -76,16 +76,16 @@ namespace TalsaFen.SolarApplication.Forms
                 string sys = "";
                 switch (typeElement)
                 {
-                    case PVElementType.INVERTER:
+                    case PVElementType.Inverter:
                         sys = Messages.TEXT_Inverter;
                         break;
-                    case PVElementType.PANEL_DC:
+                    case PVElementType.PanelDC:
                         sys = Messages.TEXT_PanelDC;
                         break;
-                    case PVElementType.BRANCH_DC:
+                    case PVElementType.String:
                         sys = Messages.TEXT_String;
                         break;
-                    case PVElementType.PANEL_AC:
+                    case PVElementType.PanelAC:
                         sys = Messages.TEXT_PanelAC;
                         break;
                 }
@@ -110,7 +110,7 @@ namespace TalsaFen.SolarApplication.Forms
                 // blocks the whole batch and nothing is created.
                 for (int i = 0; i < NElements; i++)
                 {
-                    if (Project.System.GetByName(GetIName(textEditName.Text.Trim(), i), PVElementType.BASE) != null)
+                    if (Project.System.GetByName(GetIName(textEditName.Text.Trim(), i), PVElementType.Null) != null)
                     {
                         modify = true;
                         break;
@@ -126,12 +126,12 @@ namespace TalsaFen.SolarApplication.Forms
             }
             
             // Comprobamos el modelo (sólo inversor y strings)
-            if ((typeElement == PVElementType.INVERTER) || (typeElement == PVElementType.BRANCH_DC))
+            if ((typeElement == PVElementType.Inverter) || (typeElement == PVElementType.String))
             {
                 if (textEditModel.Text.Trim() == "")
                 {
                     simpleButtonSelect.Focus();
-                    if (typeElement == PVElementType.INVERTER)
+                    if (typeElement == PVElementType.Inverter)
                         dxErrorProvider.SetError(textEditModel, Messages.MSG_SelectInverter);
                     else
                         dxErrorProvider.SetError(textEditModel, Messages.MSG_SelectModule);
@@ -141,7 +141,7 @@ namespace TalsaFen.SolarApplication.Forms
             }
             
             // comprobación de disponibilidad de entradas en caso de inversor
-            if (ownerElement.Type == PVElementType.INVERTER)
+            if (ownerElement.Type == PVElementType.Inverter)
             {
                 PVInverter inv = (PVInverter)ownerElement;
                 // Appending needs enough free DC inputs, while inserting is only bounded by the
@@ -163,14 +163,14 @@ namespace TalsaFen.SolarApplication.Forms
                 {
                     switch (typeElement)
                     {
-                        case PVElementType.INVERTER:
+                        case PVElementType.Inverter:
                             // Tag is only set by simpleButtonSelect_Click. The model text is
                             // read-only, so a non-empty text means a feature was chosen.
                             PVInverterFeature inverter = (PVInverterFeature)textEditModel.Tag;
                             PVInverter ii = Project.System.AddInverter(GetIName(textEditName.Text.Trim(), i), inverter.Clone());
                             ii.LinkTo = ownerElement;
                             break;
-                        case PVElementType.BRANCH_DC:
+                        case PVElementType.String:
                             // This cast requires Tag to hold a PVModuleFeature, which the
                             // BRANCH_DC branch of simpleButtonSelect_Click stores.
                             PVModuleFeature module = (PVModuleFeature)textEditModel.Tag;
@@ -179,7 +179,7 @@ namespace TalsaFen.SolarApplication.Forms
                             s.NModules = (int)spinEditNModules.Value;
                             s.Module = module.Clone();
                             break;
-                        case PVElementType.PANEL_DC:
+                        case PVElementType.PanelDC:
                             if (!insertMode)
                             {
                                 PVPanelDC p = Project.System.AddPanelDC(GetIName(textEditName.Text.Trim(), i));
@@ -212,7 +212,7 @@ namespace TalsaFen.SolarApplication.Forms
                                 }
                             }
                             break;
-                        case PVElementType.PANEL_AC:
+                        case PVElementType.PanelAC:
                             if (!insertMode)
                             {
                                 // AC panels require Project.System to be a PVSystemGrid, otherwise
@@ -255,7 +255,7 @@ namespace TalsaFen.SolarApplication.Forms
         {
             switch (typeElement)
             {
-                case PVElementType.INVERTER:
+                case PVElementType.Inverter:
                     // The dialog is shared, so selection buttons are turned on before every show.
                     Project.OwnerApplication.InverterDialog.ShowSelectButtons = true;
                     if (Project.OwnerApplication.InverterDialog.ShowDialog() == DialogResult.OK)
@@ -264,7 +264,7 @@ namespace TalsaFen.SolarApplication.Forms
                         textEditModel.Text = Project.OwnerApplication.InverterDialog.SelectedInverter.Label.ToString();
                     }
                     break;
-                case PVElementType.BRANCH_DC:
+                case PVElementType.String:
                     Project.OwnerApplication.ModuleDialog.ShowSelectButtons = true;
                     if (Project.OwnerApplication.ModuleDialog.ShowDialog() == DialogResult.OK)
                     {

@@ -208,7 +208,7 @@ namespace TalsaFen.SolarApplication.Forms
                     {
                         // Delete marks the row as Deleted, which hides it, so only rows that do
                         // not verify as Valid stay in the grid.
-                        if (ecomp.ElectricVerify() == VerifyResults.Valid) row.Delete();
+                        if (ecomp.ElectricVerify() == VerifyResults.ResultOkOptimal) row.Delete();
                     }
                 }
                 dSet.Clear();

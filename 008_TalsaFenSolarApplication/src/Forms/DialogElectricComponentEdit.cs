@@ -58,14 +58,14 @@ namespace TalsaFen.SolarApplication.Forms
 		{
 			string filter = null;
 
-			if (this.editComponent.Type() == SolarElectric.ElectricType.tyElSwitch)
+			if (this.editComponent.Type() == SolarElectric.ElectricType.Switch)
 			{
 				// The cast throws unless every component reporting tyElSwitch is a Switch.
 				SolarElectric.Switch switchValue = (SolarElectric.Switch)this.editComponent;
 
 				// A switch is offered entries with its own current type or with alternating
 				// current.
-				filter = "CurrentType = '" + switchValue.GetUseCurrentType().ToString() + "' OR CurrentType = '" + SolarElectric.UseCurrentType.ucAlternating.ToString() + "'";
+				filter = "CurrentType = '" + switchValue.GetUseCurrentType().ToString() + "' OR CurrentType = '" + SolarElectric.UseCurrentType.AC.ToString() + "'";
 			}
 			
 			DialogElectricComponentDb dialogNew = new DialogElectricComponentDb(App, dbDataPath, editComponent, filter, false, false, editComponent.Verifiable());

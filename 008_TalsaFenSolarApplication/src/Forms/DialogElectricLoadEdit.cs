@@ -4,17 +4,14 @@ using System.Windows.Forms;
 using System.Collections;
 
 using TalsaFen.Memory;
-using TalsaFen.Base;
 using TalsaFen.Utilities;
 using TalsaFen.Windows;
 
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Controls.Base;
-using TalsaFen.SolarApplication.Controls.Electrical;
 
 using TalsaFen.Solar;
 using TalsaFen.Solar.DataBase;
-using TalsaFen.Solar.Geometry;
 using TalsaFen.Solar.Load;
 
 namespace TalsaFen.SolarApplication.Forms
@@ -689,10 +686,10 @@ namespace TalsaFen.SolarApplication.Forms
         private void Init()
         {
             // inserisco le voci della combo
-            comboBoxPropVoltageType.Properties.Items.Add(((LoadUnit)LoadUnit.PerDevice).ToString());
+            comboBoxPropVoltageType.Properties.Items.Add(((LoadUnit)LoadUnit.kWh).ToString());
             // The item order must match the handler, which treats index 0 as PerDevice and any
             // other index as TimePower.
-            comboBoxPropVoltageType.Properties.Items.Add(((LoadUnit)LoadUnit.TimePower).ToString());
+            comboBoxPropVoltageType.Properties.Items.Add(((LoadUnit)LoadUnit.Min).ToString());
 
             /// Dati specifici
             comboBoxPropVoltageType.SelectedItem = editLoad.Unit.ToString();
@@ -857,7 +854,7 @@ namespace TalsaFen.SolarApplication.Forms
                 if (comboBoxPropVoltageType.SelectedIndex == 0)
                 {
                     // E' per device
-                    editLoad.Unit = LoadUnit.PerDevice;
+                    editLoad.Unit = LoadUnit.kWh;
                     // The grid limit depends on the unit. The limit for PerDevice is 0 and the
                     // limit for TimePower is 60.
                     hourDayValueControl.MaxValue = 0;
@@ -865,7 +862,7 @@ namespace TalsaFen.SolarApplication.Forms
                 else
                 {
                     // E' per time
-                    editLoad.Unit = LoadUnit.TimePower;
+                    editLoad.Unit = LoadUnit.Min;
                     hourDayValueControl.MaxValue = 60;
                 }
                 // This regeneration comes after the unit is set, because GetHourWear reads the

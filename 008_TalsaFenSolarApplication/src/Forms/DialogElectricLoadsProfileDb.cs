@@ -6,7 +6,6 @@ using TalsaFen.Utilities;
 using TalsaFen.Windows;
 using TalsaFen.Solar.DataBase;
 using TalsaFen.Solar.Load;
-using TalsaFen.Solar.Resources;
 
 namespace TalsaFen.SolarApplication.Forms {
 	/// <summary>Dialog to load/save electric loads profile 

@@ -1,25 +1,19 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using TalsaFen.CadWinLib.Controls;
-using TalsaFen.SolarCommon;
 using TalsaFen.Solar;
 using DevExpress.XtraEditors;
-using TalsaFen.CadWinLib.Framework;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Controls;
 using DevExpress.XtraCharts;
-using TalsaFen.CadWinLib.Charts;
 using DevExpress.XtraPrinting.Drawing;
 using DevExpress.XtraTreeList.Nodes;
 using System.Drawing.Drawing2D;
-using EkRtf;
 using System.Reflection;
 using DevExpress.XtraRichEdit.Internal;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraRichEdit.Export.Html;
-using TalsaFen.CadWinLib.Reports;
 using TalsaFen.Windows;
 
 namespace TalsaFen.SolarApplication.Forms
@@ -294,7 +288,7 @@ namespace TalsaFen.SolarApplication.Forms
         {
             // This only ever checks the box, so a previous check survives a later switch away from
             // high voltage.
-            if (VoltageType == VoltageTipology.HighVoltage) checkEditConversionGroup.Checked = true;
+            if (VoltageType == VoltageTipology.MT) checkEditConversionGroup.Checked = true;
         }
 
         private void ResetInitNetSection()
@@ -319,7 +313,7 @@ namespace TalsaFen.SolarApplication.Forms
                 double value = 0;
                 if (comboBoxPropVoltageSupply.SelectedIndex == 0)
                 {
-                    if (VoltageType == VoltageTipology.LowVoltage)
+                    if (VoltageType == VoltageTipology.BT)
                     {
                         value = 230.0;
                     }
@@ -330,7 +324,7 @@ namespace TalsaFen.SolarApplication.Forms
                 }
                 else if (comboBoxPropVoltageSupply.SelectedIndex == 1)
                 {
-                    if (VoltageType == VoltageTipology.LowVoltage)
+                    if (VoltageType == VoltageTipology.BT)
                     {
                         value = 400.0;
                     }
@@ -347,7 +341,7 @@ namespace TalsaFen.SolarApplication.Forms
             if (comboBoxPropVoltageType.SelectedIndex != -1)
             {
                 comboBoxPropVoltageSupply.Properties.Items.Clear();
-                if (VoltageType == VoltageTipology.LowVoltage)
+                if (VoltageType == VoltageTipology.BT)
                 {
                     comboBoxPropVoltageSupply.Properties.Items.Add("220-230 V");
                     comboBoxPropVoltageSupply.Properties.Items.Add("380-400 V");
@@ -375,10 +369,10 @@ namespace TalsaFen.SolarApplication.Forms
             if (PowerSystem <= 20000)
             {
                 checkEditInsulationGroup.Checked =
-                    (ConnectionToNet == ConnectionTipology.TypeMono) &&
+                    (ConnectionToNet == ConnectionTipology.Mono) &&
                     ((voltage != 220) || (voltage != 230));
                 checkEditInsulationGroup.Checked =
-                    (ConnectionToNet == ConnectionTipology.TypeTri) &&
+                    (ConnectionToNet == ConnectionTipology.Tri) &&
                     ((voltage != 300) || (voltage != 400));
             }
         }
@@ -442,11 +436,11 @@ namespace TalsaFen.SolarApplication.Forms
             node = (ownerNode == null) ? treeListSystem.Nodes.FirstNode : ((TreeListNode)ownerNode).LastNode;
             switch (elem.Type)
             {
-                case PVElementType.JunctionBox: picture = 4; break;
-                case PVElementType.PVStringCable: picture = 3; break;
-                case PVElementType.PVSystemGrid: picture = 0; break;
-                case PVElementType.PVInverter: picture = 2; break;
-                case PVElementType.PVString: picture = 1; break;
+                case PVElementType.PanelDC: picture = 4; break;
+                case PVElementType.Cable: picture = 3; break;
+                case PVElementType.Net: picture = 0; break;
+                case PVElementType.Inverter: picture = 2; break;
+                case PVElementType.String: picture = 1; break;
                 default: break;
             }
             // A picture of -1 leaves element types not listed here without an image.

@@ -6,32 +6,10 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
-using Solare.PhotovoltaicPlant;
-using Solare.PhotovoltaicPlant.Datas;
-using Solare.PhotovoltaicPlant.Electric;
-using Solare.PhotovoltaicPlant.FTVElements;
-using TalsaFen.Base;
-using TalsaFen.Base.PropertyEditing;
-using TalsaFen.SolarApplication.Configurative;
-using TalsaFen.SolarApplication.Configurative.Dispose;
-using TalsaFen.SolarApplication.Configurative.Electric;
-using TalsaFen.SolarApplication.Configurative.Electric.Compatibility;
-using TalsaFen.SolarApplication.Configurative.FTVElements;
-using TalsaFen.SolarApplication.Configurative.PVFieldValues;
-using TalsaFen.SolarApplication.Configurative.Site;
 using TalsaFen.SolarApplication.Controls;
-using TalsaFen.SolarApplication.Forms.DialogPVField;
 using DevExpress.XtraCharts;
-using Solare.DataBase.Base;
-using Solare.DataBase.FTVElements;
-using Solare.DataBase.Datas;
-using Solare.PhotovoltaicPlant.Configurative;
-using Solare.PhotovoltaicPlant.PropertyHolders;
-using Solare.PhotovoltaicPlant.PropertyHolders.Electric;
-using Solare.Site;
 using Point=System.Drawing.Point;
 using Size=System.Drawing.Size;
-using TalsaFen.SolarApplication.Controls.FormSystem;
 
 namespace TalsaFen.SolarApplication.Forms
 {

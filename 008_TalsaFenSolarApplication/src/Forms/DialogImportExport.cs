@@ -3,7 +3,6 @@ using System.IO;
 using System.Windows.Forms;
 using TalsaFen.Windows;
 using TalsaFen.Solar.DataBase;
-using TalsaFen.Solar.Utility;
 using TalsaFen.IO;
 using TalsaFen.SolarApplication.Application;
 

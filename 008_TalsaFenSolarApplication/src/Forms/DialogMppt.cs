@@ -150,7 +150,7 @@ namespace TalsaFen.SolarApplication.Forms
 
                     int bmp = BMP_AVAILABLE;
                     if (input.Device != null)
-                        bmp = (input.Device.Type == PVElementType.PVString) ? BMP_STRING : BMP_PANEL;
+                        bmp = (input.Device.Type == PVElementType.String) ? BMP_STRING : BMP_PANEL;
 
                     TreeListNode inputNode = treeListInput.AppendNode(new object[] { name }, mpptNode);
                         inputNode.ImageIndex = inputNode.SelectImageIndex = bmp;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 
 using TalsaFen.Windows;
 using TalsaFen.SolarApplication.Application;
-using TalsaFen.SolarApplication.Utilities;
 using TalsaFen.SolarApplication.Reports;
 
 namespace TalsaFen.SolarApplication.Forms {
@@ -123,9 +122,13 @@ namespace TalsaFen.SolarApplication.Forms {
 			this.treeViewToPrint.BackColor = System.Drawing.SystemColors.Control;
 			resources.ApplyResources(this.treeViewToPrint, "treeViewToPrint");
 			this.treeViewToPrint.Name = "treeViewToPrint";
+			// Mono gives a TreeNode read from resources neither its Name nor its children: the nodes are built here,
+			// with their texts from the resources.
 			this.treeViewToPrint.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("treeViewToPrint.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("treeViewToPrint.Nodes1")))});
+            new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes"), new System.Windows.Forms.TreeNode[] {
+                new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes.Nodes")) { Name = "NodeCardModule" },
+                new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes.Nodes1")) { Name = "NodeCardInverter" } }) { Name = "Cards" },
+            new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes1")) { Name = "NodeUserDoc" }});
 			this.treeViewToPrint.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewToPrint_AfterSelect);
 			// 
 			// dateEditDoc

@@ -8,8 +8,6 @@ using TalsaFen.Windows;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.Exceptions;
-using TalsaFen.Solar.HardCopy;
 using TalsaFen.SolarApplication.Controls;
 using SSolr = TalsaFen.Solar.FTVElements;
 
@@ -67,7 +65,7 @@ namespace TalsaFen.SolarApplication.Forms
         private void StartInit()
         {
             PVSystem system = App.NewSystemInstance(typeof(PVSystemGrid), App.NewSolver());
-            if (pvFirstElem.Type == PVElementType.INVERTER)
+            if (pvFirstElem.Type == PVElementType.Inverter)
             {
                 inverter = (PVInverter)pvFirstElem;
                 if (sameInverterFeature())
@@ -76,7 +74,7 @@ namespace TalsaFen.SolarApplication.Forms
                     inverterFeature.Assign(new PVInverterFeature());
             }
             else
-                if (pvFirstElem.Type == PVElementType.STRING || pvFirstElem.Type == PVElementType.JUNCTION_BOX)
+                if (pvFirstElem.Type == PVElementType.String || pvFirstElem.Type == PVElementType.PanelDC)
                 {
                     inverter = Navigator.JoinInInverter(pvFirstElem);
                     // Only a string or junction box wired straight into an inverter with several
@@ -99,7 +97,7 @@ namespace TalsaFen.SolarApplication.Forms
             // The first string found below the element is the template for module, tilt and
             // azimuth. The string count is the number found, so 3 strings of 12 modules give 12 x
             // 3.
-            System.Collections.ArrayList ar = new Navigator().TreeList(pvFirstElem, null, SSolr.PVElementType.STRING);
+            System.Collections.ArrayList ar = new Navigator().TreeList(pvFirstElem, null, SSolr.PVElementType.String);
             if (ar.Count > 0)
             {
                 PVString m = (PVString)ar[0];
@@ -145,7 +143,7 @@ namespace TalsaFen.SolarApplication.Forms
         private bool sameInverterFeature()
         {
             bool ret = true;
-            if (lstOwnerElems.Count > 1 && pvFirstElem.Type == PVElementType.INVERTER)
+            if (lstOwnerElems.Count > 1 && pvFirstElem.Type == PVElementType.Inverter)
                 for (int i = 1; i < lstOwnerElems.Count; i++)
                     if (((PVInverter)lstOwnerElems[i]).Label != ((PVInverter)lstOwnerElems[i - 1]).Label)
                     {
@@ -158,7 +156,7 @@ namespace TalsaFen.SolarApplication.Forms
         private bool sameModuleFeature(System.Collections.ArrayList strList)
         {
             bool ret = true;
-            if (strList.Count > 1 && ((PVElement)strList[0]).Type == PVElementType.STRING)
+            if (strList.Count > 1 && ((PVElement)strList[0]).Type == PVElementType.String)
                 for (int i = 1; i < strList.Count; i++)
                     if (((PVString)strList[i]).Label != ((PVString)strList[i - 1]).Label)
                     {
@@ -270,16 +268,16 @@ namespace TalsaFen.SolarApplication.Forms
         /// </summary>
         public void ResizePVField()
         {
-            if (pvFirstElem.Type == PVElementType.INVERTER)
+            if (pvFirstElem.Type == PVElementType.Inverter)
             {
                 foreach (PVInverter pvIn in lstOwnerElems)
                     ResizePVFieldFromOneInverter(pvIn);
             }
             else
-                if (pvFirstElem.Type == PVElementType.JUNCTION_BOX)
+                if (pvFirstElem.Type == PVElementType.PanelDC)
                     SystemDimensioning.ResizePVField(App.Project.System, pvFirstElem, fieldSize, moduleFeature, Tilt, Orientation);
                 else
-                    if (pvFirstElem.Type == PVElementType.STRING)
+                    if (pvFirstElem.Type == PVElementType.String)
                         App.Project.System.ModifyString((PVString)pvFirstElem, fieldSize, moduleFeature, Tilt, Orientation);
         }
 

@@ -10,16 +10,12 @@ using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.Settings;
 using TalsaFen.Solar.PVSolvers;
-using TalsaFen.SolarApplication.Dialog;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
 using DevExpress.Utils;
-using TalsaFen.SolareBaseLib.PVMath.Graphs;
 using DevExpress.XtraCharts;
 using System.Drawing.Drawing2D;
-using TalsaFen.SolarApplication.Report;
 
 namespace TalsaFen.SolarApplication.Forms
 {
@@ -65,7 +61,7 @@ namespace TalsaFen.SolarApplication.Forms
             EnergyYield = solver.GetEnergyYield(elem);
 
             // STRINGA
-            if (elem.Type == PVElementType.ArrayString)
+            if (elem.Type == PVElementType.String)
             {
                 Power = ((PVString)elem).Power;
                 NModules = ((PVString)elem).NModules;
@@ -80,12 +76,12 @@ namespace TalsaFen.SolarApplication.Forms
                 Power = ((PVPanelAC)elem).Power;
                 NModules = GetNChildModules(elem);
             }
-            else if (elem.Type == PVElementType.InverterCC_CA)
+            else if (elem.Type == PVElementType.Inverter)
             {
                 Power = ((PVInverter)elem).PowerInDC;
                 NModules = GetNChildModules(elem);
             }
-            else if (elem.Type == PVElementType.System)
+            else if (elem.Type == PVElementType.Net)
             {
                 // The system row shows the annual total itself, so its share works out to 100.00.
                 EnergyYield = energyYieldAnnual;
@@ -157,16 +153,16 @@ namespace TalsaFen.SolarApplication.Forms
                 case PVElementType.PanelAC:
                     i = 4;
                     break;
-                case PVElementType.System:
+                case PVElementType.Net:
                     i = 3;
                     break;
-                case PVElementType.InverterCC_CA:
+                case PVElementType.Inverter:
                     i = 0;
                     break;
                 case PVElementType.PanelDC:
                     i = 2;
                     break;
-                case PVElementType.ArrayString:
+                case PVElementType.String:
                     i = 1;
                     break;
             }

@@ -7,11 +7,8 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTab;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Application;
-using TalsaFen.SolarApplication.Configuration;
-using TalsaFen.SolarApplication.Library;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.LSolar;
 using TalsaFen.Windows;
 
 
@@ -97,7 +94,7 @@ namespace TalsaFen.SolarApplication.Forms {
 						if(c.Voltage > curCable.Voltage)
 							curCable = c;
 					}
-					else if(c.Task == CableTask.PanelbToPanelDC)
+					else if(c.Task == CableTask.PanelDCToPanelDC)
 					{
 						if(c.Current > curCable.Current)
 							curCable = c;
@@ -475,7 +472,7 @@ namespace TalsaFen.SolarApplication.Forms {
 								break;
 							case CableTask.StringToPanelDC: curC.Length = cableControlStringToPanelDC.Cable.Length;
 								break;
-							case CableTask.PanelbToPanelDC: curC.Length = cableControlPanelDCToPanelDC.Cable.Length;
+							case CableTask.PanelDCToPanelDC: curC.Length = cableControlPanelDCToPanelDC.Cable.Length;
 								break;
 							case CableTask.PanelDCToInverter: curC.Length = cableControlPanelDCToInverter.Cable.Length;
 								break;
@@ -483,7 +480,7 @@ namespace TalsaFen.SolarApplication.Forms {
 								break;
 							case CableTask.InverterToPanelAC: curC.Length = cableControlInverterToPanelAC.Cable.Length;
 								break;
-							case CableTask.PanelbToPanelAC:	curC.Length = cableControlPanelACToPanelAC.Cable.Length;
+							case CableTask.PanelACToPanelAC:	curC.Length = cableControlPanelACToPanelAC.Cable.Length;
 								break;
 							case CableTask.PanelACToNet: curC.Length = cableControlPanelACToNet.Cable.Length;
 								break;
@@ -548,8 +545,8 @@ namespace TalsaFen.SolarApplication.Forms {
 			double maxLen = 0.0;
 			foreach(PVInverter inv in InvertesList)
 			{
-				this.BadConditions(inv,CableTask.PanelbToPanelDC,ref curCable);
-				maxLen = this.MaxLength(inv,CableTask.PanelbToPanelDC,maxLen);
+				this.BadConditions(inv,CableTask.PanelDCToPanelDC,ref curCable);
+				maxLen = this.MaxLength(inv,CableTask.PanelDCToPanelDC,maxLen);
 			}
 			
 			if(curCable != null)

@@ -267,7 +267,7 @@ namespace TalsaFen.SolarApplication.Forms {
       // keep -1 and show no image.
       switch (elem.Type) {
         case PVElementType.Inverter: imgInd = 4 ; break;
-        case PVElementType.Panel: imgInd = 3 ; break;
+        case PVElementType.Net: imgInd = 3 ; break;
         case PVElementType.String: imgInd = 0; break;
         case PVElementType.PanelDC: imgInd = 2 ; break;
         case PVElementType.PanelAC: imgInd = 1; break;

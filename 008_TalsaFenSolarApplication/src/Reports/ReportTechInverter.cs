@@ -198,7 +198,7 @@ namespace TalsaFen.SolarApplication.Reports
             }
             else
             {
-                TalsaFen.Windows.MessageWin.Error(TalsaFen.Solar.Messages.MSG_InvertersNotFound);
+                TalsaFen.Windows.MessageWin.Error(Messages.MSG_InvertersNotFound);
                 // Cancelling suppresses the whole detail band, so the sheet prints without values
                 // or chart.
                 e.Cancel = true;

@@ -1,8 +1,5 @@
 using System;
-using TalsaFen.Solar.Appli;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.FTVElements.Solver;
-using TalsaFen.SolarApplication.GlobalView;
 using TalsaFen.SolarApplication.Application;
 namespace TalsaFen.SolarApplication.Verifications
 {
@@ -81,12 +78,12 @@ namespace TalsaFen.SolarApplication.Verifications
                     message = message.Replace("%vminmppt%", inverter.Inverter.MinMPPVoltDC.ToString());
                     // The comparison is strict: a string minimum exactly equal to the inverter's
                     // MPPT minimum fails.
-                    res = vmin > inverter.Inverter.MinMPPVoltDC ? VrResult.Ok : VrResult.Failure;
+                    res = vmin > inverter.Inverter.MinMPPVoltDC ? VrResult.Ok : VrResult.Error;
                     Print(message, res, inverter);
 
                     // The drop check runs only after the plain check passes. Falling below the
-                    // limit only because of the drop is reported as NonImportant, not Failure. For
-                    // example, 300 V minus a 5 V drop is 295 V, which is NonImportant against a
+                    // limit only because of the drop is reported as Warning, not Error. For
+                    // example, 300 V minus a 5 V drop is 295 V, which is Warning against a
                     // 297 V limit.
                     if (bd && res == VrResult.Ok)
                     {
@@ -95,7 +92,7 @@ namespace TalsaFen.SolarApplication.Verifications
                         message = message.Replace("%tmax%", system.TMax.ToString());
                         message = message.Replace("%vmin%", vmin.ToString());
                         message = message.Replace("%vminmppt%", inverter.Inverter.MinMPPVoltDC.ToString());
-                        res = vmin > inverter.Inverter.MinMPPVoltDC ? VrResult.Ok : VrResult.NonImportant;
+                        res = vmin > inverter.Inverter.MinMPPVoltDC ? VrResult.Ok : VrResult.Warning;
                         Print(message, res, inverter);
                     }
                 }
@@ -123,7 +120,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     // Warning instead of a pass/fail result.
                     if (vmin > 0.0)
                     {
-                        res = vmin > m.MinMPPVoltDC ? VrResult.Ok : VrResult.Failure;
+                        res = vmin > m.MinMPPVoltDC ? VrResult.Ok : VrResult.Error;
                     }
                     else
                     {
@@ -141,7 +138,7 @@ namespace TalsaFen.SolarApplication.Verifications
                         message = message.Replace("%tmax%", system.TMax.ToString());
                         message = message.Replace("%vmin%", vmin.ToString());
                         message = message.Replace("%vminmppt%", m.MinMPPVoltDC.ToString());
-                        res = vmin > m.MinMPPVoltDC ? VrResult.Ok : VrResult.NonImportant;
+                        res = vmin > m.MinMPPVoltDC ? VrResult.Ok : VrResult.Warning;
                         Print(message, res, inverter);
                     }
                 }
@@ -171,7 +168,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     message = message.Replace("%tmin%", system.TMin.ToString());
                     message = message.Replace("%vmax%", vmax.ToString());
                     message = message.Replace("%vmaxmppt%", inverter.Inverter.MaxMPPVoltDC.ToString());
-                    res = vmax < inverter.Inverter.MaxMPPVoltDC ? VrResult.Ok : VrResult.Failure;
+                    res = vmax < inverter.Inverter.MaxMPPVoltDC ? VrResult.Ok : VrResult.Error;
                     Print(message, res, inverter);
                 }
                 else
@@ -191,7 +188,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     message = message.Replace("%vmaxmppt%", m.MaxMPPVoltDC.ToString());
                     if (vmax > 0.0)
                     {
-                        res = vmax < m.MaxMPPVoltDC ? VrResult.Ok : VrResult.Failure;
+                        res = vmax < m.MaxMPPVoltDC ? VrResult.Ok : VrResult.Error;
                     }
                     else
                     {
@@ -223,7 +220,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     message = message.Replace("%tmin%", system.TMin.ToString());
                     message = message.Replace("%vmaxoc%", voc.ToString());
                     message = message.Replace("%vmax%", inverter.Inverter.MaxVoltageDC.ToString());
-                    res = voc < inverter.Inverter.MaxVoltageDC ? VrResult.Ok : VrResult.Failure;
+                    res = voc < inverter.Inverter.MaxVoltageDC ? VrResult.Ok : VrResult.Error;
                     Print(message, res, inverter);
                 }
             }
@@ -239,7 +236,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     message = message.Replace("%vmax%", m.MaxVoltageDC.ToString());
                     if (voc > 0.0)
                     {
-                        res = voc < m.MaxVoltageDC ? VrResult.Ok : VrResult.Failure;
+                        res = voc < m.MaxVoltageDC ? VrResult.Ok : VrResult.Error;
                     }
                     else
                     {
@@ -316,7 +313,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     isc = Math.Round(inv.MaxCurrentInDC, 2);
                     message = message.Replace("%currentsc%", isc.ToString());
                     message = message.Replace("%maxcurrent%", inv.Inverter.MaxCurrentDC.ToString());
-                    res = isc < inv.Inverter.MaxCurrentDC ? VrResult.Ok : VrResult.Failure;
+                    res = isc < inv.Inverter.MaxCurrentDC ? VrResult.Ok : VrResult.Error;
                     Print(message, res, inv);
                     // When the inverter's maximum current is an evaluated figure rather than a
                     // rated one, an extra Warning is printed after the check.
@@ -341,7 +338,7 @@ namespace TalsaFen.SolarApplication.Verifications
                         message = message.Replace("%maxcurrent%", Math.Round(m.MaxCurrentDC, 2).ToString());
                         if (isc > 0.0)
                         {
-                            res = isc < m.MaxCurrentDC ? VrResult.Ok : VrResult.Failure;
+                            res = isc < m.MaxCurrentDC ? VrResult.Ok : VrResult.Error;
                         }
                         else
                         {
@@ -411,7 +408,7 @@ namespace TalsaFen.SolarApplication.Verifications
                 message = message.Replace("%prmax%", MaxPRatio.ToString());
                 // Both ends of the range are inclusive, unlike the strict current and voltage
                 // checks.
-                res = pratio >= MinPRatio && pratio <= MaxPRatio ? VrResult.Ok : VrResult.Failure;
+                res = pratio >= MinPRatio && pratio <= MaxPRatio ? VrResult.Ok : VrResult.Error;
                 Print(message, res, inv);
             }
             return GlobalResult;
@@ -473,7 +470,7 @@ namespace TalsaFen.SolarApplication.Verifications
                     isc = Math.Round(inv.MaxCurrentInDC, 2);
                     message = message.Replace("%currentsc%", isc.ToString());
                     message = message.Replace("%maxcurrent%", inv.Inverter.MaxCurrentDC.ToString());
-                    res = isc < inv.Inverter.MaxCurrentDC ? VrResult.Ok : VrResult.Failure;
+                    res = isc < inv.Inverter.MaxCurrentDC ? VrResult.Ok : VrResult.Error;
                     Print(message, res, inv);
                     if (inv.Inverter.IsMaxCurrentDCEvaluate)
                     {

@@ -534,9 +534,9 @@ namespace TalsaFen.SolarApplication.Verifications
                     if (e.IsUndefined() == false)
                     {
                         msg = e.ElectricVerifyInfo();
-                        // A VerifyResults.None outcome from the component counts as a failure. Any
+                        // A VerifyResults.ResultNo outcome from the component counts as a failure. Any
                         // other outcome counts as passed.
-                        ok = (e.ElectricVerify() == VerifyResults.None) ? VrResult.Error : VrResult.Right;
+                        ok = (e.ElectricVerify() == VerifyResults.ResultNo) ? VrResult.Error : VrResult.Ok;
                     }
                     else
                     {
@@ -545,11 +545,11 @@ namespace TalsaFen.SolarApplication.Verifications
                         // The undefined-component text holds the placeholders %component% and
                         // %io%. The %io% placeholder gets the in or out text for components
                         // inserted before or after, and is emptied for every other insertion.
-                        if ((e.GetInsertion() == ElectricInsertion.InForeword) ||
-                            (e.GetInsertion() == ElectricInsertion.InPostfix))
+                        if ((e.GetInsertion() == ElectricInsertion.In) ||
+                            (e.GetInsertion() == ElectricInsertion.Out))
                         {
                             string io = "";
-                            io = (e.GetInsertion() == ElectricInsertion.InForeword) ? VrMessages.Text_In : VrMessages.Text_Out;
+                            io = (e.GetInsertion() == ElectricInsertion.In) ? VrMessages.Text_In : VrMessages.Text_Out;
 
                             msg = msg.Replace("%component%", e.Description()).Replace("%io%", io);
                         }

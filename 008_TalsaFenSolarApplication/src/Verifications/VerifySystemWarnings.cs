@@ -49,14 +49,13 @@ namespace TalsaFen.SolarApplication.Verifications
                     grid.Net.TransformerGroup.PLabel();
                 }
 
-                if (grid.VoltageType == VoltageTipology.Minimum)
+                if (grid.VoltageType == VoltageTipology.BT)
                 {
                     double voltageA = grid.PowerDC;
                 }
                 switch (grid.VoltageType)
                 {
-                    case VoltageTipology.Medium:
-                    case VoltageTipology.Medium2:
+                    case VoltageTipology.MT:
                         break;
                 }
             }

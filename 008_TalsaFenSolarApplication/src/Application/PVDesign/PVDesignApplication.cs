@@ -1,6 +1,5 @@
 using TalsaFen.SolarApplication.Application.PVSmart;
 using TalsaFen.SolarApplication.Forms;
-using TalsaFen.SolarApplication.MainApplication;
 using TalsaFen.SolarApplication.Verifications;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
@@ -8,7 +7,7 @@ using TalsaFen.Solar.PVSolvers;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Utilities;
 using TalsaFen.Utilities.Hasp;
-using TalsaFen.Utilities.RegistryAccess;
+using static TalsaFen.Utilities.RegistryAccess;
 using System;
 using System.Windows.Forms;
 using System.IO;
@@ -52,13 +51,13 @@ namespace TalsaFen.SolarApplication.Application.PVDesign
 
         protected override void InitializeApplication()
         {
-            Registry mainRegistry = new Registry(RegistryPath, HKey.LocalMachine);
+            Registry mainRegistry = new Registry(this);
 
             // Paths are recorded only on first run. Once the install directory is stored in the
             // registry, later starts keep the stored values, even if the program has moved.
             if (!mainRegistry.ExistInstallDir())
             {
-                string prgmDir = Path.GetDirectoryName(Process.GetCurrentProcess().MainModule.FileName);
+                string prgmDir = Path.GetDirectoryName(global::System.Windows.Forms.Application.ExecutablePath);
                 // The install root is the folder just above "Prgm", kept with a trailing
                 // separator. For example, "C:\X\Prgm\bin" gives "C:\X\". If the executable path
                 // has no "Prgm", IndexOf returns -1, Substring gets a negative length and throws.
@@ -340,16 +339,14 @@ namespace TalsaFen.SolarApplication.Application.PVDesign
                 if (CurrentProject.TypeProject == ProjectType.Design_GridConnected ||
                     CurrentProject.TypeProject == ProjectType.Design_Standalone)
                 {
+                    // The || short-circuits, so once the project is already marked modified,
+                    // the drawings are not queried.
                     if (((PVDesignProject)CurrentProject).SystemLayout != null &&
-                        ((PVDesignProject)CurrentProject).SystemLayout.Broadcast != null ||
-                        ((PVDesignProject)CurrentProject).SystemElectric != null &&
-                        ((PVDesignProject)CurrentProject).SystemElectric.Broadcast != null)
-                    {
-                        // The || short-circuits, so once the project is already marked modified,
-                        // the drawings are not queried.
+                        ((PVDesignProject)CurrentProject).SystemLayout.Broadcast != null)
                         result = result || ((PVDesignProject)CurrentProject).SystemLayout.Broadcast.IsDrawingModified();
+                    if (((PVDesignProject)CurrentProject).SystemElectric != null &&
+                        ((PVDesignProject)CurrentProject).SystemElectric.Broadcast != null)
                         result = result || ((PVDesignProject)CurrentProject).SystemElectric.Broadcast.IsDrawingModified();
-                    }
                 }
             }
 

@@ -5,15 +5,10 @@ using DevExpress.XtraBars;
 using DevExpress.XtraPrinting;
 
 using TalsaFen.SolarApplication.Controls.CAD;
-using TalsaFen.SolarApplication.Controls.DataEntryForm;
 
 using TalsaFen.Memory;
-using TalsaFen.CadApplication.Engine;
-using TalsaFen.CadApplication.Layout;
-using TalsaFen.CadApplication.Eletric;
 
 using TalsaFen.Solar;
-using TalsaFen.Solar.Site;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.Solar.Radiaction.Shades;
 using TalsaFen.Solar.ElectricNormative.Cable;

@@ -7,7 +7,6 @@ using TalsaFen.Utilities;
 
 using TalsaFen.Windows;
 using TalsaFen.Solar;
-using TalsaFen.Solar.PVComponents.PVField;
 using TalsaFen.Solar.PVSolvers;
 using TalsaFen.Solar.FTVElements;
 

@@ -1,6 +1,4 @@
 using System;
-using TalsaFen.Geom;
-using TalsaFen.SolarApplication.Graphics;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.IO;

@@ -7,8 +7,6 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using TalsaFen.SolarApplication.Controls.Editors;
-using TalsaFen.PelroRiaBaseLib;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.Utils;

@@ -3,21 +3,11 @@ using System.Windows.Forms;
 using System.Runtime.InteropServices;
 
 using TalsaFen.SolarApplication.Application;
-using TalsaFen.SolarApplication.Dialogs;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Controls.CAD;
 using TalsaFen.SolarApplication.Forms;
-using TalsaFen.SolarApplication.SchematicDesigner;
-using SolarCAD.AcadWrapper.CadControl;
-using SolarCAD.AcadWrapper;
 using TalsaFen.Solar;
-using TalsaFen.Solar.Extensions;
-using TalsaFen.Solar.Projects;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.CAD;
-using TalsaFen.Converter.EPlanWare;
-using TalsaFen.FTV2D.Core;
-using TalsaFen.FTV2D.GUI;
 using TalsaFen.Windows;
 
 namespace TalsaFen.SolarApplication.Controls.CAD
@@ -109,32 +99,32 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 
 		/// <summary>
 		/// Maps the layout tool's item type numbers to plant element types; any number not listed
-		/// gives ptNone.
+		/// gives Null.
 		/// </summary>
 		public static PVElementType ElementType(int iType)
 		{
 			switch (iType)
 			{
 				case 1:
-					return PVElementType.ptModule;
+					return PVElementType.Module;
 
 				case 2:
-					return PVElementType.ptComponent;
+					return PVElementType.Null;
 
 				case 3:
-					return PVElementType.ptString;
+					return PVElementType.String;
 
 				case 9:
-					return PVElementType.ptStringCable;
+					return PVElementType.Cable;
 
 				case 10:
-					return PVElementType.ptSerialCable;
+					return PVElementType.Cable;
 
 				case 11:
-					return PVElementType.ptSystemCable;
+					return PVElementType.Cable;
 			}
 
-			return PVElementType.ptNone;
+			return PVElementType.Null;
 		}
 
 		/// <summary>
@@ -150,7 +140,7 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 
 				str = PVDataFormatter.GetPropertiesValue(bufferData, "LinkedObjectType");
 				int LinkedObjectType = 0;
-				// An unparsable type leaves 0, which maps to ptNone.
+				// An unparsable type leaves 0, which maps to Null.
 				int.TryParse(str, out LinkedObjectType);
 				PVElementType iType = LayoutCADPageControl.ElementType(LinkedObjectType);
 
@@ -281,7 +271,7 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 
 				PVElementType ObjectType = LayoutCADPageControl.ElementType(iObjectType);
 
-				if (ObjectType == PVElementType.ptStringCable)
+				if (iObjectType == 9)
 				{
 					objectType = PVDataFormatter.GetPropertiesValue(bufferData, "LinkedObjectType");
 					iObjectType = 0;
@@ -321,7 +311,7 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 		protected override void OnNotifyMessage(Message m)
 		{
 			#region	 External cable device
-			if (m.Msg == User32.WM_COPYDATA)
+			if (m.Msg == Win32.WM_COPYDATA)
 			{
 				Win32.COPYDATASTRUCT CopyData = (Win32.COPYDATASTRUCT)Marshal.PtrToStructure(m.LParam, typeof(Win32.COPYDATASTRUCT));
 				// cbData is a byte count and is read as ANSI characters.

@@ -13,6 +13,16 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 {
     public partial class PropertiesDesignPageControl : UserControl
     {
+        /// <summary>
+        /// Progetto
+        /// </summary>
+        private PVProject Project;
+
+        /// <summary>
+        /// Risultati
+        /// </summary>
+        private OutputResults Result;
+
         public PropertiesDesignPageControl(PVProject p)        
         {           
             // The event handlers below read Project, so it is assigned before InitializeComponent,

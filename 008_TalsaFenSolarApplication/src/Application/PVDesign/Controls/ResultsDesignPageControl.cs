@@ -3,8 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using DevExpress.XtraCharts;
 using TalsaFen.SolarApplication.Controls;
-using TalsaFen.SolarApplication.Basics;
-using TalsaFen.SolarApplication.System;
 using TalsaFen.SolarApplication.Application.PVDesign;
 
 namespace TalsaFen.SolarApplication.Application.PVDesign.Controls

@@ -5,7 +5,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Collections;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.Solar.Radiaction;
-using TalsaFen.Solar.FTVElements.PVSystem;
+using static TalsaFen.Solar.FTVElements.PVSystem;
 using DevExpress.XtraCharts;
 using TalsaFen.Solar.Radiaction.Shades;
 using TalsaFen.SolarApplication.Forms.Shades;
@@ -81,22 +81,22 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             //	 1) Dati albedo
             //---------------------------					
 
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_SNOW, 0.75));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_WATER, 0.07));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_GROUND, 0.14));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_DIGUP, 0.04));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_WOODWINTER, 0.07));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_WOODAUTUMN, 0.26));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_FIELD, 0.26));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_ASPHALT, 0.10));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_CONCRETE, 0.22));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_LEAF, 0.30));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_SHALLOWGRASS, 0.20));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_GREENSHALLOW, 0.26));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_ROOF, 0.13));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_GRIT, 0.20));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_DARKSURF, 0.27));
-            albedoValue.Add(new RecordAlbedoValue(TalsaFen.Solar.FTVElements.Messages.TEXT_ALBEDO_WHITESURF, 0.60));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_SNOW, 0.75));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_WATER, 0.07));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_GROUND, 0.14));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_DIGUP, 0.04));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_WOODWINTER, 0.07));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_WOODAUTUMN, 0.26));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_FIELD, 0.26));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_ASPHALT, 0.10));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_CONCRETE, 0.22));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_LEAF, 0.30));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_SHALLOWGRASS, 0.20));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_GREENSHALLOW, 0.26));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_ROOF, 0.13));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_GRIT, 0.20));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_DARKSURF, 0.27));
+            albedoValue.Add(new RecordAlbedoValue(Messages.TEXT_ALBEDO_WHITESURF, 0.60));
 
             // Set del TabControl delle superfici
             radCntrl.SetParentPanel(panelRadiaction);            
@@ -107,18 +107,18 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             //---------------------------------
             //  2) Tabella albedo
             //---------------------------------
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_January));            
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_February));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_March));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_April));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_May));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_June));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_July));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_August));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_September));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_October));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_November));
-            albedoTable.Add(new RecordMonthAlbedo(TalsaFen.Solar.FTVElements.Messages.TEXT_December));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_January));            
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_February));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_March));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_April));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_May));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_June));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_July));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_August));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_September));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_October));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_November));
+            albedoTable.Add(new RecordMonthAlbedo(Messages.TEXT_December));
 
 
             // Set della DataSource
@@ -127,11 +127,11 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             // The grid builds its columns from RecordMonthAlbedo's public properties in
             // declaration order: Month becomes column 0 and Albedo column 1. Reordering those
             // properties changes which column is read-only and which one uses the combo editor.
-            gridViewAlbedo.Columns[0].Caption = TalsaFen.Solar.FTVElements.Messages.TEXT_Month;
+            gridViewAlbedo.Columns[0].Caption = Messages.TEXT_Month;
             gridViewAlbedo.Columns[0].OptionsColumn.AllowEdit = false;
             gridViewAlbedo.Columns[0].OptionsColumn.ReadOnly = true;
 
-            gridViewAlbedo.Columns[1].Caption = TalsaFen.Solar.FTVElements.Messages.TEXT_Value;
+            gridViewAlbedo.Columns[1].Caption = Messages.TEXT_Value;
             gridViewAlbedo.Columns[1].UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
 
 
@@ -186,19 +186,19 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 
             this.GraphRad = new GraphControl(panelGraph);
 
-            this.GraphRad.Maker.AxisXTitle = TalsaFen.Solar.FTVElements.Messages.TEXT_Month;
-            this.GraphRad.Maker.AxisYTitle = TalsaFen.Solar.FTVElements.Messages.TEXT_Radiaction;
-            this.GraphRad.Maker.Title = TalsaFen.Solar.FTVElements.Messages.TEXT_RadiactionMonthOnModules;
+            this.GraphRad.Maker.AxisXTitle = Messages.TEXT_Month;
+            this.GraphRad.Maker.AxisYTitle = Messages.TEXT_Radiaction;
+            this.GraphRad.Maker.Title = Messages.TEXT_RadiactionMonthOnModules;
 
             this.GraphRad.Maker.ShowLegend = true;                        
 
             this.RadDirect     = new SerieRadiationSite<ChartControl>(null, RadiationType.Direct,  GraphRad.Maker);              
             this.RadDiffuse    = new SerieRadiationSite<ChartControl>(null, RadiationType.Diffuse, GraphRad.Maker);
-            this.RadReflect    = new SerieRadiationSite<ChartControl>(null, RadiationType.IncidentTotal, GraphRad.Maker);
+            this.RadReflect    = new SerieRadiationSite<ChartControl>(null, RadiationType.Reflect, GraphRad.Maker);
 
-            this.RadDirect.Name   = TalsaFen.Solar.FTVElements.Messages.TEXT_Direct_m;
-            this.RadDiffuse.Name  = TalsaFen.Solar.FTVElements.Messages.TEXT_Diffuse_m;
-            this.RadReflect.Name  = TalsaFen.Solar.FTVElements.Messages.TEXT_Reflect_m;
+            this.RadDirect.Name   = Messages.TEXT_Direct_m;
+            this.RadDiffuse.Name  = Messages.TEXT_Diffuse_m;
+            this.RadReflect.Name  = Messages.TEXT_Reflect_m;
             
             this.RadDiffuse.TypeOut = (int)RadiactionOut.Month;
             this.RadDirect.TypeOut = (int) RadiactionOut.Month;
@@ -598,7 +598,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 
         private void toolStripButtonDelShade_Click(object sender, EventArgs e)
         {
-            if (MessageWin.Confirm(TalsaFen.Solar.Radiaction.Messages.QUESTION_DeleteObservationShade,
+            if (MessageWin.Confirm(Messages.QUESTION_DeleteObservationShade,
                     CurObservationShades.Name))
             {
 
@@ -754,4 +754,9 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             base.Dispose(disposing);
         }
     }
+
+    /// <summary>
+    /// Uscita della radiazione: 0 per giorno, 1 per mese (SerieRadiationSite.TypeOut).
+    /// </summary>
+    enum RadiactionOut { Day, Month }
 }

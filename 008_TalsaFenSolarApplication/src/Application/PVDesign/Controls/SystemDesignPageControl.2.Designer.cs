@@ -13,6 +13,7 @@ using DevExpress.XtraTreeList.Columns;
 using TalsaFen.SolarApplication;
 using TalsaFen.SolarApplication.Application.PVDesign.Controls;
 using TalsaFen.SolarApplication.Controls;
+using TalsaFen.Solar.Electric;
 using TalsaFen.SolarApplication.Properties;
 using System.ComponentModel;
 using System.Drawing;
@@ -438,7 +439,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
       this.simpleButtonModifyStringCable.Click += new System.EventHandler(this.simpleButtonModifyStringCable_Click);
       resources.ApplyResources((object) this.showCableControlString, "showCableControlString");
       this.showCableControlString.Name = "showCableControlString";
-      this.showCableControlString.Project = (SolarProject) null;
+      this.showCableControlString.Project = null;
       this.textEditStringName.EnterMoveNextControl = true;
       resources.ApplyResources((object) this.textEditStringName, "textEditStringName");
       this.textEditStringName.Name = "textEditStringName";

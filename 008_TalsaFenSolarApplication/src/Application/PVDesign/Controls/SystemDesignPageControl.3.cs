@@ -9,16 +9,9 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 
-using TalsaFen.BaseLib;
-using TalsaFen.BaseLib.BaseForms;
-using TalsaFen.BaseLib.BaseSQL;
-using TalsaFen.SolarBaseLib;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.SolarApplication.Application;
-using TalsaFen.SolarApplication.Application.ExportImport;
-using TalsaFen.SolarApplication.Application.Report;
-using TalsaFen.SolarHWDesignLib.Schemes;
 
 
 namespace TalsaFen.SolarApplication.Application.PVDesign.Controls

@@ -6,13 +6,13 @@ using System.Collections;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraTreeList;
+using DevExpress.XtraTab;
 
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.Solar.Radiaction.Shades;
 
 using TalsaFen.SolarApplication.Forms;
-using TalsaFen.SolarApplication.Settings;
 
 
 namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
@@ -92,8 +92,8 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         //Selezione da elenco generico (es. selezione da form generali di segnalazioni, sintesi, etc.)
         public void ShowSystemElement (PVElementType eType, ulong eId)
         {
-            if (eType == PVElementType.INVERTER || eType == PVElementType.STRING ||
-                eType == PVElementType.PANEL_DC || eType == PVElementType.GRID || eType == PVElementType.PANEL_AC)
+            if (eType == PVElementType.Inverter || eType == PVElementType.String ||
+                eType == PVElementType.PanelDC || eType == PVElementType.Net || eType == PVElementType.PanelAC)
             {
                 // The search starts from the first root node; GetNodeTree is expected to walk the
                 // whole tree from there and returns null when the id is not found, in which case
@@ -106,7 +106,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                     treeListSystem.FocusedNode = nod;
                 }
             }
-            else if (eType == PVElementType.CABLE)
+            else if (eType == PVElementType.Cable)
             {
                 // Every cable in the list is cast to PVCableDC; the search matches the element a
                 // cable leaves from, not the cable's own id.
@@ -334,25 +334,25 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             if (treeListSystem.Selection.Count == 1)
             {
                 TreeListNode node = treeListSystem.Selection[0];
-                PVElementType ElementType = PVElementType.NULL;
+                PVElementType ElementType = PVElementType.Null;
                 bool ins = false;
 
                 if (sender == MenuItemAddInverter)
-                    ElementType = PVElementType.INVERTER;
+                    ElementType = PVElementType.Inverter;
                 else if (sender == MenuItemAddPanelDC)
-                    ElementType = PVElementType.PANEL_DC;
+                    ElementType = PVElementType.PanelDC;
                 else if (sender == MenuItemInsPanelDC)
                 {
-                    ElementType = PVElementType.PANEL_DC;
+                    ElementType = PVElementType.PanelDC;
                     ins = true;
                 }
                 else if (sender == MenuItemAddStrings)
-                    ElementType = PVElementType.STRING;
+                    ElementType = PVElementType.String;
                 else if (sender == MenuItemAddPanelAC)
-                    ElementType = PVElementType.PANEL_AC;
+                    ElementType = PVElementType.PanelAC;
                 else if (sender == MenuItemInsPanelAC)
                 {
-                    ElementType = PVElementType.PANEL_AC;
+                    ElementType = PVElementType.PanelAC;
                     ins = true;
                 }
 
@@ -435,10 +435,10 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                 PVElement elem = GetNodeElement(treeListSystem.Selection[i]);
                 switch (eType)
                 {
-                    case PVElementType.NULL:
+                    case PVElementType.Null:
                         enable = false;
                         break;
-                    case PVElementType.INVERTER:
+                    case PVElementType.Inverter:
                         PVInverter inv = (PVInverter)elem;
                         // An inverter can take a new DC panel or string only while it has a free
                         // DC input; inserting a panel between the inverter and its inputs needs no
@@ -448,7 +448,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                         addStr = (treeListSystem.Selection.Count == 1 && inv.AvailableInputDC > 0);
                         dim = true;
                         break;
-                    case PVElementType.PANEL_DC:
+                    case PVElementType.PanelDC:
                         PVPanelDC panDC = (PVPanelDC)elem;
                         addPan = (treeListSystem.Selection.Count == 1);
                         addStr = (treeListSystem.Selection.Count == 1);
@@ -457,13 +457,13 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                         insPan = (treeListSystem.Selection.Count == 1 && panDC.NLinkedDevices > 0);
                         dim = (treeListSystem.Selection.Count == 1 && SystemDimensioning.IsFieldRedim(panDC));
                         break;
-                    case PVElementType.GRID:
+                    case PVElementType.Net:
                         del = false; copy = false; cut = false;
                         // An inverter can be added directly to the grid only while no general AC
                         // panel exists; after that, inverters go under AC panels.
                         addInv = (treeListSystem.Selection.Count == 1 && !((PVSystemGrid)Project.System).ExistGeneralPanel);
                         break;
-                    case PVElementType.PANEL_AC:
+                    case PVElementType.PanelAC:
                         PVPanelAC panAC = (PVPanelAC)elem;
                         if (panAC.IsGeneralpanel())
                         {
@@ -479,7 +479,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                         addPanAC = (treeListSystem.Selection.Count == 1);
                         insPanAC = (treeListSystem.Selection.Count == 1 && panAC.NLinkedDevices > 0);
                         break;
-                    case PVElementType.STRING:
+                    case PVElementType.String:
                         PVString st = (PVString)elem;
                         dim = (treeListSystem.Selection.Count == 1 && SystemDimensioning.IsFieldRedim(st));
                         break;
@@ -537,12 +537,12 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                     PVElement elem = GetNodeElement(treeListSystem.Selection[i]);
                     switch (eType)
                     {
-                        case PVElementType.NULL:
+                        case PVElementType.Null:
                             // A node with no element type cancels the menu, but the loop keeps
                             // running and still sets the items for the other nodes.
                             e.Cancel = true;
                             break;
-                        case PVElementType.INVERTER: 
+                        case PVElementType.Inverter: 
                             PVInverter inv = (PVInverter)elem;
                             this.MenuItemAddPanelDC.Visible = true;
                             this.MenuItemInsPanelDC.Visible = true;
@@ -554,7 +554,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                             this.MenuItemAddStrings.Enabled = (treeListSystem.Selection.Count == 1 && inv.AvailableInputDC > 0);
                             this.MenuItemPVDim.Enabled = true;
                             break;
-                        case PVElementType.PANEL_DC:
+                        case PVElementType.PanelDC:
                             PVPanelDC panDC = (PVPanelDC)elem;
                             this.MenuItemAddPanelDC.Visible = true;
                             this.MenuItemInsPanelDC.Visible = true;
@@ -566,7 +566,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                             this.MenuItemAddStrings.Enabled = treeListSystem.Selection.Count == 1;
                             this.MenuItemPVDim.Enabled = (treeListSystem.Selection.Count == 1 && SystemDimensioning.IsFieldRedim(panDC));
                             break;
-                        case PVElementType.GRID:
+                        case PVElementType.Net:
                             this.MenuItemViewInLayout.Enabled = false;
                             this.MenuItemDelete.Enabled = false;
                             this.MenuItemCopy.Enabled = false;
@@ -580,7 +580,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                             }
                             this.MenuItemAddInverter.Enabled = treeListSystem.Selection.Count == 1;
                             break;
-                        case PVElementType.PANEL_AC:
+                        case PVElementType.PanelAC:
                             PVPanelAC panAC = (PVPanelAC)elem;
                             
                             if (panAC.IsGeneralpanel())
@@ -606,7 +606,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                             this.MenuItemInsPanelAC.Enabled = (treeListSystem.Selection.Count == 1 && panAC.NLinkedDevices > 0);
                             this.MenuItemAddInverter.Enabled = treeListSystem.Selection.Count == 1;
                             break;
-                        case PVElementType.STRING: 
+                        case PVElementType.String: 
                             PVString st = (PVString)elem;
                             this.MenuItemSelectParallelStrings.Visible = true;
                             this.MenuItemSelectStringsIN.Visible = false;
@@ -631,7 +631,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             Control root = (Control)sender;
             TreeListMultiSelection sel = treeListSystem.Selection;
 
-            if (root != null && GetSelectionElementType(sel) != PVElementType.NULL)
+            if (root != null && GetSelectionElementType(sel) != PVElementType.Null)
             {
                 PropertyInfo info = null;
                 if (root.Tag != null)
@@ -678,7 +678,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                                 // Shading profiles apply only to strings; in a mixed selection the
                                 // other elements keep their value, and a name not found in the
                                 // list changes nothing.
-                                if (elem.Type == PVElementType.STRING)
+                                if (elem.Type == PVElementType.String)
                                 {
                                     ObservationShades obs = Project.System.ListObservationShades.Get(value);
                                     if (obs != null)

@@ -6,9 +6,7 @@ using System.Data;
 using System.Windows.Forms;
 using TalsaFen.Solar;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Controls;
 using TalsaFen.Windows;
-using TalsaFen.Command;
 using TalsaFen.Solar.Radiaction.Shades;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
@@ -106,7 +104,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                             // Collects the strings found below the element. A selected string
                             // gives itself or nothing, depending on how Navigator.TreeList handles
                             // the start element.
-                            ArrayList li = navigator.TreeList(element, null, PVElementType.PVString);
+                            ArrayList li = navigator.TreeList(element, null, PVElementType.String);
                             foreach (PVElement item in li)
                             {
                                 ((PVString)item).ObservationShades = os;
@@ -127,7 +125,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         /// </summary>
         private PVElementType GetNodeElementType(TreeListNode node)
         {
-            PVElementType eType = PVElementType.PVNull;
+            PVElementType eType = PVElementType.Null;
             if (node != null && node.Tag != null)
             {
                 eType = ((PVElement)node.Tag).Type;
@@ -248,7 +246,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         /// </summary>
         private PVElementType GetSelectionElementType(TreeListMultiSelection selection)
         {
-            PVElementType eType = PVElementType.PVNull;
+            PVElementType eType = PVElementType.Null;
             if (selection.Count > 0)
             {
                 PVElementType type0 = GetNodeElementType(selection[0]);
@@ -273,31 +271,31 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             // A mixed selection shows no page. Types without a case, such as PVNull, also give
             // null.
             PVElementType selType = GetSelectionElementType(selection);
-            if (selType != PVElementType.PVNull)
+            if (selType != PVElementType.Null)
             {
                 switch (selType)
                 {
-                    case PVElementType.PVDCNet:
+                    case PVElementType.Net:
                         {
                             xTabPage = xtraTabPageNet;
                             break;
                         }
-                    case PVElementType.PVInverter:
+                    case PVElementType.Inverter:
                         {
                             xTabPage = xtraTabPageInverter;
                             break;
                         }
-                    case PVElementType.PVPanel:
+                    case PVElementType.PanelDC:
                         {
                             xTabPage = xtraTabPagePanel;
                             break;
                         }
-                    case PVElementType.PVString:
+                    case PVElementType.String:
                         {
                             xTabPage = xtraTabPageString;
                             break;
                         }
-                    case PVElementType.PVPanelAC:
+                    case PVElementType.PanelAC:
                         {
                             xTabPage = xtraTabPagePanelAC;
                             break;
@@ -316,7 +314,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         {
             if (!Project.Properties.ModifySingleString)
             {
-                if (selection.Count > 0 && GetSelectionElementType(selection) == PVElementType.PVString)
+                if (selection.Count > 0 && GetSelectionElementType(selection) == PVElementType.String)
                 {
                     // Nodes selected inside the loop are added to the selection, so Count can grow
                     // while it runs. Revisiting those nodes only reselects the same siblings.
@@ -332,7 +330,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                                 node = node0.FirstNode;
                                 while (node != null)
                                 {
-                                    if (GetNodeElementType(node) == PVElementType.PVString)
+                                    if (GetNodeElementType(node) == PVElementType.String)
                                     {
                                         node.Selected = true;
                                     }
@@ -353,14 +351,14 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         {
             if (!Project.Properties.ModifySingleString)
             {
-                if (selection.Count == 1 && GetSelectionElementType(selection) != PVElementType.PVString)
+                if (selection.Count == 1 && GetSelectionElementType(selection) != PVElementType.String)
                 {
                     TreeListNode node = selection[0];
                     PVElement element = GetNodeElement(node);
                     if (element != null)
                     {
                         Navigator navigator = new Navigator();
-                        ArrayList el = navigator.TreeList(element, null, PVElementType.PVString);
+                        ArrayList el = navigator.TreeList(element, null, PVElementType.String);
                         if (el.Count > 0)
                         {
                             selection.Clear();
@@ -419,19 +417,19 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             // Image list positions per element type. Unknown types get -1 and show no image.
             switch (elem.Type)
             {
-                case PVElementType.PVPanelAC:
+                case PVElementType.PanelAC:
                     img = 4;
                     break;
-                case PVElementType.PVDCNet:
+                case PVElementType.Net:
                     img = 3;
                     break;
-                case PVElementType.PVInverter:
+                case PVElementType.Inverter:
                     img = 0;
                     break;
-                case PVElementType.PVPanel:
+                case PVElementType.PanelDC:
                     img = 2;
                     break;
-                case PVElementType.PVString:
+                case PVElementType.String:
                     img = 1;
                     break;
 
@@ -450,7 +448,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         /// </summary>
         private void UpdateTree(bool repos)
         {
-            PVNet net = Project.System.Net;
+            PVNet net = ((PVSystemGrid)Project.System).Net;
             // The net root always takes its caption from the localized text before the tree is
             // rebuilt.
             net.Name = Messages.TEXT_ElectricNet;
@@ -604,17 +602,17 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         private void treeListSystem_BeforeDragNode(object sender, BeforeDragNodeEventArgs e)
         {
             PVElement element = GetNodeElement(e.Node);
-            if (element.Type == PVElementType.PVDCNet)
+            if (element.Type == PVElementType.Net)
             {
                 e.CanDrag = false;
             }
-            else if (element.Type == PVElementType.PVPanelAC)
+            else if (element.Type == PVElementType.PanelAC)
             {
                 e.CanDrag = !((PVPanelAC)element).IsGeneralpanel();
             }
             else
             {
-                if (GetSelectionElementType(treeListSystem.Selection) == PVElementType.PVNull)
+                if (GetSelectionElementType(treeListSystem.Selection) == PVElementType.Null)
                 {
                     e.CanDrag = false;
                     return;
@@ -664,19 +662,19 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                 // selected strings give QUESTION_CopyStrings.
                 int nsel = selection.Count;
 
-                if (elemSrc.Type == PVElementType.PVString)
+                if (elemSrc.Type == PVElementType.String)
                 {
                     message = nsel == 1 ? Messages.QUESTION_CopyString : Messages.QUESTION_CopyStrings;
                 }
-                else if (elemSrc.Type == PVElementType.PVPanel)
+                else if (elemSrc.Type == PVElementType.PanelDC)
                 {
                     message = nsel == 1 ? Messages.QUESTION_CopyPanelDC : Messages.QUESTION_CopyPanelsDC;
                 }
-                else if (elemSrc.Type == PVElementType.PVInverter)
+                else if (elemSrc.Type == PVElementType.Inverter)
                 {
                     message = nsel == 1 ? Messages.QUESTION_CopyInverter : Messages.QUESTION_CopyInverters;
                 }
-                else if (elemSrc.Type == PVElementType.PVPanelAC)
+                else if (elemSrc.Type == PVElementType.PanelAC)
                 {
                     message = nsel == 1 ? Messages.QUESTION_CopyPanelAC : Messages.QUESTION_CopyPanelsAC;
                 }
@@ -714,15 +712,15 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             {
                 string message = "";
 
-                if (dropElemSrc.Type == PVElementType.PVInverter)
+                if (dropElemSrc.Type == PVElementType.Inverter)
                 {
                     message = Messages.QUESTION_CopyTreeInverter;
                 }
-                else if (dropElemSrc.Type == PVElementType.PVPanel)
+                else if (dropElemSrc.Type == PVElementType.PanelDC)
                 {
                     message = Messages.QUESTION_CopyTreePanelDC;
                 }
-                else if (dropElemSrc.Type == PVElementType.PVPanelAC)
+                else if (dropElemSrc.Type == PVElementType.PanelAC)
                 {
                     message = Messages.QUESTION_CopyTreePanelAC;
                 }
@@ -752,27 +750,27 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                 string message = "";
                 int nsel = selection.Count;
 
-                if (elemSrc.Type == PVElementType.PVString)
+                if (elemSrc.Type == PVElementType.String)
                 {
                     message = nsel == 1 ? Messages.QUESTION_MoveString : Messages.QUESTION_MoveStrings;
                 }
-                else if (elemSrc.Type == PVElementType.PVPanel)
+                else if (elemSrc.Type == PVElementType.PanelDC)
                 {
                     message = nsel == 1 ? Messages.QUESTION_MovePanelDC : Messages.QUESTION_MovePanelsDC;
                 }
-                else if (elemSrc.Type == PVElementType.PVPanelAC)
+                else if (elemSrc.Type == PVElementType.PanelAC)
                 {
                     message = nsel == 1 ? Messages.QUESTION_MovePanelAC : Messages.QUESTION_MovePanelsAC;
                 }
-                else if (elemSrc.Type == PVElementType.PVInverter)
+                else if (elemSrc.Type == PVElementType.Inverter)
                 {
                     message = nsel == 1 ? Messages.QUESTION_MoveInverter : Messages.QUESTION_MoveInverters;
                 }
 
-                if (elemSrc.Type == PVElementType.PVString ||
-                    elemSrc.Type == PVElementType.PVPanel ||
-                    elemSrc.Type == PVElementType.PVPanelAC ||
-                    elemSrc.Type == PVElementType.PVInverter)
+                if (elemSrc.Type == PVElementType.String ||
+                    elemSrc.Type == PVElementType.PanelDC ||
+                    elemSrc.Type == PVElementType.PanelAC ||
+                    elemSrc.Type == PVElementType.Inverter)
                 {
                     if (MessageWin.Confirm(message, elemTarget.Name))
                     {
@@ -814,7 +812,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
         private bool CanCopyOrCut(TreeListMultiSelection selection)
         {
             bool bcan = false;
-            if (GetSelectionElementType(selection) == PVElementType.PVNull)
+            if (GetSelectionElementType(selection) == PVElementType.Null)
             {
                 bcan = false;
             }
@@ -904,7 +902,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             // selected elements disagree, the value is left out or cleared. The method returns the
             // raw value as text only in the TextEdit and default cases.
             string svalue = "";
-            if (GetSelectionElementType(selection) != PVElementType.PVNull)
+            if (GetSelectionElementType(selection) != PVElementType.Null)
             {
                 PropertyInfo info = null;
                 bool same = true;

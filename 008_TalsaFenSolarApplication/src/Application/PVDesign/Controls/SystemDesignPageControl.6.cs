@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 using System.Reflection;
 using System.Drawing;
-using TalsaFen.Solar.Mcf;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Forms;
@@ -40,7 +39,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls {
             // If the selection has no single common type (None), the page keeps its previous
             // contents.
             PVElementType elementType = GetSelectionElementType(selection);
-            if (elementType != PVElementType.None) {
+            if (elementType != PVElementType.Null) {
                 switch (elementType) {
                     case PVElementType.Net:
                         UpdateNetPage(selection);
@@ -56,7 +55,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls {
                         UpdatePanelDCPage(selection);
                         UpdateCablesPage(selection, true);
                         break;
-                    case PVElementType.String_:
+                    case PVElementType.String:
                         UpdateStringPage(selection);
                         UpdateCablesPage(selection, true);
                         break;
@@ -209,7 +208,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls {
 
                 // The phase choice appears only for one inverter whose AC type is "Mono" in a
                 // three-phase system, since only then must a phase be picked.
-                bool vis = (pVInverter != null) && (selection.Count == 1) && (Project.System.ConnectionType == ConnectionTipology.Trifase) && pVInverter.Inverter.TypeAC == "Mono";
+                bool vis = (pVInverter != null) && (selection.Count == 1) && (Project.System.ConnectionType == ConnectionTipology.Tri) && pVInverter.Inverter.TypeAC == "Mono";
                 labelControlPhase.Visible = vis;
                 comboBoxEditInvPhase.Visible = vis;
                 if (vis) AssignToControl(comboBoxEditInvPhase, selection);
@@ -311,7 +310,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls {
             xtraTabPagePanelACInsulation.PageEnabled = Project.Properties.VoltageType == VoltageTipology.BT;
             // The per-phase power and current are shown only for one AC panel in a three-phase
             // system with a linked mono inverter, where phases can be unbalanced.
-            bool pv = (ElemPanelAC != null) && (selection.Count == 1) && (Project.System.ConnectionType == ConnectionTipology.Trifase) && ElemPanelAC.LinkedInverterMono();
+            bool pv = (ElemPanelAC != null) && (selection.Count == 1) && (Project.System.ConnectionType == ConnectionTipology.Tri) && ElemPanelAC.LinkedInverterMono();
             panelPhase.Visible = pv;
             if (pv) {
                 textEditPhasePwL1.EditValue = ElemPanelAC.PowerPhase(PhaseType.L1);

@@ -1,11 +1,8 @@
 using System;
 using System.Windows.Forms;
-using TalsaFen.FormFramework;
 
-using TalsaFen.Solar.Forms;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.Project;
 
 using TalsaFen.SolarApplication.Forms;
 using DevExpress.XtraTreeList.Nodes;
@@ -17,11 +14,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;
 using DevExpress.XtraTreeList;
 using TalsaFen.Windows;
-using TalsaFen.Solar.CameraPrint;
-using TalsaFen.Base;
-using SolareBaseLib;
 using System.Collections;
-using TalsaFen.Base.Math;
 
 
 
@@ -64,9 +57,9 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 			// Each radio pair raises this handler for both buttons. The low-voltage button's state
 			// alone decides the placing.
 			if (sender == this.radioButtonPiBt || sender == this.radioButtonPiMt)
-				net.PiPlacing = (radioButtonPiBt.Checked ? VoltageTipology.LowVoltage : VoltageTipology.MediumVoltage);
+				net.PiPlacing = (radioButtonPiBt.Checked ? VoltageTipology.BT : VoltageTipology.MT);
 			else if (sender == this.radioButtonDdiBt || sender == this.radioButtonDdiMt)
-				net.DdiPlacing = (radioButtonDdiBt.Checked ? VoltageTipology.LowVoltage : VoltageTipology.MediumVoltage);
+				net.DdiPlacing = (radioButtonDdiBt.Checked ? VoltageTipology.BT : VoltageTipology.MT);
 
 			return;
 		}
@@ -229,7 +222,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 			this.treeListSystem.Selection.Clear();
 			// stopSelection stays true while nodes are selected one by one. SelectElements then
 			// runs once, after it is cleared, on the whole selection.
-			this.stopSelection = true;
+			stopSelection = true;
 
 			for (int i = 0; i < Project.System.NInverters; i++)
 			{
@@ -241,7 +234,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 				if (node != null)
 					node.Selected = true;
 			}
-			this.stopSelection = false;
+			stopSelection = false;
 			this.SelectElements(this.treeListSystem.Selection);
 
 			if (this.treeListSystem.Selection.Count > 0)
@@ -478,7 +471,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 		{
 			this.treeListSystem.Selection.Clear();
 			
-			this.stopSelection = true;
+			stopSelection = true;
 
 			for (int i = 0; i < Project.System.NPanels; i++)
 			{
@@ -489,7 +482,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 					node.Selected = true;
 			}
 
-			this.stopSelection = false;
+			stopSelection = false;
 			this.SelectElements(this.treeListSystem.Selection);
 
 			if (this.treeListSystem.Selection.Count > 0)
@@ -501,7 +494,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 		{
 			this.treeListSystem.Selection.Clear();
 
-			this.stopSelection = true;
+			stopSelection = true;
 
 			for (int i = 0; i < (Project.System as PVSystemGrid).NPanelsAC; i++)
 			{
@@ -516,7 +509,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 				}
 			}
 
-			this.stopSelection = false;
+			stopSelection = false;
 			this.SelectElements(this.treeListSystem.Selection);
 
 			if (this.treeListSystem.Selection.Count > 0)
@@ -530,7 +523,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 		{
 			this.treeListSystem.Selection.Clear();
 
-			this.stopSelection = true;
+			stopSelection = true;
 
 			for (int i = 0; i < Project.System.NStrings; i++)
 			{
@@ -540,7 +533,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 				if (node != null)
 					node.Selected = true;
 			}
-			this.stopSelection = false;
+			stopSelection = false;
 			this.SelectElements(this.treeListSystem.Selection);
 
 			if (this.treeListSystem.Selection.Count > 0)
@@ -551,9 +544,9 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 
 		private void MenuItemSelectParallelStrings_Click(object sender, System.EventArgs e)
 		{
-			this.stopSelection = true;
+			stopSelection = true;
 			this.SelectParallelStrings(this.treeListSystem.Selection);
-			this.stopSelection = false;
+			stopSelection = false;
 			// This path refreshes through UpdateElementPage, not SelectElements.
 			this.UpdateElementPage(treeListSystem.Selection);
 
@@ -565,9 +558,9 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 
 		private void toolStripMenuItemSelectStringsIN_Click(object sender, EventArgs e)
 		{
-			this.stopSelection = true;
+			stopSelection = true;
 			this.SelectStringsIN(this.treeListSystem.Selection);
-			this.stopSelection = false;
+			stopSelection = false;
 			this.SelectElements(this.treeListSystem.Selection);
 			if (this.treeListSystem.Selection.Count > 0)
 			{

@@ -28,13 +28,9 @@ using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 #endregion
 
-using PelroRiaControls;
-using PelroRiaIntegratedObjects;
-using PelroRiaIntegrated.ResourcesDialogs;
 using TalsaFen.Windows;
 using TalsaFen.Solar;
 using TalsaFen.Solar.Electric;
-using TalsaFen.Solar.Client;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Controls;
 using TalsaFen.SolarApplication.Forms;

@@ -3,25 +3,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList.Nodes;
 
-using TalsaFen.SolarApplication.Measure.ElectricComponents;
-using TalsaFen.SolarApplication.Measure.StructureComponents;
-using TalsaFen.SolarApplication.Measure.ProjectElements;
 
 
-using TalsaFen.SolarApplication.Model;
-using TalsaFen.SolarApplication.Model.ElectricComponents;
-using TalsaFen.SolarApplication.Model.StructureComponents;
-using TalsaFen.SolarApplication.Model.ProjectElements;
 
-using TalsaFen.SolarApplication.PVDesign.EventHandling;
-using TalsaFen.SolarApplication.PVDesign.Command;
-using TalsaFen.SolarApplication.PVDesign.Controls.Forms;
-using TalsaFen.SolarApplication.PVDesign.Controls.Modules;
-using TalsaFen.SolarApplication.PVDesign.Controls.ElectricComponents;
-using TalsaFen.SolarApplication.PVDesign.Controls.StructureComponents;
 
 using TalsaFen.Solar.FTVElements;
-using TalsaFen.Solar.FTVPrincipal;
 
 namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
 {

@@ -11,7 +11,6 @@ using DevExpress.XtraReports.UI;
 using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Windows;
-using TalsaFen.Solar.Utility;
 using DevExpress.XtraVerticalGrid.Rows;
 using DevExpress.XtraCharts;
 using DevExpress.XtraCharts.Native;

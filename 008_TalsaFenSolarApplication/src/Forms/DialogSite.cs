@@ -1,0 +1,30 @@
+namespace TalsaFen.SolarApplication.Forms 
+{
+	using System.Windows.Forms;
+
+	using TalsaFen.Solar.Radiaction;
+
+	using TalsaFen.SolarApplication.Controls;
+	using TalsaFen.SolarApplication.Application;
+
+	/// <summary>
+	/// Site database browser and picker: hosts a SiteControl, whose own Ok/Cancel buttons close the dialog.
+	/// </summary>
+	public partial class DialogSite : BaseDialog
+	{
+		private SiteControl cntrlSite;
+
+		public DialogSite(PVApplication pvapp, SiteControl cs)
+		{
+			cntrlSite = cs;
+
+			InitializeComponent();
+			cntrlSite.SetParentPanel(panelBack, true);
+		}
+
+		public Site SelectedSite
+		{
+			get { return cntrlSite.SelectedSite; }
+		}
+	}
+}
