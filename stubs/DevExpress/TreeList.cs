@@ -233,7 +233,7 @@ namespace DevExpress.XtraTreeList {
 		public TreeListMultiSelection(TreeList tree) { this.tree = tree; }
 		bool Own { get { return tree != null && tree.Selection == this; } }
 		public int Count { get { return nodes.Count; } }
-		public TreeListNode this[int index] { get { return nodes[index]; } }
+		public TreeListNode this[int index] { get { return index >= 0 && index < nodes.Count ? nodes[index] : null; } }
 		internal bool Contains(TreeListNode node) { return nodes.Contains(node); }
 		public void Add(TreeListNode node) { if (node != null && !nodes.Contains(node)) { nodes.Add(node); Changed(); } }
 		internal void Remove(TreeListNode node) { if (nodes.Remove(node)) Changed(); }

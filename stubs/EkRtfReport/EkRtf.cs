@@ -30,7 +30,6 @@ namespace EkRtfReport
         private readonly List<DataTable> tables = new List<DataTable>();
         private readonly List<string> names = new List<string>();
 
-        public int Count { get { return tables.Count; } }
         public void Clear() { tables.Clear(); names.Clear(); }
         public void Add(DataTable table, string name) { tables.Add(table); names.Add(name); }
 

@@ -1,8 +1,10 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
 using TalsaFen.Solar;
 using TalsaFen.Solar.DataBase;
@@ -12,6 +14,7 @@ using TalsaFen.Solar.Load;
 using TalsaFen.Solar.Radiaction;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
+using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Utilities;
 using Xunit;
 
@@ -53,6 +56,19 @@ namespace PVDesign.Tests
             {
                 Thread.CurrentThread.CurrentCulture = culture;
             }
+        }
+
+        /// <summary>The application as the main window makes it, not started (these jobs need no licence).</summary>
+        static PVDesignApplication App()
+        {
+            ApplicationInit ai;
+            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
+            ai.registryPath = @"Software\TalsaFen\PVDesignTests";
+            ai.version = "1.0";
+            ai.revision = "0";
+            ai.splash = null;
+            ai.handle = IntPtr.Zero;
+            return new PVDesignApplication(ai);
         }
 
         [Fact]
@@ -154,6 +170,35 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void ComponentTableEditedInItsGrid()
+        {
+            string user = Copy("UserData.db");
+            DialogElectricComponentDb dlg = new DialogElectricComponentDb(App(), user, new Fuse(null, ElectricInsertion.Null), "", true, true, false);
+            dlg.Show();
+            FieldInfo grid = typeof(DialogElectricComponentDb).GetField("gridControlComponents", BindingFlags.NonPublic | BindingFlags.Instance);
+            DataTable table = (DataTable)((DevExpress.XtraGrid.GridControl)grid.GetValue(dlg)).DataSource;
+            DataRow row = table.NewRow();
+            row["Manufacturer"] = "Mersen";
+            row["Model"] = "HP10M20 gPV 20A";
+            row["DBCode"] = "FUS-20";
+            row["Current"] = 20.0;
+            row["Voltage"] = 1000.0;
+            table.Rows.Add(row);
+            table.Select("DBCode='FUS-16'")[0]["Voltage"] = 1100.0;
+            table.Select("DBCode='FUS-15'")[0].Delete();
+            typeof(DialogElectricComponentDb).GetMethod("simpleButtonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            dlg.Close();
+
+            DbFuse fuses = new DbFuse(user);
+            Fuse fuse = new Fuse(null, ElectricInsertion.Null);
+            Assert.True(fuses.AssignElectric("FUS-20", fuse));
+            Assert.True(fuses.AssignElectric("FUS-16", fuse));
+            Assert.Equal(1100, fuse.Voltage);
+            Assert.Equal(-1, fuses.GetIDByDBCode("FUS-15"));
+            fuses.Close();
+        }
+
+        [Fact]
         public void LoadProfileSavedAndReadBack()
         {
             string file = Copy("LoadProfiles.db");
@@ -224,14 +269,7 @@ namespace PVDesign.Tests
         public void SettingsSavedAndReadBack() => InCulture("en-GB", () =>     // birth date written as 25/12/1970
         {
             string user = Copy("UserData.db");
-            ApplicationInit ai;
-            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
-            ai.registryPath = @"Software\TalsaFen\PVDesignTests";
-            ai.version = "1.0";
-            ai.revision = "0";
-            ai.splash = null;
-            ai.handle = IntPtr.Zero;
-            PVDesignApplication app = new PVDesignApplication(ai);
+            PVDesignApplication app = App();
             AppSettings settings = new AppSettings(app, user);
             Assert.Equal(120, settings.InverterPRatio.Max);
             settings.AppDesigner.Name = "Mario";

@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using TalsaFen.Solar;
 using TalsaFen.Solar.Application;
+using TalsaFen.Solar.DataBase;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.Electric.Cables;
 using TalsaFen.Solar.ElectricNormative.Cable;
@@ -85,6 +86,15 @@ namespace PVDesign.Tests
             for (int m = 1; m <= 12; m++) months += sys.EnergyYieldMonth(m);
             Assert.Equal(year, months, 6);
             Assert.True(sys.EnergyYieldMonth(6) > 2 * sys.EnergyYieldMonth(12));
+
+            // Rome of the shipped radiation database (daily means in MJ/m2, SMeasure 2).
+            DbRadiactions rad = new DbRadiactions(ShippedCopy("Radiactions_IT.db"), ShippedCopy("UserData.db"));
+            rad.SetRadiactionTable("UNI 10349");
+            Site roma = new Site();
+            Assert.True(rad.AssignRadiaction("Roma", "Italia", roma));
+            rad.Close();
+            sys.LocationSite = roma;
+            Assert.InRange(sys.EnergyYieldAnnual / 3.0, 1000, 1800);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 
@@ -51,7 +50,7 @@ namespace TalsaFen.SolarApplication.Controls
         {
             this.Width = bmp.Width;
             this.Height = bmp.Height;
-            this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+            chartControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
         }
 
         /// <summary>
@@ -69,7 +68,7 @@ namespace TalsaFen.SolarApplication.Controls
             ImageFormat[] formats = { ImageFormat.Png, ImageFormat.Jpeg, ImageFormat.Bmp };
             using (Bitmap bmp = new Bitmap(Math.Max(Width, 1), Math.Max(Height, 1)))
             {
-                this.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+                chartControl.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
                 bmp.Save(dlg.FileName, formats[Math.Max(dlg.FilterIndex, 1) - 1]);
             }
             return true;

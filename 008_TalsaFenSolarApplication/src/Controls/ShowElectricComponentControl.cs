@@ -170,7 +170,7 @@ namespace TalsaFen.SolarApplication.Controls
 				{
 					// When the flags change, the matching protection rows are shown or hidden at
 					// once, without setting Electric again.
-					if (e.Row.Name == "rowIUseDifferential")
+					if (e.Row.Name == "rowDifferential")
 					{
 						this.ShowDifferenzialSwitch((bool)e.Value);
 					}

@@ -58,60 +58,60 @@ namespace TalsaFen.SolarApplication.Controls
             this.xtraTabPageCurve,
             this.xtraTabPageGraph});
             this.MainTabControl.SelectedTabPage = this.xtraTabPageGeneral;
-            this.xtraTabPageGeneral.Text = "General";
-            this.xtraTabPageDC.Text = "DC input";
-            this.xtraTabPageAC.Text = "AC output";
-            this.xtraTabPageMech.Text = "Mechanical";
-            this.xtraTabPageCurve.Text = "Efficiency curve";
-            this.xtraTabPageGraph.Text = "Graph";
+            this.xtraTabPageGeneral.Text = "Generale";
+            this.xtraTabPageDC.Text = "Ingresso DC";
+            this.xtraTabPageAC.Text = "Uscita AC";
+            this.xtraTabPageMech.Text = "Dati meccanici";
+            this.xtraTabPageCurve.Text = "Curva di efficienza";
+            this.xtraTabPageGraph.Text = "Grafico";
             // 
             // fields, each editor tagged with the inverter property it shows
             // 
             int y = 10;
-            AddRow(this.xtraTabPageGeneral, ref y, "Manufacturer", new DevExpress.XtraEditors.TextEdit(), "Manufacturer");
-            AddRow(this.xtraTabPageGeneral, ref y, "Model", new DevExpress.XtraEditors.TextEdit(), "Model");
-            AddRow(this.xtraTabPageGeneral, ref y, "Web", this.hyperLinkEditWeb, "ManufacturerWeb");
-            AddRow(this.xtraTabPageGeneral, ref y, "Country", new DevExpress.XtraEditors.TextEdit(), "Country");
-            AddRow(this.xtraTabPageGeneral, ref y, "Data source", new DevExpress.XtraEditors.TextEdit(), "DataSource");
-            AddRow(this.xtraTabPageGeneral, ref y, "Market in", new DevExpress.XtraEditors.TextEdit(), "MarketIn");
-            AddRow(this.xtraTabPageGeneral, ref y, "Market out", new DevExpress.XtraEditors.TextEdit(), "MarketOut");
+            AddRow(this.xtraTabPageGeneral, ref y, "Produttore", new DevExpress.XtraEditors.TextEdit(), "Manufacturer");
+            AddRow(this.xtraTabPageGeneral, ref y, "Modello", new DevExpress.XtraEditors.TextEdit(), "Model");
+            AddRow(this.xtraTabPageGeneral, ref y, "Sito web", this.hyperLinkEditWeb, "ManufacturerWeb");
+            AddRow(this.xtraTabPageGeneral, ref y, "Paese", new DevExpress.XtraEditors.TextEdit(), "Country");
+            AddRow(this.xtraTabPageGeneral, ref y, "Fonte dati", new DevExpress.XtraEditors.TextEdit(), "DataSource");
+            AddRow(this.xtraTabPageGeneral, ref y, "Inizio commercializzazione", new DevExpress.XtraEditors.TextEdit(), "MarketIn");
+            AddRow(this.xtraTabPageGeneral, ref y, "Fine commercializzazione", new DevExpress.XtraEditors.TextEdit(), "MarketOut");
             y = 10;
-            AddRow(this.xtraTabPageDC, ref y, "Rated power [kW]", new DevExpress.XtraEditors.TextEdit(), "PowerDC");
-            AddRow(this.xtraTabPageDC, ref y, "Max power [kW]", new DevExpress.XtraEditors.TextEdit(), "MaxPowerDC");
-            AddRow(this.xtraTabPageDC, ref y, "Threshold power [W]", new DevExpress.XtraEditors.TextEdit(), "PowerThresholdDC");
-            AddRow(this.xtraTabPageDC, ref y, "Min MPP voltage [V]", new DevExpress.XtraEditors.TextEdit(), "MinMPPVoltDC");
-            AddRow(this.xtraTabPageDC, ref y, "Max MPP voltage [V]", new DevExpress.XtraEditors.TextEdit(), "MaxMPPVoltDC");
-            AddRow(this.xtraTabPageDC, ref y, "Max voltage [V]", new DevExpress.XtraEditors.TextEdit(), "MaxVoltageDC");
-            AddRow(this.xtraTabPageDC, ref y, "Max current [A]", new DevExpress.XtraEditors.TextEdit(), "MaxCurrentDC");
-            AddRow(this.xtraTabPageDC, ref y, "Min voltage for power [V]", new DevExpress.XtraEditors.TextEdit(), "MinVoltageForPowerDC");
-            AddRow(this.xtraTabPageDC, ref y, "Inputs", new DevExpress.XtraEditors.TextEdit(), "NInputDC");
+            AddRow(this.xtraTabPageDC, ref y, "Potenza nominale [kW]", new DevExpress.XtraEditors.TextEdit(), "PowerDC");
+            AddRow(this.xtraTabPageDC, ref y, "Potenza massima [kW]", new DevExpress.XtraEditors.TextEdit(), "MaxPowerDC");
+            AddRow(this.xtraTabPageDC, ref y, "Potenza di soglia [W]", new DevExpress.XtraEditors.TextEdit(), "PowerThresholdDC");
+            AddRow(this.xtraTabPageDC, ref y, "Tensione MPP minima [V]", new DevExpress.XtraEditors.TextEdit(), "MinMPPVoltDC");
+            AddRow(this.xtraTabPageDC, ref y, "Tensione MPP massima [V]", new DevExpress.XtraEditors.TextEdit(), "MaxMPPVoltDC");
+            AddRow(this.xtraTabPageDC, ref y, "Tensione massima [V]", new DevExpress.XtraEditors.TextEdit(), "MaxVoltageDC");
+            AddRow(this.xtraTabPageDC, ref y, "Corrente massima [A]", new DevExpress.XtraEditors.TextEdit(), "MaxCurrentDC");
+            AddRow(this.xtraTabPageDC, ref y, "Tensione minima per la potenza [V]", new DevExpress.XtraEditors.TextEdit(), "MinVoltageForPowerDC");
+            AddRow(this.xtraTabPageDC, ref y, "Ingressi", new DevExpress.XtraEditors.TextEdit(), "NInputDC");
             AddRow(this.xtraTabPageDC, ref y, "MPPT", new DevExpress.XtraEditors.TextEdit(), "NMppt");
-            AddRow(this.xtraTabPageDC, ref y, "MPPT on any input", new DevExpress.XtraEditors.CheckEdit(), "MpptInAnyInputDC");
-            AddRow(this.xtraTabPageDC, ref y, "Operating mode", this.comboBoxEditInputOpModeDC, "InputOpModeDC");
-            AddRow(this.xtraTabPageDC, ref y, "At max DC power", this.comboBoxEditBheaviourAtMaxDCPower, "BheaviourAtMaxDCPower");
-            AddRow(this.xtraTabPageDC, ref y, "Out of MPP window", this.comboBoxEditBheaviourOutMPPWindow, "BheaviourOutMPPWindow");
+            AddRow(this.xtraTabPageDC, ref y, "MPPT su ogni ingresso", new DevExpress.XtraEditors.CheckEdit(), "MpptInAnyInputDC");
+            AddRow(this.xtraTabPageDC, ref y, "Modo di funzionamento", this.comboBoxEditInputOpModeDC, "InputOpModeDC");
+            AddRow(this.xtraTabPageDC, ref y, "Alla potenza DC massima", this.comboBoxEditBheaviourAtMaxDCPower, "BheaviourAtMaxDCPower");
+            AddRow(this.xtraTabPageDC, ref y, "Fuori dalla finestra MPP", this.comboBoxEditBheaviourOutMPPWindow, "BheaviourOutMPPWindow");
             y = 10;
-            AddRow(this.xtraTabPageAC, ref y, "Rated power [kW]", new DevExpress.XtraEditors.TextEdit(), "PowerAC");
-            AddRow(this.xtraTabPageAC, ref y, "Max power [kW]", new DevExpress.XtraEditors.TextEdit(), "MaxPowerAC");
-            AddRow(this.xtraTabPageAC, ref y, "Rated current [A]", new DevExpress.XtraEditors.TextEdit(), "CurrentAC");
-            AddRow(this.xtraTabPageAC, ref y, "Max current [A]", new DevExpress.XtraEditors.TextEdit(), "MaxCurrentAC");
-            AddRow(this.xtraTabPageAC, ref y, "Output voltage [V]", new DevExpress.XtraEditors.TextEdit(), "OutputVoltageAC");
-            AddRow(this.xtraTabPageAC, ref y, "Phases", this.comboBoxEditTypeAC, "TypeAC");
-            AddRow(this.xtraTabPageAC, ref y, "Frequency", this.comboBoxEditFrequencyAC, "FrequencyAC");
-            AddRow(this.xtraTabPageAC, ref y, "Max efficiency [%]", new DevExpress.XtraEditors.TextEdit(), "MaxEfficency");
-            AddRow(this.xtraTabPageAC, ref y, "Euro efficiency [%]", new DevExpress.XtraEditors.TextEdit(), "EuroEfficency");
-            AddRow(this.xtraTabPageAC, ref y, "Insulation transformer", new DevExpress.XtraEditors.CheckEdit(), "InsulationTransformer");
+            AddRow(this.xtraTabPageAC, ref y, "Potenza nominale [kW]", new DevExpress.XtraEditors.TextEdit(), "PowerAC");
+            AddRow(this.xtraTabPageAC, ref y, "Potenza massima [kW]", new DevExpress.XtraEditors.TextEdit(), "MaxPowerAC");
+            AddRow(this.xtraTabPageAC, ref y, "Corrente nominale [A]", new DevExpress.XtraEditors.TextEdit(), "CurrentAC");
+            AddRow(this.xtraTabPageAC, ref y, "Corrente massima [A]", new DevExpress.XtraEditors.TextEdit(), "MaxCurrentAC");
+            AddRow(this.xtraTabPageAC, ref y, "Tensione di uscita [V]", new DevExpress.XtraEditors.TextEdit(), "OutputVoltageAC");
+            AddRow(this.xtraTabPageAC, ref y, "Fasi", this.comboBoxEditTypeAC, "TypeAC");
+            AddRow(this.xtraTabPageAC, ref y, "Frequenza", this.comboBoxEditFrequencyAC, "FrequencyAC");
+            AddRow(this.xtraTabPageAC, ref y, "Efficienza massima [%]", new DevExpress.XtraEditors.TextEdit(), "MaxEfficency");
+            AddRow(this.xtraTabPageAC, ref y, "Efficienza europea [%]", new DevExpress.XtraEditors.TextEdit(), "EuroEfficency");
+            AddRow(this.xtraTabPageAC, ref y, "Trasformatore di isolamento", new DevExpress.XtraEditors.CheckEdit(), "InsulationTransformer");
             y = 10;
-            AddRow(this.xtraTabPageMech, ref y, "Height [mm]", new DevExpress.XtraEditors.TextEdit(), "DimHeight");
-            AddRow(this.xtraTabPageMech, ref y, "Width [mm]", new DevExpress.XtraEditors.TextEdit(), "DimWidth");
-            AddRow(this.xtraTabPageMech, ref y, "Depth [mm]", new DevExpress.XtraEditors.TextEdit(), "DimDepth");
-            AddRow(this.xtraTabPageMech, ref y, "Weight [kg]", new DevExpress.XtraEditors.TextEdit(), "DimWeight");
-            AddRow(this.xtraTabPageMech, ref y, "Unit price", new DevExpress.XtraEditors.TextEdit(), "PriceUnit");
-            AddRow(this.xtraTabPageMech, ref y, "Information", new DevExpress.XtraEditors.TextEdit(), "TechInfo");
-            AddRow(this.xtraTabPageMech, ref y, "Protections", new DevExpress.XtraEditors.TextEdit(), "TechProtection");
+            AddRow(this.xtraTabPageMech, ref y, "Altezza [mm]", new DevExpress.XtraEditors.TextEdit(), "DimHeight");
+            AddRow(this.xtraTabPageMech, ref y, "Larghezza [mm]", new DevExpress.XtraEditors.TextEdit(), "DimWidth");
+            AddRow(this.xtraTabPageMech, ref y, "Profondità [mm]", new DevExpress.XtraEditors.TextEdit(), "DimDepth");
+            AddRow(this.xtraTabPageMech, ref y, "Peso [kg]", new DevExpress.XtraEditors.TextEdit(), "DimWeight");
+            AddRow(this.xtraTabPageMech, ref y, "Prezzo unitario", new DevExpress.XtraEditors.TextEdit(), "PriceUnit");
+            AddRow(this.xtraTabPageMech, ref y, "Informazioni", new DevExpress.XtraEditors.TextEdit(), "TechInfo");
+            AddRow(this.xtraTabPageMech, ref y, "Protezioni", new DevExpress.XtraEditors.TextEdit(), "TechProtection");
             AddRow(this.xtraTabPageMech, ref y, "Display", new DevExpress.XtraEditors.TextEdit(), "TechDisplay");
             // 
-            // efficiency curve points: power [kW] and efficiency [%]
+            // efficiency curve points: power [kW] and efficiency [%] side by side
             // 
             for (int i = 0; i < textEditCurveX.Length; i++)
             {

@@ -89,9 +89,13 @@ namespace TalsaFen.SolarApplication.Forms
             // 
             resources.ApplyResources(this.treeViewToPrint, "treeViewToPrint");
             this.treeViewToPrint.Name = "treeViewToPrint";
+            // Mono gives a TreeNode read from resources neither its Name nor its children: the nodes are built here,
+            // with their texts from the resources.
             this.treeViewToPrint.Nodes.AddRange(new System.Windows.Forms.TreeNode[] {
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("treeViewToPrint.Nodes"))),
-            ((System.Windows.Forms.TreeNode)(resources.GetObject("treeViewToPrint.Nodes1")))});
+            new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes"), new System.Windows.Forms.TreeNode[] {
+                new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes.Nodes")) { Name = "NodeCardModule" },
+                new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes.Nodes1")) { Name = "NodeCardInverter" } }) { Name = "Cards" },
+            new System.Windows.Forms.TreeNode(resources.GetString("treeViewToPrint.Nodes1")) { Name = "NodeUserDoc" }});
             this.treeViewToPrint.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.treeViewToPrint_AfterSelect);
             this.treeViewToPrint.MouseDoubleClick += new System.Windows.Forms.MouseEventHandler(this.treeViewToPrint_MouseDoubleClick);
             // 

@@ -350,7 +350,7 @@ namespace TalsaFen.Solar.DataBase
 					// 730.
 					siteRad.SetMonthDiffuseRadiaction (13, 365 * yearDiff / 12);
 
-					siteRad.ConvertUnit(siteRad.Unit, unit);
+					siteRad.Unit = unit;
 				}
 			}
 			catch (Exception)

@@ -86,7 +86,8 @@ namespace TalsaFen.SolarApplication.Controls.CAD
             DesignProcess.Start();
             try
             {
-                while (!DesignProcess.WaitForInputIdle(10)) System.Windows.Forms.Application.DoEvents();
+                // Mono never reports the child idle: its handshake (HostInitialize) ends the wait.
+                while (!DesignProcess.WaitForInputIdle(10) && cglHwnd == (IntPtr) 0 && !DesignProcess.HasExited) System.Windows.Forms.Application.DoEvents();
             }
             catch (Exception)
             {
