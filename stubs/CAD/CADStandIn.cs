@@ -87,7 +87,7 @@ namespace CADStandIn
 			switch (id)
 			{
 				case MSG_PVSYSTEM:
-					modified |= data != system;
+					// The host's own data: the drawing changes only by the inputs.
 					system = data;
 					return 1;
 				case MSG_OPENFILE:

@@ -285,7 +285,7 @@ namespace TalsaFen.SolarApplication.Controls
 			{
 				// Null is replaced by an empty label, so the getter never returns null and IsEmpty
 				// can be called safely.
-				selectedInverter = (value != null) ? value : new TalsaFen.Solar.ProductLabel();
+				selectedInverter = ((object)value != null) ? value : new TalsaFen.Solar.ProductLabel();
 				textSelectedInverter.Text = selectedInverter.ToString(); 
 			}
 		}

@@ -1,0 +1,286 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraCharts;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTreeList;
+using TalsaFen.Solar;
+using TalsaFen.Solar.FTVElements;
+using TalsaFen.Solar.Radiaction;
+using TalsaFen.SolarApplication;
+using TalsaFen.SolarApplication.Application;
+using TalsaFen.SolarApplication.Application.PVDesign;
+using TalsaFen.SolarApplication.Application.PVDesign.Controls;
+using TalsaFen.SolarApplication.Controls;
+using TalsaFen.Utilities;
+using Xunit;
+using Application = System.Windows.Forms.Application;
+
+namespace PVDesign.Tests
+{
+    /// <summary>
+    /// The design pages behind the licence check: a PVDesignApplication started as the main window starts it,
+    /// a new design project, each page built and bound to its panel as the main window does, shown under Xvfb.
+    /// </summary>
+    public class PagesTests : IDisposable
+    {
+        const string RegistryPath = @"Software\TalsaFen\PVDesignPagesTests";
+        PVDesignApplication app = StartApp();
+        readonly System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
+
+        public void Dispose()
+        {
+            foreach (Form f in forms) f.Close();
+        }
+
+        static PVDesignApplication StartApp()
+        {
+            string root = null;
+            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && root == null; d = d.Parent)
+                if (Directory.Exists(Path.Combine(d.FullName, "out", "Prgm")))
+                    root = Path.Combine(d.FullName, "out");
+            string work = Path.Combine(Path.GetTempPath(), "pvpages_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Path.Combine(work, "Database"));
+            foreach (string f in Directory.GetFiles(Path.Combine(root, "Database")))
+                File.Copy(f, Path.Combine(work, "Database", Path.GetFileName(f)));
+            Registry reg = new Registry(RegistryPath, RegistryAccess.HKey.Current);
+            reg.InstallDir = root;
+            reg.PrgmDirectory = Path.Combine(root, "Prgm");
+            reg.DbDirectory = Path.Combine(work, "Database") + Path.DirectorySeparatorChar;
+            reg.ReportTemplateDir = Path.Combine(root, "Template");
+            reg.ProjectsDir = work;
+
+            ApplicationInit ai;
+            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
+            ai.registryPath = RegistryPath;
+            ai.version = "1.0";
+            ai.revision = "0";
+            ai.splash = null;
+            ai.handle = IntPtr.Zero;
+            PVDesignApplication app = new PVDesignApplication(ai);
+            PVAppParams ps = new PVAppParams();
+            ps.Build = TypeOfBuild.Release;
+            ps.CodeUpdate = PVDesignApplication.CODEUPDATE;
+            Assert.True(app.Start(ps));
+            return app;
+        }
+
+        /// <summary>New design project in Rome: one 2-input inverter with nStrings strings of 10 modules.</summary>
+        PVDesignProject NewProject(int nStrings)
+        {
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            PVDesignProject p = (PVDesignProject)app.Project;
+            PVModuleFeature module = new PVModuleFeature();
+            string maker = (string)app.ModulesDB.Manufacturers()[0];
+            Assert.True(app.ModulesDB.AssignModule(maker, (string)app.ModulesDB.Models(maker)[0], module));
+            PVInverterFeature inverter = new PVInverterFeature();
+            Assert.True(app.InvertersDB.AssignInverter("SMA", "Sunny Boy 3000TL-21", inverter));
+            PVInverter inv = p.System.AddInverter("INV", inverter);
+            Assert.True(p.System.AddPVField(nStrings, 10, inv, 0.0, 30.0, module, false));
+            p.AutoConfigure(p.System.PowerDC);
+            Site site = new Site();
+            app.RadiactionsDB.SetRadiactionTable(new Registry(app).RadiactionDescriptionName);
+            Assert.True(app.RadiactionsDB.AssignRadiaction("Roma", "Italia", site));
+            p.System.LocationSite = site;
+            p.Customer.Name = "Mario";
+            return p;
+        }
+
+        /// <summary>The page bound to a panel of a shown window, as the main window's NewPageControls does.</summary>
+        BindPageControl Show(UserControl page)
+        {
+            Form form = new Form();
+            forms.Add(form);
+            form.ClientSize = new System.Drawing.Size(1000, 700);
+            Panel panel = new Panel();
+            panel.Dock = DockStyle.Fill;
+            form.Controls.Add(panel);
+            BindPageControl bind = new BindPageControl(page, panel);
+            form.Show();
+            bind.PageUpdate();
+            Application.DoEvents();
+            return bind;
+        }
+
+        static T F<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        /// <summary>When the next modal window opens (a dialog or a message box), act on it and press the button giving
+        /// result; a window still open 3 s later is closed, so a refused answer fails the test instead of hanging it.</summary>
+        static void Answer(DialogResult result, Action<Form> act = null)
+        {
+            Timer t = new Timer();
+            t.Interval = 50;
+            Form seen = null;
+            int ticks = 0;
+            t.Tick += delegate
+            {
+                if (seen != null)
+                {
+                    if (!seen.Visible) t.Stop();
+                    else if (++ticks > 60)
+                    {
+                        t.Stop();
+                        foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) f.Close();
+                    }
+                    return;
+                }
+                seen = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (seen == null) return;
+                if (act != null) act(seen);
+                if (!Press(seen, result)) seen.DialogResult = result;
+            };
+            t.Start();
+        }
+
+        static bool Press(Control c, DialogResult result)
+        {
+            foreach (Control b in c.Controls)
+            {
+                if (b is IButtonControl && ((IButtonControl)b).DialogResult == result && b.Visible && b.Enabled)
+                {
+                    ((IButtonControl)b).PerformClick();
+                    return true;
+                }
+                if (Press(b, result)) return true;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void PagesOfANewProjectAreBuiltAndShownAsTheMainWindowDoes()
+        {
+            PVDesignProject p = NewProject(2);
+
+            Show(new SiteDesignPageControl(p, true));
+            BindPageControl props = Show(new PropertiesDesignPageControl(p));
+            SystemDesignPageControl sys = new SystemDesignPageControl(p);
+            sys.EnableCommandEvent += delegate { };
+            Show(sys);
+            Show(new ResultsDesignPageControl(p));
+
+            // net, inverter and its two strings are in the system tree
+            Assert.Equal(4, ((TreeView)F<TreeList>(sys, "treeListSystem")).GetNodeCount(true));
+            Assert.Equal("Mario", F<TextEdit>(props.PageControl, "textCustomName").EditValue);
+        }
+
+        [Fact]
+        public void PropertiesPageEditsCustomerAndLosses()
+        {
+            PVDesignProject p = NewProject(1);
+            PropertiesDesignPageControl page = new PropertiesDesignPageControl(p);
+            Show(page);
+
+            F<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControlProperties").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPageCustomer");
+            Application.DoEvents();
+            F<TextEdit>(page, "textCustomName").EditValue = "Luigi";
+            page.ValidateChildren(ValidationConstraints.None);
+            F<SpinEdit>(page, "spinEditLossMismatch").EditValue = 3.5m;
+
+            Assert.Equal("Luigi", p.Customer.Name);
+            Assert.Equal(3.5, p.System.Efficiency.MismatchLoss);
+        }
+
+        [Fact]
+        public void SystemPageAddsAndDeletesADCPanelAndReportsTheCommands()
+        {
+            PVDesignProject p = NewProject(1);
+            SystemDesignPageControl page = new SystemDesignPageControl(p);
+            bool del = true, addPan = false;
+            page.EnableCommandEvent += delegate(bool d, bool ai, bool ap, bool ast, bool ip, bool apa, bool ipa, bool dim, bool cut, bool copy, bool paste) { del = d; addPan = ap; };
+            Show(page);
+            PVInverter inv = p.System.GetInverter(0);
+
+            page.ShowSystemElement(PVElementType.Net, ((PVSystemGrid)p.System).Net.Id);
+            Assert.False(del);
+            page.ShowSystemElement(PVElementType.Inverter, inv.Id);
+            Assert.True(del && addPan);
+
+            Answer(DialogResult.OK, f => { F<TextEdit>(f, "textEditName").Text = "QDC"; F<SpinEdit>(f, "spinEditNumber").EditValue = 1m; });
+            page.AddPanel();
+            PVPanelDC panel = p.System.GetPanelDC("QDC");
+            Assert.Same(inv, panel.LinkTo);
+
+            page.ShowSystemElement(PVElementType.PanelDC, panel.Id);
+            F<TreeList>(page, "treeListSystem").Focus();
+            Application.DoEvents();
+            Answer(DialogResult.OK);
+            page.EraseSelectedElements();
+            Assert.Equal(0, p.System.NPanels);
+            Assert.Equal(1, p.System.NStrings);
+        }
+
+        [Fact]
+        public void SystemPageCopiesAndMovesAStringOntoADCPanel()
+        {
+            PVDesignProject p = NewProject(1);
+            PVInverter inv = p.System.GetInverter(0);
+            PVPanelDC panel = p.System.AddPanelDC("QDC");
+            panel.LinkTo = inv;
+            PVString str = p.System.GetString(0);
+            SystemDesignPageControl page = new SystemDesignPageControl(p);
+            page.EnableCommandEvent += delegate { };
+            Show(page);
+
+            page.ShowSystemElement(PVElementType.String, str.Id);
+            page.CopySelectedElements();
+            page.ShowSystemElement(PVElementType.PanelDC, panel.Id);
+            Answer(DialogResult.Yes);
+            page.PasteSelectedElements();
+            Assert.Equal(2, p.System.NStrings);
+            Assert.Same(panel, p.System.GetString(1).LinkTo);
+
+            page.ShowSystemElement(PVElementType.String, str.Id);
+            page.CutSelectedElements();
+            page.ShowSystemElement(PVElementType.PanelDC, panel.Id);
+            Answer(DialogResult.Yes);
+            page.PasteSelectedElements();
+            Assert.Same(panel, str.LinkTo);
+            Assert.Equal(1, inv.NLinkedElements);
+        }
+
+        [Fact]
+        public void SystemPageWritesAnEditedValueToEverySelectedString()
+        {
+            PVDesignProject p = NewProject(2);
+            SystemDesignPageControl page = new SystemDesignPageControl(p);
+            page.EnableCommandEvent += delegate { };
+            Show(page);
+            TreeList tree = F<TreeList>(page, "treeListSystem");
+
+            page.ShowSystemElement(PVElementType.String, p.System.GetString(1).Id);
+            TreeListNodeOf(page, tree, p.System.GetString(0));
+            F<TextEdit>(page, "textEditStringTilt").EditValue = 20.0;
+
+            Assert.Equal(20.0, p.System.GetString(0).Tilt);
+            Assert.Equal(20.0, p.System.GetString(1).Tilt);
+        }
+
+        static void TreeListNodeOf(SystemDesignPageControl page, TreeList tree, PVElement elem)
+        {
+            MethodInfo m = typeof(SystemDesignPageControl).GetMethod("GetNodeTree", BindingFlags.NonPublic | BindingFlags.Instance, null,
+                new Type[] { typeof(PVElement), typeof(DevExpress.XtraTreeList.Nodes.TreeListNode) }, null);
+            tree.Selection.Add((DevExpress.XtraTreeList.Nodes.TreeListNode)m.Invoke(page, new object[] { elem, tree.Nodes[0] }));
+        }
+
+        [Fact]
+        public void ResultsPageShowsTheYieldAndItsMonthlyChart()
+        {
+            PVDesignProject p = NewProject(2);
+            ResultsDesignPageControl page = new ResultsDesignPageControl(p);
+            Show(page);
+
+            Assert.Equal(new OutputResults(p).EnergyYieldAnnual, F<TextEdit>(page, "textAnnualEnery").EditValue);
+            Assert.Equal(p.System.NStrings.ToString(), F<TextEdit>(page, "textNStrings").EditValue);
+            GraphControl graph = F<GraphControl>(page, "GraphMonthEnergy");
+            Series serie = ((DevExpress.XtraCharts.Native.IChartContainer)graph.Maker.Control).Chart.Series[0];
+            Assert.Equal(12, serie.Points.Count);
+            Assert.True(p.System.EnergyYieldMonth(6) > 0);
+            Assert.Equal(Math.Round(p.System.EnergyYieldMonth(6), 2), serie.Points.ElementAt(5).Values[0]);
+        }
+    }
+}
