@@ -1,6 +1,5 @@
 namespace TalsaFen.SolarApplication.Forms
 {
-    using System.Windows.Forms;
     using TalsaFen.Solar.Radiaction.Shades;
     using TalsaFen.SolarApplication.Controls;
 

@@ -1,7 +1,5 @@
 namespace TalsaFen.SolarApplication.Forms 
 {
-	using System.Windows.Forms;
-
 	using TalsaFen.Solar.FTVElements;
 
 	using TalsaFen.SolarApplication.Controls;

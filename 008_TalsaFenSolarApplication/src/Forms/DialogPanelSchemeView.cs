@@ -1,8 +1,6 @@
 namespace TalsaFen.SolarApplication.Forms
 {
-    using System.Windows.Forms;
     using TalsaFen.Solar.FTVElements;
-    using TalsaFen.SolarApplication.Controls;
 
     /// <summary>
     /// Shows one saved panel scheme, titled with its name.
