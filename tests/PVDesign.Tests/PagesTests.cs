@@ -37,34 +37,7 @@ namespace PVDesign.Tests
 
         static PVDesignApplication StartApp()
         {
-            string root = null;
-            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && root == null; d = d.Parent)
-                if (Directory.Exists(Path.Combine(d.FullName, "out", "Prgm")))
-                    root = Path.Combine(d.FullName, "out");
-            string work = Path.Combine(Path.GetTempPath(), "pvpages_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(work, "Database"));
-            foreach (string f in Directory.GetFiles(Path.Combine(root, "Database")))
-                File.Copy(f, Path.Combine(work, "Database", Path.GetFileName(f)));
-            Registry reg = new Registry(RegistryPath, RegistryAccess.HKey.Current);
-            reg.InstallDir = root;
-            reg.PrgmDirectory = Path.Combine(root, "Prgm");
-            reg.DbDirectory = Path.Combine(work, "Database") + Path.DirectorySeparatorChar;
-            reg.ReportTemplateDir = Path.Combine(root, "Template");
-            reg.ProjectsDir = work;
-
-            ApplicationInit ai;
-            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
-            ai.registryPath = RegistryPath;
-            ai.version = "1.0";
-            ai.revision = "0";
-            ai.splash = null;
-            ai.handle = IntPtr.Zero;
-            PVDesignApplication app = new PVDesignApplication(ai);
-            PVAppParams ps = new PVAppParams();
-            ps.Build = TypeOfBuild.Release;
-            ps.CodeUpdate = PVDesignApplication.CODEUPDATE;
-            Assert.True(app.Start(ps));
-            return app;
+            return TestApp.Start(RegistryPath);
         }
 
         /// <summary>New design project in Rome: one 2-input inverter with nStrings strings of 10 modules.</summary>

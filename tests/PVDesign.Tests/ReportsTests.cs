@@ -29,31 +29,8 @@ namespace PVDesign.Tests
 
         public ReportsFixture()
         {
-            string root = null;
-            for (DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); d != null && root == null; d = d.Parent)
-                if (Directory.Exists(Path.Combine(d.FullName, "out", "Prgm")))
-                    root = Path.Combine(d.FullName, "out");
-            Dir = Path.Combine(Path.GetTempPath(), "pvrep_" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Path.Combine(Dir, "Database"));
-            foreach (string f in Directory.GetFiles(Path.Combine(root, "Database")))
-                File.Copy(f, Path.Combine(Dir, "Database", Path.GetFileName(f)));
-            Registry reg = new Registry(RegistryPath, RegistryAccess.HKey.Current);
-            reg.InstallDir = root;
-            reg.PrgmDirectory = Path.Combine(root, "Prgm");
-            reg.DbDirectory = Path.Combine(Dir, "Database") + Path.DirectorySeparatorChar;
-            reg.ReportTemplateDir = Path.Combine(root, "Template");
-            reg.ProjectsDir = Dir;
-
-            ApplicationInit ai = new ApplicationInit();
-            ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
-            ai.registryPath = RegistryPath;
-            ai.version = "1.0";
-            ai.revision = "0";
-            App = new PVDesignApplication(ai);
-            PVAppParams ps = new PVAppParams();
-            ps.Build = TypeOfBuild.Release;
-            ps.CodeUpdate = PVDesignApplication.CODEUPDATE;
-            Assert.True(App.Start(ps));
+            App = TestApp.Start(RegistryPath);
+            Dir = new Registry(App).ProjectsDir;
 
             Assert.Equal(0, App.NewProject(ProjectType.Design_GridConnected, App.NewSolver()));
             Project = App.Project;
