@@ -186,7 +186,7 @@ namespace DevExpress.XtraEditors {
   /// <summary>Multi-line text editor.</summary>
   public class MemoEdit : TextEdit {
     internal override RepositoryItem CreateProperties() => new RepositoryItemMemoEdit();
-    internal override Control CreateInner() => new TextBox { Multiline = true };
+    internal override Control CreateInner() => new TextBox { Multiline = true, AutoSize = false };
     public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
     internal override void UpdateDisplay() {
       var tb = (TextBox)Inner;

@@ -49,7 +49,9 @@ namespace DevExpress.XtraTab {
     readonly Size headerSize;
     public XtraTabControl() { headerSize = ItemSize; }
 
-    public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set { if (value == null || TabPages.Contains(value)) SelectedTab = value; } }
+    // Mono's SelectedTab throws while SelectedIndex still points past a removed page.
+    TabPage Selected => SelectedIndex >= 0 && SelectedIndex < TabPages.Count ? TabPages[SelectedIndex] : null;
+    public XtraTabPage SelectedTabPage { get => Selected as XtraTabPage; set { if (value == null || TabPages.Contains(value)) SelectedTab = value; } }
     public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
     public TabOrientation HeaderOrientation { get; set; }
     public BorderStyles BorderStyle { get; set; }
@@ -73,7 +75,7 @@ namespace DevExpress.XtraTab {
     public event TabPageChangingEventHandler SelectedPageChanging;
 
     internal void ShowPage(XtraTabPage page, bool show) {
-      var keep = SelectedTab;
+      var keep = Selected;
       moving = true;
       try {
         if (!show) TabPages.Remove(page);
@@ -82,7 +84,7 @@ namespace DevExpress.XtraTab {
           foreach (var p in order) { if (p == page) break; if (TabPages.Contains(p)) index++; }
           TabPages.Insert(index, page);
         }
-        if (keep != null && keep != SelectedTab && TabPages.Contains(keep)) SelectedTab = keep;   // Insert/Remove may move the selection
+        if (keep != null && keep != Selected && TabPages.Contains(keep)) SelectedTab = keep;   // Insert/Remove may move the selection
       } finally { moving = false; }
       RaiseChanged();
     }
@@ -112,7 +114,7 @@ namespace DevExpress.XtraTab {
       if (page == current) return;
       var prev = current;
       current = page;
-      if (initializing == 0) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
+      if (initializing == 0 && prev != null && page != null) SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, page));
     }
 
     public void BeginInit() => initializing++;
