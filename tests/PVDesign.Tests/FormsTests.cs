@@ -1,0 +1,358 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraWizard;
+using TalsaFen.Solar;
+using TalsaFen.Solar.DataBase;
+using TalsaFen.Solar.Electric;
+using TalsaFen.Solar.FTVElements;
+using TalsaFen.Solar.Load;
+using TalsaFen.Solar.Radiaction;
+using TalsaFen.SolarApplication.Application;
+using TalsaFen.SolarApplication.Application.PVDesign;
+using TalsaFen.SolarApplication.Controls;
+using TalsaFen.SolarApplication.Forms;
+using TalsaFen.Utilities;
+using Xunit;
+using Application = System.Windows.Forms.Application;
+
+namespace PVDesign.Tests
+{
+    /// <summary>
+    /// The dialogs behind the licence check: a PVDesignApplication started as the main window starts it, each
+    /// dialog opened modally as the main window opens it, and driven under Xvfb through its own buttons.
+    /// </summary>
+    public class FormsTests
+    {
+        const string RegistryPath = @"Software\TalsaFen\PVDesignFormsTests";
+
+        static PVDesignApplication StartApp()
+        {
+            return TestApp.Start(RegistryPath);
+        }
+
+        /// <summary>New design project in Rome: one inverter with nStrings strings of 10 modules, as the user builds it.</summary>
+        static PVDesignProject NewProject(PVDesignApplication app, int nStrings)
+        {
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            PVDesignProject p = (PVDesignProject)app.Project;
+            PVModuleFeature module = new PVModuleFeature();
+            string maker = (string)app.ModulesDB.Manufacturers()[0];
+            Assert.True(app.ModulesDB.AssignModule(maker, (string)app.ModulesDB.Models(maker)[0], module));
+            PVInverterFeature inverter = new PVInverterFeature();
+            Assert.True(app.InvertersDB.AssignInverter("SMA", "Sunny Boy 3000TL-21", inverter));
+            PVInverter inv = p.System.AddInverter("INV", inverter);
+            Assert.True(p.System.AddPVField(nStrings, 10, inv, 0.0, 30.0, module, false));
+            p.AutoConfigure(p.System.PowerDC);
+            Site site = new Site();
+            app.RadiactionsDB.SetRadiactionTable(new Registry(app).RadiactionDescriptionName);
+            Assert.True(app.RadiactionsDB.AssignRadiaction("Roma", "Italia", site));
+            p.System.LocationSite = site;
+            return p;
+        }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>One step of a dialog run: an action on the dialog of type T once it is the top modal window.</summary>
+        class Step
+        {
+            public Type Form;
+            public Action<Form> Act;
+        }
+
+        static Step On<T>(Action<T> act) where T : Form
+        {
+            return new Step { Form = typeof(T), Act = f => act((T)f) };
+        }
+
+        /// <summary>
+        /// Runs open (which shows a dialog modally, as the program does) while the steps are played from the
+        /// message loop, each when its dialog is the top modal window; message boxes met on the way are answered
+        /// with their Yes/OK button. A step that fails, or a run that stalls, fails the test.
+        /// </summary>
+        static void Drive(Action open, params Step[] steps)
+        {
+            List<string> shown = new List<string>();
+            Exception failed = null;
+            Queue<Step> todo = new Queue<Step>(steps);
+            DateTime end = DateTime.Now.AddSeconds(60);
+            Timer t = new Timer();
+            t.Interval = 50;
+            t.Tick += delegate
+            {
+                Form top = null;
+                foreach (Form f in Application.OpenForms)
+                    if (f.Visible && f.Modal) top = f;
+                if (top == null) return;
+                if (top.GetType().Name == "MessageBoxForm")
+                {
+                    // Mono's message box: its first button is Yes or OK
+                    shown.Add(F<string>(top, "msgbox_text"));
+                    ((Button)top.Controls[0]).PerformClick();
+                    return;
+                }
+                if (DateTime.Now > end && failed == null)
+                    failed = new TimeoutException(top.GetType().Name + " open, waiting for " + (todo.Count > 0 ? todo.Peek().Form.Name : "its closing") + "; messages: " + string.Join(" | ", shown));
+                if (failed != null) { top.Close(); return; }
+                if (todo.Count == 0 || !todo.Peek().Form.IsInstanceOfType(top)) return;
+                Step step = todo.Dequeue();
+                top.BeginInvoke((Action)(() => { try { step.Act(top); } catch (Exception e) { failed = e; } }));
+            };
+            t.Start();
+            try { open(); }
+            finally { t.Stop(); }
+            if (failed != null) throw new Exception("dialog run failed; messages: " + string.Join(" | ", shown), failed);
+        }
+
+        static bool Press(Control c, DialogResult result)
+        {
+            foreach (Control b in c.Controls)
+            {
+                if (b is IButtonControl && ((IButtonControl)b).DialogResult == result && b.Visible && b.Enabled)
+                {
+                    ((IButtonControl)b).PerformClick();
+                    return true;
+                }
+                if (Press(b, result)) return true;
+            }
+            return false;
+        }
+
+        /// <summary>A mouse click on c (also on buttons that take no focus, which PerformClick skips).</summary>
+        static void Click(Control c)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Presses the wizard's Next (or Finish) button.</summary>
+        static void Next(Form f)
+        {
+            F<Button>(F<WizardControl>(f, "wizardControl"), "next").PerformClick();
+        }
+
+        static bool HasProfile(PVApplication app, string name)
+        {
+            DbElectricLoadsProfile db = new DbElectricLoadsProfile(app.DbUserDataPath, true);
+            bool found = db.FindProfile(name);
+            db.Close();
+            return found;
+        }
+
+        static void SaveProfile(PVApplication app, string name)
+        {
+            ElectricLoadManager profile = new ElectricLoadManager();
+            profile.Name = name;
+            profile.Add(new ElectricLoad("Frigo"));
+            DbElectricLoadsProfile db = new DbElectricLoadsProfile(app.DbUserDataPath, true);
+            Assert.True(db.NewProfile(profile));
+            db.Close();
+        }
+
+        static void RemoveProfile(PVApplication app, string name)
+        {
+            DbElectricLoadsProfile db = new DbElectricLoadsProfile(app.DbUserDataPath, true);
+            Assert.True(db.RemoveProfile(name));
+            db.Close();
+        }
+
+        /// <summary>Opens the import/export wizard as the main window does and runs operation op on file.</summary>
+        static void ImportExport(PVApplication app, int op, string fileField, string file, bool options = false)
+        {
+            DialogImportExport dlg = new DialogImportExport();
+            dlg.App = app;
+            List<Step> steps = new List<Step>();
+            steps.Add(On<DialogImportExport>(Next));
+            steps.Add(On<DialogImportExport>(f => F<ListBox>(f, "listBoxOperations").SelectedIndex = op));
+            steps.Add(On<DialogImportExport>(Next));
+            steps.Add(On<DialogImportExport>(f => F<TextEdit>(f, fileField).Text = file));
+            steps.Add(On<DialogImportExport>(Next));
+            if (options) steps.Add(On<DialogImportExport>(Next));
+            Drive(() => dlg.ShowDialog(), steps.ToArray());
+        }
+
+        [Fact]
+        public void UserDatabaseExportedAndImportedBack()
+        {
+            PVDesignApplication app = StartApp();
+            SaveProfile(app, "Casa");
+            string file = Path.Combine(new Registry(app).ProjectsDir, "user.exp");
+
+            ImportExport(app, 0, "textFileExportDb", file);
+            Assert.True(File.Exists(file));
+            RemoveProfile(app, "Casa");
+
+            ImportExport(app, 1, "textFileImportDb", file, true);
+            Assert.True(HasProfile(app, "Casa"));
+            app.Close();
+        }
+
+        [Fact]
+        public void UserDatabaseBackupRestoredOverLaterChanges()
+        {
+            PVDesignApplication app = StartApp();
+            SaveProfile(app, "Casa");
+            string file = Path.Combine(new Registry(app).ProjectsDir, "user.bck");
+
+            ImportExport(app, 2, "textEditBackup", file);
+            Assert.True(File.Exists(file));
+            RemoveProfile(app, "Casa");
+
+            ImportExport(app, 3, "textEditRestore", file);
+            Assert.True(HasProfile(app, "Casa"));
+            app.Close();
+        }
+
+        [Fact]
+        public void FuseAddedToTheUserDatabaseIsFoundAgain()
+        {
+            PVDesignApplication app = StartApp();
+            DbElectricComponent db = app.NewDbElectricInstance(app.DbUserDataPath, typeof(Fuse));
+            int fuses = db.GetDataSet(null, null, null).Tables[0].Rows.Count;
+            db.Close();
+
+            Drive(() => app.DialogElectricDB(typeof(Fuse)), On<DialogElectricComponentDb>(f =>
+            {
+                // a row appended in the grid (the stand-in's Append cannot hold a row whose required cells are empty)
+                DataTable table = (DataTable)F<GridControl>(f, "gridControlComponents").DataSource;
+                DataRow row = table.NewRow();
+                row["Manufacturer"] = "Acme";
+                row["Model"] = "F20";
+                row["Current"] = 20.0;
+                row["Voltage"] = 1000.0;
+                table.Rows.Add(row);
+                Press(f, DialogResult.OK);
+            }));
+
+            db = app.NewDbElectricInstance(app.DbUserDataPath, typeof(Fuse));
+            Assert.Equal(fuses + 1, db.GetDataSet(null, null, null).Tables[0].Rows.Count);
+            Assert.Contains("Acme", db.Manufacturers().Cast<string>());
+            db.Close();
+            app.Close();
+        }
+
+        [Fact]
+        public void LoadProfileEditedAndSavedInTheUserArchive()
+        {
+            PVDesignApplication app = StartApp();
+            Drive(() => new DialogElectricLoadsProfileDb(app, true).ShowDialog(),
+                On<DialogElectricLoadsProfileDb>(f =>
+                {
+                    TreeView tree = F<TreeView>(f, "treeViewProfiles");
+                    tree.SelectedNode = tree.Nodes[0].LastNode;
+                    F<ToolStripButton>(f, "toolStripButtonNew").PerformClick();
+                }),
+                On<DialogElectricLoadsProfileEdit>(f =>
+                {
+                    F<TextEdit>(f, "textEditName").Text = "Casa";
+                    Click(F<SimpleButton>(F<Control>(f, "electricLoadsProfileEdit"), "simpleButtonAddLoad"));
+                }),
+                On<DialogElectricLoadEdit>(f =>
+                {
+                    F<TextEdit>(f, "textDeviceName").Text = "Frigo";
+                    F<SpinEdit>(f, "spinEditPower").EditValue = 0.2m;
+                    f.ValidateChildren(ValidationConstraints.None);
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogElectricLoadsProfileEdit>(f => Press(f, DialogResult.OK)),
+                On<DialogElectricLoadsProfileDb>(f => Press(f, DialogResult.OK)));
+
+            ElectricLoadManager profile = new ElectricLoadManager();
+            DbElectricLoadsProfile db = new DbElectricLoadsProfile(app.DbUserDataPath, true);
+            Assert.True(db.AssignProfile("Casa", ref profile));
+            db.Close();
+            Assert.Equal("Frigo", ((ElectricLoad)profile.Loads[0]).Name);
+            app.Close();
+        }
+
+        [Fact]
+        public void CablingWizardGivesTheGridCableItsLength()
+        {
+            PVDesignApplication app = StartApp();
+            PVDesignProject p = NewProject(app, 2);
+            bool done = false;
+            Drive(() => done = app.WizardCables(), On<DialogWizardCables>(f =>
+            {
+                SimpleButton next = F<SimpleButton>(f, "simpleButtonNext");
+                do Click(next); while (next.Enabled);
+                F<TextEdit>(F<CableControl>(f, "cableControlInverterToNet"), "textEditLenPositive").Text = "12";
+                Press(f, DialogResult.OK);
+            }));
+
+            Assert.True(done);
+            PVCableDC grid = p.System.ListCables.Cast<PVCableDC>().Single(c => c.Task == CableTask.InverterToNet);
+            Assert.Equal(12.0, grid.Length);
+            app.Close();
+        }
+
+        [Fact]
+        public void SystemWizardEndsInASystemOfTheChosenModuleAndInverter()
+        {
+            PVDesignApplication app = StartApp();
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            bool done = false;
+            Drive(() => done = app.WizardSystem(),
+                On<DialogExtWizardSystem>(Next),
+                On<DialogExtWizardSystem>(f => Click(F<SimpleButton>(f, "simpleButtonSiteChoice"))),
+                On<DialogSite>(f =>
+                {
+                    GridView places = F<GridView>(F<SiteControl>(f, "cntrlSite"), "gridViewPlaces");
+                    for (int i = 0; i < places.RowCount; i++)
+                        if ((string)places.GetDataRow(i)[1] == "Roma") places.FocusedRowHandle = i;
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogExtWizardSystem>(f =>
+                {
+                    Next(f);
+                    Next(f);
+                    F<RadioButton>(f, "radioButtonSpecPower").Checked = true;
+                    F<SpinEdit>(f, "spinEditPowerPeak").EditValue = 3m;
+                    Next(f);
+                    F<RadioButton>(f, "radioButtonChoiceModule").Checked = true;
+                    Next(f);
+                    Click(F<SimpleButton>(f, "simpleButtonSelectModule"));
+                }),
+                On<DialogModule>(f =>
+                {
+                    TreeList tree = F<TreeList>(F<ModuleControl>(f, "cntrlMod"), "treeListAllModules");
+                    tree.FocusedNode = tree.Nodes[0].Nodes[0];
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogExtWizardSystem>(f =>
+                {
+                    // the field of one string
+                    GridView fields = F<GridView>(f, "gridViewGrid");
+                    for (int i = 0; i < fields.RowCount; i++)
+                        if (Convert.ToInt32(fields.GetRowCellValue(i, fields.Columns["NStrings"])) == 1) fields.FocusedRowHandle = i;
+                    Next(f);
+                    GridView inverters = F<GridView>(F<CompatibleInverterControl>(f, "compatileInverter"), "gridViewInverter");
+                    inverters.FocusedRowHandle = 0;
+                    // net, panels, components, results and preview keep their proposals
+                    for (int i = 0; i < 10 && !(F<WizardControl>(f, "wizardControl").SelectedPage is CompletionWizardPage); i++) Next(f);
+                    Next(f);
+                }));
+
+            Assert.True(done);
+            PVSystem sys = app.Project.System;
+            Assert.Equal(1, sys.NInverters);
+            Assert.Equal(1, sys.NStrings);
+            Assert.Equal("Roma", sys.LocationSite.LocationName);
+            app.Close();
+        }
+    }
+}
