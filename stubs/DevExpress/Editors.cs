@@ -310,8 +310,6 @@ namespace DevExpress.XtraEditors {
       get { try { return EditValue == null ? DateTime.MinValue : Convert.ToDateTime(EditValue, CultureInfo.CurrentCulture); } catch (Exception) { return DateTime.MinValue; } }
       set => EditValue = value;
     }
-    public event EventHandler DateTimeChanged;
-    internal override void OnEditValueChanged() { base.OnEditValueChanged(); DateTimeChanged?.Invoke(this, EventArgs.Empty); }
     internal override void OnUserText(string text) { }
     internal override void LeaveEdit() { }
     internal override void SetText(string text) => EditValue = text;

@@ -14,10 +14,7 @@ namespace DevExpress.XtraNavBar {
   public enum NavBarDragDrop { None }
   public enum NavBarGroupStyle { Default, ControlContainer }
 
-  public class NavBarLinkEventArgs : EventArgs {
-    public NavBarLinkEventArgs(NavBarItemLink link) { Link = link; }
-    public NavBarItemLink Link { get; }
-  }
+  public class NavBarLinkEventArgs : EventArgs { }
   public delegate void NavBarLinkEventHandler(object sender, NavBarLinkEventArgs e);
 
   public class NavBarGroupEventArgs : EventArgs {
@@ -37,7 +34,7 @@ namespace DevExpress.XtraNavBar {
     public Image SmallImage { get => smallImage; set { smallImage = value; Owner?.Rebuild(); } }
     public bool Visible { get => visible; set { visible = value; Owner?.Rebuild(); } }
     public event NavBarLinkEventHandler LinkPressed;
-    internal void RaiseLinkPressed(NavBarItemLink link) => LinkPressed?.Invoke(this, new NavBarLinkEventArgs(link));
+    internal void RaiseLinkPressed() => LinkPressed?.Invoke(this, new NavBarLinkEventArgs());
   }
 
   public class NavBarItemLink {
@@ -123,7 +120,7 @@ namespace DevExpress.XtraNavBar {
           var l = link;
           var b = new Button { Text = l.Item.Caption, Image = l.Item.SmallImage, AutoSize = true, FlatStyle = FlatStyle.Flat, TextAlign = ContentAlignment.MiddleLeft, TextImageRelation = TextImageRelation.ImageBeforeText, Cursor = Cursors.Hand };
           b.FlatAppearance.BorderSize = 0;
-          b.Click += (s, e) => l.Item.RaiseLinkPressed(l);
+          b.Click += (s, e) => l.Item.RaiseLinkPressed();
           g.Links.Controls.Add(b);
         }
       }

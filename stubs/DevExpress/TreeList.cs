@@ -1,6 +1,6 @@
 // Stand-in for DevExpress XtraTreeList (not available here): only the types and members PVDesign uses.
 // TreeList is a System.Windows.Forms.TreeView: every TreeListNode keeps its column values and mirrors a TreeNode;
-// the multi-selection, hidden nodes, data binding (KeyFieldName/ParentFieldName) and node dragging are kept here.
+// the multi-selection, hidden nodes, data binding (ID/ParentID fields) and node dragging are kept here.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -35,8 +35,7 @@ namespace DevExpress.XtraTreeList {
 		public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
 		public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
 		public TreeListOptionsBehavior OptionsBehavior { get; }
-		public string KeyFieldName { get; set; } = "ID";
-		public string ParentFieldName { get; set; } = "ParentID";
+		internal const string KeyFieldName = "ID", ParentFieldName = "ParentID";
 		public object SelectImageList { get { return ImageList; } set { ImageList = value as ImageList; } }
 
 		public event FocusedNodeChangedEventHandler FocusedNodeChanged;
@@ -60,7 +59,7 @@ namespace DevExpress.XtraTreeList {
 			Updating = true;
 			try { Nodes.Clear(); base.Nodes.Clear(); Selection.Clear(); }
 			finally { Updating = false; }
-			if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, null));
+			if (old != null) FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(null));
 		}
 
 		// ---- focus and selection ----
@@ -85,7 +84,7 @@ namespace DevExpress.XtraTreeList {
 			if (!ctrl) {
 				Selection.Replace(node == null ? new TreeListNode[0] : new[] { node });
 			}
-			FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
+			FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(node));
 		}
 
 		protected override void OnNodeMouseClick(TreeNodeMouseClickEventArgs e) {
@@ -273,8 +272,7 @@ namespace DevExpress.XtraTreeList {
 	}
 
 	public class FocusedNodeChangedEventArgs : EventArgs {
-		public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-		public TreeListNode OldNode { get; }
+		public FocusedNodeChangedEventArgs(TreeListNode node) { Node = node; }
 		public TreeListNode Node { get; }
 	}
 	public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
@@ -352,7 +350,6 @@ namespace DevExpress.XtraTreeList.Nodes {
 		public TreeListNodes Nodes { get; }
 		public object Tag { get; set; }
 		public TreeListNode ParentNode { get { return Parent; } }
-		public TreeListNode RootNode { get { TreeListNode n = this; while (n.Parent != null) n = n.Parent; return n; } }
 		public TreeListNode FirstNode { get { return Nodes.FirstNode; } }
 		public TreeListNode LastNode { get { return Nodes.Count > 0 ? Nodes[Nodes.Count - 1] : null; } }
 		public TreeListNode NextNode { get { TreeListNodes s = Siblings; int i = s.IndexOf(this); return i >= 0 && i + 1 < s.Count ? s[i + 1] : null; } }

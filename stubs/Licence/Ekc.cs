@@ -12,7 +12,6 @@ namespace Ekc
         public const int RESULT_OK = 0;
         public const int RESULT_NOT_REGISTERED = 1;
 
-        public const int CHECK_START = 0;
         public const int CHECK_RUNTIME = 1;
 
         public delegate void evResultProc(int nType, int nErrCode, string strErrStr);

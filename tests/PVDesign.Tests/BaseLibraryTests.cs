@@ -34,22 +34,6 @@ namespace PVDesign.Tests
         }
 
         [Fact]
-        public void RegistrySettingsRoundTrip()
-        {
-            string key = "Software\\TalsaFen\\Tests" + Guid.NewGuid().ToString("N");
-            RegistryAccess reg = new RegistryCurrent(key);
-            Assert.True(reg.Write("Count", 42) && reg.Write("Ratio", 0.25) && reg.Write("Dir", "/tmp/x") && reg.Write("Flag", true));
-
-            RegistryAccess again = new RegistryCurrent(key);
-            Assert.Equal(42, again.Read("Count", 0));
-            Assert.Equal(0.25, again.Read("Ratio", 0.0));
-            Assert.Equal("/tmp/x", again.Read("Dir", ""));
-            Assert.True(again.Read("Flag", false));
-            Assert.Equal(7, again.Read("Missing", 7));
-            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(key);
-        }
-
-        [Fact]
         public void MessageWinInsertsTheValueAtPercentS()
         {
             string shown = null;

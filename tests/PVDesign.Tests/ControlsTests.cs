@@ -33,9 +33,16 @@ namespace PVDesign.Tests
     /// The controls behind the licence check: a PVDesignApplication started as the main window starts it, each
     /// control built where the program builds it (its dialog, its page) and driven under Xvfb.
     /// </summary>
-    public class ControlsTests
+    public class ControlsTests : IDisposable
     {
         const string RegistryPath = @"Software\TalsaFen\PVDesignControlsTests";
+        /// <summary>The last answer's timer: stopped when the test ends, so it answers no later test's window.</summary>
+        static Timer answering;
+
+        public void Dispose()
+        {
+            answering?.Dispose();
+        }
 
         static PVDesignApplication StartApp()
         {
@@ -69,7 +76,7 @@ namespace PVDesign.Tests
         /// <summary>When the next modal window opens (a dialog or a message box), act on it and press the button giving result.</summary>
         static void Answer(DialogResult result, Action<Form> act = null)
         {
-            Timer t = new Timer();
+            Timer t = answering = new Timer();
             t.Interval = 50;
             t.Tick += delegate
             {

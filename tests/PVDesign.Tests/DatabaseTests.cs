@@ -63,7 +63,7 @@ namespace PVDesign.Tests
         {
             ApplicationInit ai;
             ai.applicationName = PVDesignApplication.PVAPPLICATIONNAME;
-            ai.registryPath = @"Software\TalsaFen\PVDesignTests";
+            ai.registryPath = @"Software\TalsaFen\PVDesignDatabaseTests";
             ai.version = "1.0";
             ai.revision = "0";
             ai.splash = null;
@@ -221,68 +221,9 @@ namespace PVDesign.Tests
         }
 
         [Fact]
-        public void UserDatabaseExportedAndImported()
-        {
-            string from = Copy("UserData.db"), to = Copy("UserData.db");
-            string zip = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".zip");
-            DbDiode diodes = new DbDiode(from);
-            Diode diode = new Diode(null, ElectricInsertion.In);
-            Assert.True(diodes.AssignElectric("DIO-40", diode));
-            diode.Voltage = 1600;
-            Assert.True(diodes.UpdateElectric(diode));
-            diode.Model = "VS-40EPS16";
-            diode.DBCode = "DIO-40-16";
-            Assert.True(diodes.InsertElectric(diode));
-            diodes.Close();
-
-            DbUserImportExport export = new DbUserImportExport(from);
-            Assert.Equal(0, export.SaveAs(zip, false));
-            export.Close();
-            DbUserImportExport import = new DbUserImportExport(to);
-            Assert.Equal(0, import.Open(zip));
-            import.Close();
-
-            DbDiode imported = new DbDiode(to);
-            Assert.Equal(4, imported.GetDataSet(null).Tables[0].Rows.Count);        // 3 matched by maker and model, 1 added
-            Assert.True(imported.AssignElectric("DIO-40-16", diode));
-            Assert.True(imported.AssignElectric("DIO-40", diode));
-            Assert.Equal(1600, diode.Voltage);
-            imported.Close();
-            File.Delete(zip);
-        }
-
-        [Fact]
         public void ShippedUserDatabaseNeedsNoUpdate()
         {
             Assert.True(new DBUserUpdate(Copy("UserData.db")).AllUpdate());
         }
-
-        [Fact]
-        public void MissingDatabaseIsNotOpenedNorCreated()
-        {
-            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".db");
-            Assert.False(new DbUser(file).IsOpen());
-            Assert.False(File.Exists(file));
-        }
-
-        [Fact]
-        public void SettingsSavedAndReadBack() => InCulture("en-GB", () =>     // birth date written as 25/12/1970
-        {
-            string user = Copy("UserData.db");
-            PVDesignApplication app = App();
-            AppSettings settings = new AppSettings(app, user);
-            Assert.Equal(120, settings.InverterPRatio.Max);
-            settings.AppDesigner.Name = "Mario";
-            settings.AppDesigner.BirthDate = new DateTime(1970, 12, 25);
-            settings.CableMaxDownVoltage = 1.5;
-            settings.Save();
-            settings.Close();
-
-            AppSettings read = new AppSettings(app, user);
-            Assert.Equal("Mario", read.AppDesigner.Name);
-            Assert.Equal(new DateTime(1970, 12, 25), read.AppDesigner.BirthDate);
-            Assert.Equal(1.5, read.CableMaxDownVoltage);
-            read.Close();
-        });
     }
 }

@@ -62,12 +62,13 @@ namespace PVDesign.Tests
         public void WithItsKeyObjectTheWindowRefusesTheLicenceAndStartsNothing()
         {
             MainApplicationWindow w = null;
-            // Application.Exit ends the message loop of its thread: the refusal runs on a thread of its own.
+            // The refusal's Application.Exit posts its quit to the message loop of its thread (Mono's WinForms, with no
+            // loop there, to the test thread, where the next ShowDialog returns at once): the window runs as Program.Main
+            // runs it, in a loop of its own on a thread of its own.
             Thread th = new Thread(() =>
             {
                 w = new MainApplicationWindow(new SplashScreen(false));
-                w.Show();
-                Application.DoEvents();
+                Application.Run(w);
             });
             th.SetApartmentState(ApartmentState.STA);
             th.Start();

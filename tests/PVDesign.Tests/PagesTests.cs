@@ -29,10 +29,13 @@ namespace PVDesign.Tests
         const string RegistryPath = @"Software\TalsaFen\PVDesignPagesTests";
         PVDesignApplication app = StartApp();
         readonly System.Collections.Generic.List<Form> forms = new System.Collections.Generic.List<Form>();
+        /// <summary>The last answer's timer: stopped when the test ends, so it answers no later test's window.</summary>
+        static Timer answering;
 
         public void Dispose()
         {
             foreach (Form f in forms) f.Close();
+            answering?.Dispose();
         }
 
         static PVDesignApplication StartApp()
@@ -86,7 +89,7 @@ namespace PVDesign.Tests
         /// result; a window still open 3 s later is closed, so a refused answer fails the test instead of hanging it.</summary>
         static void Answer(DialogResult result, Action<Form> act = null)
         {
-            Timer t = new Timer();
+            Timer t = answering = new Timer();
             t.Interval = 50;
             Form seen = null;
             int ticks = 0;

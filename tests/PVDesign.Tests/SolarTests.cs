@@ -104,7 +104,6 @@ namespace PVDesign.Tests
             double year = SmallSystem(new PVSolver(), out inv).EnergyYieldAnnual;
             PVSystemGrid sysMT = SmallSystem(new PVSolverMT(), out invMT);
             Assert.Equal(year, sysMT.EnergyYieldAnnual, 6);
-            Assert.Equal(year, sysMT.EnergyYieldAnnual, 6);
             Assert.Equal(year, sysMT.Solver.GetEnergyYield(invMT), 6);
         }
 
