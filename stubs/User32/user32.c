@@ -2,15 +2,22 @@
    on X11. Built by PVDesign.csproj into the program folder as libuser32.so, the name Mono looks for user32.dll.
    A window handle of Mono's WinForms is its X window; a message goes to it as the X ClientMessage that Mono's
    WinForms turns into a message of that window: atom _SWF_PostMessageAtom, data [hwnd, msg, wParam, lParam].
-   WM_COPYDATA: its data can't cross as a pointer, so SendMessage writes them to $TMPDIR/user32-copydata-<token>
-   ("<dwData>\n" then the cbData bytes), sends lParam = token and waits until the receiver writes its answer as
-   text to the same name + ".ret" (or the window is gone). Other sent messages are posted and answer 0. */
+   Each of these carries 32 bits, which Mono reads sign-extended.
+   WM_COPYDATA to a window of the sending process (its X client's process, by the X-Resource extension) goes as a
+   pointer, as on Windows: to a copy of the COPYDATASTRUCT and its data mapped below 2 GiB, kept while the sender
+   waits, which is while the window exists (Mono's message loop tells no sender when a posted message is handled).
+   To another process its data can't cross as a pointer, so SendMessage writes them to
+   $TMPDIR/user32-copydata-<token> ("<dwData>\n" then the cbData bytes), sends lParam = token and waits until the
+   receiver writes its answer as text to the same name + ".ret" (or the window is gone). Other sent messages are
+   posted and answer 0. */
 #include <X11/Xlib.h>
+#include <X11/extensions/XRes.h>
 #include <pthread.h>
 #include <stdint.h>
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <sys/mman.h>
 #include <unistd.h>
 
 #define WM_COPYDATA 0x004A
@@ -89,6 +96,22 @@ int IsWindow(intptr_t hWnd)
 	return Close(d);
 }
 
+/* Nonzero when hWnd is a window of this process. */
+static int Own(intptr_t hWnd)
+{
+	XResClientIdSpec spec = { (XID)hWnd, XRES_CLIENT_ID_PID_MASK };
+	XResClientIdValue *ids = NULL;
+	long n = 0;
+	int own;
+	Display *d = Open();
+	if (d == NULL)
+		return 0;
+	own = XResQueryClientIds(d, 1, &spec, &n, &ids) == Success && n > 0 && XResGetClientPid(&ids[0]) == getpid();
+	XResClientIdsDestroy(n, ids);
+	Close(d);
+	return own;
+}
+
 int PostMessage(intptr_t hWnd, uint32_t msg, intptr_t wParam, intptr_t lParam)
 {
 	return Post(hWnd, msg, wParam, lParam);
@@ -107,6 +130,23 @@ intptr_t SendMessage(intptr_t hWnd, uint32_t msg, intptr_t wParam, intptr_t lPar
 
 	if (msg != WM_COPYDATA) {
 		Post(hWnd, msg, wParam, lParam);
+		return 0;
+	}
+	if (Own(hWnd)) {
+		size_t size = sizeof *cds + (cds->cbData > 0 ? (size_t)cds->cbData : 0);
+		COPYDATASTRUCT *copy = MAP_FAILED;
+		uintptr_t low;
+		for (low = 0x10000000; copy == MAP_FAILED && low < 0x80000000; low += 0x10000000)
+			copy = mmap((void *)low, size, PROT_READ | PROT_WRITE, MAP_PRIVATE | MAP_ANONYMOUS | MAP_FIXED_NOREPLACE, -1, 0);
+		if (copy == MAP_FAILED)
+			return 0;
+		*copy = *cds;
+		copy->lpData = copy + 1;
+		memcpy(copy + 1, cds->lpData, size - sizeof *cds);
+		if (Post(hWnd, msg, wParam, (intptr_t)copy))
+			while (IsWindow(hWnd))
+				usleep(500000);
+		munmap(copy, size);
 		return 0;
 	}
 	token = ((unsigned)getpid() << 12 | (unsigned)(__sync_fetch_and_add(&seq, 1) & 0xFFF)) & 0x7FFFFFFF;
@@ -142,11 +182,32 @@ int ReplyMessage(intptr_t lResult)
 	return 0;
 }
 
+/* The X window that holds a handle's window and places it in its parent (Mono's whole window of the handle). */
+static Window Frame(Display *d, intptr_t hWnd)
+{
+	Window root, parent = (Window)hWnd, *children = NULL;
+	unsigned n;
+	XQueryTree(d, (Window)hWnd, &root, &parent, &children, &n);
+	if (children != NULL)
+		XFree(children);
+	return parent;
+}
+
 int MoveWindow(intptr_t hWnd, int x, int y, int width, int height, uint32_t repaint)
 {
 	Display *d = Open();
 	if (d == NULL)
 		return 0;
-	XMoveResizeWindow(d, (Window)hWnd, x, y, width > 0 ? width : 1, height > 0 ? height : 1);
+	XMoveResizeWindow(d, Frame(d, hWnd), x, y, width > 0 ? width : 1, height > 0 ? height : 1);
+	return Close(d);
+}
+
+/* Puts the window inside hWndNewParent, at its top left corner; nonzero when done. */
+intptr_t SetParent(intptr_t hWndChild, intptr_t hWndNewParent)
+{
+	Display *d = Open();
+	if (d == NULL)
+		return 0;
+	XReparentWindow(d, Frame(d, hWndChild), (Window)hWndNewParent, 0, 0);
 	return Close(d);
 }

@@ -1,9 +1,11 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using TalsaFen.Solar.FTVElements;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.SolarApplication.Controls.CAD;
@@ -56,6 +58,34 @@ namespace PVDesign.Tests
             t.Start();
             TestApp.Call(w, "barButtonItemExit_ItemClick");
             t.Dispose();
+        }
+
+        /// <summary>Lines of text on the screen in the control's place, its window raised above the others.</summary>
+        static int TextLines(Control c)
+        {
+            c.FindForm().BringToFront();
+            using (Bitmap b = new Bitmap(300, c.Height))
+            {
+                using (Graphics g = Graphics.FromImage(b))
+                    g.CopyFromScreen(c.PointToScreen(Point.Empty), Point.Empty, b.Size);
+                Func<int, bool> dark = y => Enumerable.Range(0, b.Width).Any(x => b.GetPixel(x, y).GetBrightness() < 0.5);
+                return Enumerable.Range(1, b.Height - 1).Count(y => dark(y) && !dark(y - 1));
+            }
+        }
+
+        [Fact]
+        public void LayoutPageShowsItsCadWindowWithTheSystemAndTheRibbonCommands()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            PVDesignProject p = NewProject(w);
+            p.System.AddInverter("INV", new PVInverterFeature());
+            TestApp.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(w, "MainRibbon").SelectedPage = TestApp.Field<DevExpress.XtraBars.Ribbon.RibbonPage>(w, "ribbonPageLayout");
+            Assert.True(Until(() => TextLines(p.SystemLayout) == 2));    // PVInverter INV, PVNet Rete elettrica
+
+            TestApp.Call(w, "barButtonItemLayoutCAD_ItemClick", TestApp.Field<DevExpress.XtraBars.BarItem>(w, "barButtonItemInsModules"));
+            TestApp.Call(w, "barButtonItemLayoutCAD_ItemClick", TestApp.Field<DevExpress.XtraBars.BarItem>(w, "barButtonItemInsCable"));
+            Assert.True(Until(() => TextLines(p.SystemLayout) == 4));
+            Exit(w);
         }
 
         [Fact]

@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -156,6 +158,70 @@ namespace PVDesign.Tests
             MethodInfo electric = typeof(MainApplicationWindow).GetMethod("navBarItemElectricComponent_LinkPressed", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal("DialogElectricComponentDb", Modal(() => electric.Invoke(w, new object[] { TestApp.Field<DevExpress.XtraNavBar.NavBarItem>(w, "navBarItemCables"), null })));
             Exit(w);
+        }
+
+        [Fact]
+        public void UpdateServerListingANewerVersionShowsTheUpdateNotice()
+        {
+            // A small FTP server on this machine: its update list names version 1.1.0 of the program (1.0.0).
+            TcpListener ftp = new TcpListener(IPAddress.Loopback, 0), data = new TcpListener(IPAddress.Loopback, 0);
+            ftp.Start();
+            data.Start();
+            int port = ((IPEndPoint)data.LocalEndpoint).Port;
+            byte[] list = System.Text.Encoding.ASCII.GetBytes("BSOLDES2012;1.1.0;http://localhost/pvdesign;2025-03-01\r\n");
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                        using (TcpClient c = ftp.AcceptTcpClient())
+                        {
+                            StreamReader r = new StreamReader(c.GetStream());
+                            StreamWriter s = new StreamWriter(c.GetStream()) { AutoFlush = true, NewLine = "\r\n" };
+                            s.WriteLine("220 ready");
+                            for (string cmd; (cmd = r.ReadLine()) != null;)
+                            {
+                                s.WriteLine(cmd.Split(' ')[0] switch
+                                {
+                                    "USER" => "331 password",
+                                    "PASS" => "230 in",
+                                    "PWD" => "257 \"/\"",
+                                    "PASV" => "227 passive (127,0,0,1," + port / 256 + "," + port % 256 + ")",
+                                    "RETR" => "150 list",
+                                    _ => "200 ok"
+                                });
+                                if (cmd.StartsWith("RETR"))
+                                {
+                                    using (TcpClient d = data.AcceptTcpClient())
+                                        d.GetStream().Write(list, 0, list.Length);
+                                    s.WriteLine("226 sent");
+                                }
+                            }
+                        }
+                }
+                catch (Exception)   // stopped
+                {
+                }
+            }) { IsBackground = true }.Start();
+            Registry reg = new Registry(RegistryPath, TalsaFen.Utilities.RegistryAccess.HKey.Current);
+            reg.UpdateServer = "127.0.0.1:" + ((IPEndPoint)ftp.LocalEndpoint).Port;
+            reg.UpdateFile = "update.txt";
+            reg.LastAdvisedUpdate = "";
+            try
+            {
+                // The program asks 5 s after its start.
+                MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+                DateTime end = DateTime.Now.AddSeconds(30);
+                Assert.Equal("DialogUpdate", Modal(() => { while (reg.LastAdvisedUpdate == "" && DateTime.Now < end) Application.DoEvents(); }));
+                Assert.Equal("1.1.0", reg.LastAdvisedUpdate);
+                Exit(w);
+            }
+            finally
+            {
+                reg.UpdateServer = "";
+                ftp.Stop();
+                data.Stop();
+            }
         }
     }
 }

@@ -114,6 +114,7 @@ namespace PVDesign.Tests
             Assert.Contains(Result("EnergyYieldAnnual"), rtf);
             Assert.Contains(Result("VANPeriod"), rtf);
             Assert.Contains("quelli della norma UNI 10349 per la localit", rtf);   // reference paragraph
+            Assert.Equal(3, rtf.Split(new[] { "\\pict" }, StringSplitOptions.None).Length - 1);   // layout, electric scheme, energy chart
             Assert.DoesNotContain("<<", rtf);
         }
 

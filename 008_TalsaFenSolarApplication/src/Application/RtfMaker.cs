@@ -657,7 +657,7 @@ namespace TalsaFen.SolarApplication.Application
                RectangleF   metaRect = meta.GetBounds(ref metaUnit);
                GraphicsUnit bmpUnit  = GraphicsUnit.Document;
                RectangleF   bmpRect  = bmp.GetBounds(ref bmpUnit);
-               g.DrawImage(meta, bmpRect, metaRect, GraphicsUnit.Pixel);
+               g.DrawImage(meta, bmpRect);
                meta.Dispose();   
                bmpOut = bmp;
             }
