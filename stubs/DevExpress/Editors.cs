@@ -81,7 +81,7 @@ namespace DevExpress.XtraEditors {
     public SuperToolTip SuperTip { get => superTip; set { superTip = value; ToolTips.Set(this, toolTip, superTip); } }
   }
 
-  /// <summary>Text editor on a TextBox; with a numeric mask (or a numeric item) EditValue is a number.</summary>
+  /// <summary>Text editor on a TextBox; with a numeric mask (or a numeric item) EditValue is a number ("" for an empty text).</summary>
   public class TextEdit : BaseEdit {
     public TextEdit() {
       Inner.TextChanged += (s, e) => { if (!Syncing) OnUserText(Inner.Text); };
@@ -98,9 +98,9 @@ namespace DevExpress.XtraEditors {
     public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
     public bool EnterMoveNextControl { get; set; }
 
-    internal virtual void OnUserText(string text) { ChangeValue(Properties.IsNumeric ? ParseNumber(text) : text, true); OnTextChanged(EventArgs.Empty); }
+    internal virtual void OnUserText(string text) { ChangeValue(Properties.IsNumeric && text != "" ? ParseNumber(text) : text, true); OnTextChanged(EventArgs.Empty); }
     internal virtual void LeaveEdit() => UpdateDisplay();
-    internal override void SetText(string text) => ChangeValue(Properties.IsNumeric ? ParseNumber(text) : text, false);
+    internal override void SetText(string text) => ChangeValue(Properties.IsNumeric && text != "" ? ParseNumber(text) : text, false);
 
     internal override void UpdateDisplay() {
       if (Inner is TextBox tb) {
@@ -430,6 +430,9 @@ namespace DevExpress.XtraEditors {
   }
 
   public class SimpleButton : Button {
+    // Mono's form closes in its DialogResult setter, before the button's Click handlers run; on Windows the form takes
+    // the button's result, the handlers run and it closes after them with the result they left (None keeps it open).
+    static readonly System.Reflection.FieldInfo FormResult = typeof(Form).GetField("dialog_result", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
     string toolTip;
     SuperToolTip superTip;
     public SimpleButton() { Appearance.Changed += (s, e) => Appearance.ApplyTo(this); }
@@ -439,6 +442,15 @@ namespace DevExpress.XtraEditors {
     public BorderStyles ButtonStyle { get; set; }
     public bool AllowFocus { get => GetStyle(ControlStyles.Selectable); set => SetStyle(ControlStyles.Selectable, value); }
     public ImageLocation ImageLocation { get; set; }
+    protected override void OnClick(EventArgs e) {
+      Form form = FindForm();
+      DialogResult result = DialogResult;
+      if (result == DialogResult.None || form == null || !form.Modal) { base.OnClick(e); return; }
+      FormResult.SetValue(form, result);
+      DialogResult = DialogResult.None;
+      try { base.OnClick(e); } finally { DialogResult = result; }
+      if (form.DialogResult != DialogResult.None) form.DialogResult = form.DialogResult;   // Mono closes it now
+    }
     protected override void OnCreateControl() {
       base.OnCreateControl();
       if (Image != null) {
@@ -549,7 +561,7 @@ namespace DevExpress.XtraEditors {
     public ImageList ImageList { get; set; }
   }
 
-  /// <summary>Record buttons (append, remove, edit, end/cancel edit, moves) acting on the navigated grid's main view.</summary>
+  /// <summary>Record buttons (append, remove, edit, end/cancel edit, moves) acting on the navigated grid's main view; they take no focus from the grid.</summary>
   public class ControlNavigator : Control {
     public ControlNavigator() {
       foreach (var b in All) b.Changed += (s, e) => Rebuild();
@@ -572,7 +584,7 @@ namespace DevExpress.XtraEditors {
         var nb = all[i];
         if (!nb.Visible) continue;
         var images = Buttons.ImageList;
-        var b = new Button { Bounds = new Rectangle(x, 0, 28, Math.Max(Height, 22)), Tag = i };
+        var b = new SimpleButton { Bounds = new Rectangle(x, 0, 28, Math.Max(Height, 22)), Tag = i, AllowFocus = false, ImageLocation = ImageLocation.MiddleCenter };
         if (images != null && nb.ImageIndex >= 0 && nb.ImageIndex < images.Images.Count) b.Image = images.Images[nb.ImageIndex]; else b.Text = marks[i];
         if (ShowToolTips) ToolTips.Set(b, nb.Hint, null);
         b.Click += (s, e) => Act((int)((Control)s).Tag);

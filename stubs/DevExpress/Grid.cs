@@ -125,7 +125,14 @@ namespace DevExpress.XtraGrid {
 		protected override void OnCellMouseDoubleClick(DataGridViewCellMouseEventArgs e) { base.OnCellMouseDoubleClick(e); V.GridClick(e, 2); }
 		protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); V.RaiseDoubleClick(); }
 		protected override void OnColumnHeaderMouseClick(DataGridViewCellMouseEventArgs e) { base.OnColumnHeaderMouseClick(e); V.HeaderClick(e.ColumnIndex); }
-		protected override void OnRowValidating(DataGridViewCellCancelEventArgs e) { base.OnRowValidating(e); if (!Syncing) e.Cancel = !V.ValidateRowAt(e.RowIndex); }
+		// Mono raises no RowValidating: the row is ended where the current row changes and where the focus leaves the grid.
+		protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick) {
+			if (Syncing || CurrentCell == null || rowIndex == CurrentCell.RowIndex || V.EndRow()) return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+			Syncing = true;   // the selection a refused click makes is not the view's: it is undone
+			BeginInvoke(new Action(() => { Syncing = false; V.SyncGrid(); }));
+			return false;
+		}
+		protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); e.Cancel |= !V.EndRow(); }
 		protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); (Owner.MainView as GridView)?.FitColumns(); }
 		protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
 	}
@@ -300,8 +307,7 @@ namespace DevExpress.XtraGrid.Views.Base {
 	public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
 	public class FocusedRowChangedEventArgs : EventArgs {
-		public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-		public int PrevFocusedRowHandle { get; }
+		public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
 		public int FocusedRowHandle { get; }
 	}
 	public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -424,6 +430,8 @@ namespace DevExpress.XtraGrid.Views.Grid {
 		readonly SortedSet<int> selection = new SortedSet<int>();
 		int updates, rowHeight = -1, panelHeight = -1, indicatorWidth = -1;
 		GridColumn sortColumn;
+		object pending;   // the row AddNewRow began, committed when the user leaves it
+		bool edited;      // the user changed a cell of the focused row
 
 		public GridView() {
 			Columns = new GridColumnCollection(this);
@@ -491,7 +499,8 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			PropertyDescriptor pd = Property(column);
 			if (pd == null || pd.IsReadOnly) return;
 			pd.SetValue(row, Convert(value, pd.PropertyType));
-			(row as IEditableObject)?.EndEdit();
+			edited = true;
+			if (row != pending) (row as IEditableObject)?.EndEdit();
 		}
 
 		static object Convert(object value, Type type) {
@@ -520,6 +529,7 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			}
 			focused = InvalidRowHandle;
 			noFocus = false;
+			pending = null; edited = false;
 			selection.Clear();
 			RefreshData();
 		}
@@ -547,7 +557,7 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			if (focused < 0) focused = order.Length > 0 && !noFocus ? 0 : InvalidRowHandle;
 			if (focused >= 0 && !OptionsSelection.MultiSelect) { selection.Clear(); selection.Add(focused); }
 			LayoutChanged();
-			if (focused != oldFocus) OnFocusedRowChanged(oldFocus);
+			if (focused != oldFocus) OnFocusedRowChanged();
 		}
 
 		static int CompareValues(object a, object b) {
@@ -653,7 +663,7 @@ namespace DevExpress.XtraGrid.Views.Grid {
 		}
 
 		// Shows the view's focus and selection in the DataGridView.
-		void SyncGrid() {
+		internal void SyncGrid() {
 			var g = Grid;
 			if (g == null) return;
 			bool old = g.Syncing;
@@ -677,13 +687,12 @@ namespace DevExpress.XtraGrid.Views.Grid {
 			set {
 				int h = value >= 0 && value < order.Length ? value : (value < 0 ? InvalidRowHandle : order.Length - 1);
 				noFocus = h < 0;
-				if (h == focused) return;
-				int old = focused;
+				if (h == focused || !EndRow()) return;
 				focused = h;
 				selection.Clear();
 				if (h >= 0) selection.Add(h);
 				SyncGrid();
-				OnFocusedRowChanged(old);
+				OnFocusedRowChanged();
 				OnSelectionChanged();
 			}
 		}
@@ -698,17 +707,16 @@ namespace DevExpress.XtraGrid.Views.Grid {
 		}
 		public void ClearSelection() { if (selection.Count == 0) return; selection.Clear(); SyncGrid(); OnSelectionChanged(); }
 
-		void OnFocusedRowChanged(int old) { FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(old, focused)); }
+		void OnFocusedRowChanged() { FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(focused)); }
 		void OnSelectionChanged() { SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); }
 
 		internal void GridFocusChanged() {
 			var g = Grid;
 			int h = g.CurrentCell != null ? g.CurrentCell.RowIndex : InvalidRowHandle;
 			if (h == focused) return;
-			int old = focused;
 			focused = h;
 			if (!OptionsSelection.MultiSelect) { selection.Clear(); if (h >= 0) selection.Add(h); }
-			OnFocusedRowChanged(old);
+			OnFocusedRowChanged();
 		}
 		internal void GridSelectionChanged() {
 			var g = Grid;
@@ -720,13 +728,11 @@ namespace DevExpress.XtraGrid.Views.Grid {
 
 		// ---- editing ----
 		public void AddNewRow() {
-			if (list == null) return;
+			if (list == null || !EndRow()) return;
 			object item = null;
-			if (list is IBindingList bl && bl.AllowNew) item = bl.AddNew();
+			if (list is IBindingList bl && bl.AllowNew) item = pending = bl.AddNew();
 			else if (ItemType != null && !list.IsFixedSize && !IsPrimitive) { item = Activator.CreateInstance(ItemType); list.Add(item); }
 			else return;
-			try { (item as IEditableObject)?.EndEdit(); }
-			catch (Exception) { (item as IEditableObject)?.CancelEdit(); }
 			RefreshData();
 			int h = GetRowHandle(list.IndexOf(item));
 			if (h >= 0) FocusedRowHandle = h;
@@ -734,15 +740,26 @@ namespace DevExpress.XtraGrid.Views.Grid {
 		public void DeleteRow(int rowHandle) {
 			int i = GetDataSourceRowIndex(rowHandle);
 			if (i < 0 || list == null || list.IsFixedSize) return;
+			if (rowHandle == focused) { pending = null; edited = false; }
 			list.RemoveAt(i);
 			RefreshData();
 		}
 
-		internal bool ValidateRowAt(int rowHandle) {
-			if (ValidateRow == null || Row(rowHandle) == null) return true;
-			var e = new ValidateRowEventArgs(rowHandle, Row(rowHandle));
-			ValidateRow(this, e);
-			return e.Valid;
+		// Leaving the focused row: after a change ValidateRow is raised and a new row is committed; a row refused keeps the
+		// focus, with its ErrorText (or else its cells' errors) shown.
+		internal bool EndRow() {
+			Grid?.EndEdit();
+			object row = Row(focused);
+			if (row == null || !edited && row != pending) return true;
+			foreach (GridColumn c in VisibleColumns) SetColumnError(c, null);
+			var e = new ValidateRowEventArgs(focused, row);
+			ValidateRow?.Invoke(this, e);
+			if (e.Valid && row == pending)
+				try { (row as IEditableObject)?.EndEdit(); } catch (Exception x) { e.Valid = false; e.ErrorText = x.Message; }
+			if (e.Valid) { pending = null; edited = false; return true; }
+			string errors = e.ErrorText ?? string.Join("\n", Grid.Rows[focused].Cells.Cast<DataGridViewCell>().Select(c => c.ErrorText).Where(t => t != ""));
+			MessageBox.Show(errors, control.FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+			return false;
 		}
 
 		// ---- in-place editors: the column's repository item makes an editor shown over the cell ----

@@ -161,6 +161,9 @@ namespace PVDesign.Tests
             Assert.Null(Find(fav, "Canadian Solar", "CS6P-250P"));
             // the maker goes with its only model
             Assert.Equal(makers - 1, fav.Nodes.Count);
+            // a maker row clicked in the full list shows no module
+            all.SetFocusedNode(all.Nodes[0]);
+            Assert.Equal("", F<TextEdit>(F<ShowModuleControl>(ctl, "showModule"), "textEditLen").Text);
             dlg.Close();
             app.Close();
         }

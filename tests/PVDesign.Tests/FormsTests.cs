@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.IO;
 using System.Reflection;
@@ -140,6 +139,16 @@ namespace PVDesign.Tests
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { EventArgs.Empty });
         }
 
+        /// <summary>Types text into the cell of field in a row of the grid, as the user does.</summary>
+        static void TypeCell(GridControl grid, int row, string field, string text)
+        {
+            DataGridView cells = (DataGridView)grid.Controls[0];
+            cells.CurrentCell = cells.Rows[row].Cells[((GridView)grid.MainView).Columns[field].VisibleIndex];
+            cells.BeginEdit(true);
+            cells.EditingControl.Text = text;
+            cells.EndEdit();
+        }
+
         /// <summary>Presses the wizard's Next (or Finish) button.</summary>
         static void Next(Form f)
         {
@@ -228,14 +237,13 @@ namespace PVDesign.Tests
 
             Drive(() => app.DialogElectricDB(typeof(Fuse)), On<DialogElectricComponentDb>(f =>
             {
-                // a row appended in the grid (the stand-in's Append cannot hold a row whose required cells are empty)
-                DataTable table = (DataTable)F<GridControl>(f, "gridControlComponents").DataSource;
-                DataRow row = table.NewRow();
-                row["Manufacturer"] = "Acme";
-                row["Model"] = "F20";
-                row["Current"] = 20.0;
-                row["Voltage"] = 1000.0;
-                table.Rows.Add(row);
+                // the navigator's append button, then the new row's cells typed
+                Click(F<ControlNavigator>(f, "controlNavigatorDb").Controls.Cast<Control>().Single(b => (int)b.Tag == 6));
+                GridControl grid = F<GridControl>(f, "gridControlComponents");
+                TypeCell(grid, fuses, "Manufacturer", "Acme");
+                TypeCell(grid, fuses, "Model", "F20");
+                TypeCell(grid, fuses, "Current", "20");
+                f.ValidateChildren(ValidationConstraints.None);
                 Press(f, DialogResult.OK);
             }));
 
@@ -243,6 +251,26 @@ namespace PVDesign.Tests
             Assert.Equal(fuses + 1, db.GetDataSet(null, null, null).Tables[0].Rows.Count);
             Assert.Contains("Acme", db.Manufacturers().Cast<string>());
             db.Close();
+            app.Close();
+        }
+
+        [Fact]
+        public void CodeOfAnotherBreakerTypedInARowKeepsItFocusedWithTheCodeMessage()
+        {
+            PVDesignApplication app = StartApp();
+            Drive(() => app.DialogElectricDB(typeof(Breaker)), On<DialogElectricComponentDb>(f =>
+            {
+                GridControl grid = F<GridControl>(f, "gridControlComponents");
+                GridView view = (GridView)grid.MainView;
+                DataGridView cells = (DataGridView)grid.Controls[0];
+                TypeCell(grid, 1, "DBCode", ((string)view.GetRowCellValue(0, view.Columns["DBCode"])).ToLower());
+                cells.CurrentCell = cells.Rows[2].Cells[0];
+                Assert.Equal(1, view.FocusedRowHandle);
+                Assert.Equal("Codice già utilizzato", cells.Rows[1].Cells[view.Columns["DBCode"].VisibleIndex].ErrorText);
+                // nor can the focus leave the grid for OK
+                Assert.False(f.ValidateChildren(ValidationConstraints.None));
+                Press(f, DialogResult.Cancel);
+            }));
             app.Close();
         }
 
@@ -264,8 +292,15 @@ namespace PVDesign.Tests
                 }),
                 On<DialogElectricLoadEdit>(f =>
                 {
-                    F<TextEdit>(f, "textDeviceName").Text = "Frigo";
                     F<SpinEdit>(f, "spinEditPower").EditValue = 0.2m;
+                    f.ValidateChildren(ValidationConstraints.None);
+                    // no name: the dialog says so and stays open with the power typed
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogElectricLoadEdit>(f =>
+                {
+                    Assert.Equal(0.2m, F<SpinEdit>(f, "spinEditPower").Value);
+                    F<TextEdit>(f, "textDeviceName").Text = "Frigo";
                     f.ValidateChildren(ValidationConstraints.None);
                     Press(f, DialogResult.OK);
                 }),

@@ -146,6 +146,34 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SettingsKeepTheDesignerAndTheCableVoltageDropAfterOk()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            Modal(() => TestApp.Call(w, "barButtonItemSettings_ItemClick"), d =>
+            {
+                // the user types on the designer's page and on the verifications' page, then presses OK
+                DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)d.Controls.Find("xtraTabControl", true)[0];
+                tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)d.Controls.Find("xtraTabPageDesigner", true)[0];
+                d.Controls.Find("textDesignerName", true)[0].Text = "Mario";
+                tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)d.Controls.Find("xtraTabPageVerify", true)[0];
+                ((DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditCableMaxDownVoltage", true)[0]).EditValue = 2.7m;
+                d.ValidateChildren(ValidationConstraints.None);
+                ((Button)d.Controls.Find("simpleButtonOk", true)[0]).PerformClick();
+            });
+            string name = null;
+            decimal drop = 0;
+            Modal(() => TestApp.Call(w, "barButtonItemSettings_ItemClick"), d =>
+            {
+                name = d.Controls.Find("textDesignerName", true)[0].Text;
+                drop = ((DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditCableMaxDownVoltage", true)[0]).Value;
+                d.Close();
+            });
+            Assert.Equal("Mario", name);
+            Assert.Equal(2.7m, drop);
+            Exit(w);
+        }
+
+        [Fact]
         public void ToolsAndComponentDatabasesOpenTheirDialogs()
         {
             MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
