@@ -113,7 +113,7 @@ namespace PVDesign.Tests
             return false;
         }
 
-        static TreeListNode Find(TreeList tree, string producer, string model)
+        internal static TreeListNode Find(TreeList tree, string producer, string model)
         {
             foreach (TreeListNode p in tree.Nodes)
                 foreach (TreeListNode m in p.Nodes)
@@ -210,6 +210,33 @@ namespace PVDesign.Tests
             // a caption row, then the table's rows with their label column
             Assert.Equal(table.TabView.RowCount, sheet.LastRowNum);
             Assert.Contains(firstYear, sheet.GetRow(production + 1).Cells.ConvertAll(c => c.ToString()));
+            app.Close();
+        }
+
+        [Fact]
+        public void EconomicChartIsExportedToThePngFileChosen()
+        {
+            PVDesignApplication app = StartApp();
+            EconomicPageControl page = (EconomicPageControl)Show(new EconomicPageControl(NewProject(app, 1, 10))).PageControl;
+            string png = Path.Combine(new Registry(app).ProjectsDir, "chart.png");
+            // the user opens the chart tab and shows the energy sold
+            F<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControlEconomicMain").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPageGraph");
+            ((CheckedListBox)F<CheckedListBoxControl>(page, "checkedListBoxCharts")).SetItemChecked(1, true);
+            Application.DoEvents();
+
+            // Mono's save dialog: the file name typed into its editable box, then its Save button
+            Answer(DialogResult.OK, f =>
+            {
+                foreach (Control c in f.Controls)
+                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = png;
+                f.AcceptButton.PerformClick();
+            });
+            page.ExportChart();
+            using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
+            {
+                Assert.Equal(System.Drawing.Imaging.ImageFormat.Png, image.RawFormat);
+                Assert.Equal(F<GraphControl>(page, "GraphUserEconomic").Size, image.Size);
+            }
             app.Close();
         }
 

@@ -70,13 +70,13 @@ namespace PVDesign.Tests
         }
 
         /// <summary>One step of a dialog run: an action on the dialog of type T once it is the top modal window.</summary>
-        class Step
+        internal class Step
         {
             public Type Form;
             public Action<Form> Act;
         }
 
-        static Step On<T>(Action<T> act) where T : Form
+        internal static Step On<T>(Action<T> act) where T : Form
         {
             return new Step { Form = typeof(T), Act = f => act((T)f) };
         }
@@ -86,7 +86,7 @@ namespace PVDesign.Tests
         /// message loop, each when its dialog is the top modal window; message boxes met on the way are answered
         /// with their Yes/OK button. A step that fails, or a run that stalls, fails the test.
         /// </summary>
-        static void Drive(Action open, params Step[] steps)
+        internal static void Drive(Action open, params Step[] steps)
         {
             List<string> shown = new List<string>();
             Exception failed = null;
@@ -297,6 +297,66 @@ namespace PVDesign.Tests
             Assert.True(done);
             PVCableDC grid = p.System.ListCables.Cast<PVCableDC>().Single(c => c.Task == CableTask.InverterToNet);
             Assert.Equal(12.0, grid.Length);
+            app.Close();
+        }
+
+        [Fact]
+        public void ComponentsListShowsEachCableOfTheSystemAndThePartsListEachKind()
+        {
+            PVDesignApplication app = StartApp();
+            NewProject(app, 2);
+            int listed = 0, parts = 0;
+            Drive(() => new DialogListElectric(app).ShowDialog(), On<DialogListElectric>(f =>
+            {
+                GridView view = F<GridView>(f, "gridViewStd");
+                RadioGroup kind = F<RadioGroup>(f, "radioGroupPartsList");
+                F<DevExpress.XtraTab.XtraTabControl>(f, "xtraTabControl").SelectedTabPageIndex = 0;
+                kind.SelectedIndex = 0;
+                listed = view.RowCount;
+                kind.SelectedIndex = 1;
+                parts = view.RowCount;
+                Press(f, DialogResult.Cancel);
+            }));
+            // two string cables and the grid cable; none has a model from the cable archive yet, so all are of one kind
+            Assert.Equal(3, listed);
+            Assert.Equal(1, parts);
+            app.Close();
+        }
+
+        [Fact]
+        public void EnergyYieldTreeGivesEachOfTwoLikeStringsHalfTheYield()
+        {
+            PVDesignApplication app = StartApp();
+            NewProject(app, 2);
+            string system = null, str = null;
+            Drive(() => new DialogSystemEnergyYeld(app).ShowDialog(), On<DialogSystemEnergyYeld>(f =>
+            {
+                // net, inverter, strings; the last column is the share of the yearly yield
+                DevExpress.XtraTreeList.Nodes.TreeListNode net = F<TreeList>(f, "treeListSystem").Nodes[0];
+                system = (string)net.GetValue(4);
+                str = (string)net.Nodes[0].Nodes[1].GetValue(4);
+                Press(f, DialogResult.Cancel);
+            }));
+            Assert.Equal(string.Format("{0:n2}", 100.0), system);
+            Assert.Equal(string.Format("{0:n2}", 50.0), str);
+            app.Close();
+        }
+
+        [Fact]
+        public void ElectricDimensioningGivesTheGeneralACPanelABreakerThatVerifies()
+        {
+            PVDesignApplication app = StartApp();
+            PVDesignProject p = NewProject(app, 1);
+            // a second inverter makes the general AC panel
+            p.System.AddInverter("INV2", p.System.GetInverter(0).Inverter);
+            PVPanelAC general = ((PVSystemGrid)p.System).GeneralPanel;
+            Assert.NotEqual(VerifyResults.ResultOkOptimal, general.BreakerOutput.ElectricVerify());
+            Drive(() => new DialogElectricDimensioning(app).ShowDialog(), On<DialogElectricDimensioning>(f =>
+            {
+                F<CheckEdit>(F<ElectricDimensioningControl>(f, "electricDimensioningControl"), "checkEditPanelAC").Checked = true;
+                Press(f, DialogResult.OK);
+            }));
+            Assert.Equal(VerifyResults.ResultOkOptimal, general.BreakerOutput.ElectricVerify());
             app.Close();
         }
 

@@ -14,6 +14,7 @@ using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.SolarApplication.Application.PVDesign.Controls;
 using TalsaFen.SolarApplication.Controls;
+using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Utilities;
 using Xunit;
 using Application = System.Windows.Forms.Application;
@@ -78,6 +79,16 @@ namespace PVDesign.Tests
             bind.PageUpdate();
             Application.DoEvents();
             return bind;
+        }
+
+        /// <summary>The system page of p, shown, with selected chosen in its tree.</summary>
+        SystemDesignPageControl ShowSystem(PVDesignProject p, PVElement selected)
+        {
+            SystemDesignPageControl page = new SystemDesignPageControl(p);
+            page.EnableCommandEvent += delegate { };
+            Show(page);
+            page.ShowSystemElement(selected.Type, selected.Id);
+            return page;
         }
 
         static T F<T>(object o, string name)
@@ -198,11 +209,8 @@ namespace PVDesign.Tests
             PVPanelDC panel = p.System.AddPanelDC("QDC");
             panel.LinkTo = inv;
             PVString str = p.System.GetString(0);
-            SystemDesignPageControl page = new SystemDesignPageControl(p);
-            page.EnableCommandEvent += delegate { };
-            Show(page);
+            SystemDesignPageControl page = ShowSystem(p, str);
 
-            page.ShowSystemElement(PVElementType.String, str.Id);
             page.CopySelectedElements();
             page.ShowSystemElement(PVElementType.PanelDC, panel.Id);
             Answer(DialogResult.Yes);
@@ -220,15 +228,109 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SystemPageAddsAnInverterOfTheChosenModelToTheNet()
+        {
+            PVDesignProject p = NewProject(1);
+            PVNet net = ((PVSystemGrid)p.System).Net;
+            SystemDesignPageControl page = ShowSystem(p, net);
+
+            FormsTests.Drive(page.AddInverter,
+                FormsTests.On<DialogAddElement>(f => { F<TextEdit>(f, "textEditName").Text = "INV2"; F<SimpleButton>(f, "simpleButtonSelect").PerformClick(); Press(f, DialogResult.OK); }),
+                FormsTests.On<DialogInverter>(f => { TreeList all = F<TreeList>(F<InverterControl>(f, "cntrlInv"), "treeListAllInverters"); all.SetFocusedNode(ControlsTests.Find(all, "SMA", "Sunny Boy 5000TL-21")); Press(f, DialogResult.OK); }));
+            PVInverter inv = p.System.GetInverter("INV2");
+            Assert.Same(net, inv.LinkTo);
+            Assert.Equal("Sunny Boy 5000TL-21", inv.Inverter.Label.Model);
+        }
+
+        [Fact]
+        public void SystemPageAddsAStringOfTheChosenModuleToTheInverter()
+        {
+            PVDesignProject p = NewProject(1);
+            PVInverter inv = p.System.GetInverter(0);
+            SystemDesignPageControl page = ShowSystem(p, inv);
+
+            FormsTests.Drive(page.AddString,
+                FormsTests.On<DialogAddElement>(f =>
+                {
+                    F<TextEdit>(f, "textEditName").Text = "S2";
+                    F<SpinEdit>(f, "spinEditNModules").EditValue = 8m;
+                    F<SimpleButton>(f, "simpleButtonSelect").PerformClick();
+                    Press(f, DialogResult.OK);
+                }),
+                FormsTests.On<DialogModule>(f => { TreeList tree = F<TreeList>(F<ModuleControl>(f, "cntrlMod"), "treeListAllModules"); tree.FocusedNode = tree.Nodes[0].Nodes[0]; Press(f, DialogResult.OK); }));
+            PVString str = p.System.GetString("S2");
+            Assert.Same(inv, str.LinkTo);
+            Assert.Equal(8, str.NModules);
+            Assert.Equal(p.System.GetString(0).Module.Label.Model, str.Module.Label.Model);
+        }
+
+        [Fact]
+        public void SystemPageInsertsDCAndACPanelsAboveWhatTheSelectedElementFeeds()
+        {
+            PVDesignProject p = NewProject(2);
+            // a second inverter makes the general AC panel
+            p.System.AddInverter("INV2", p.System.GetInverter(0).Inverter);
+            PVInverter inv = p.System.GetInverter(0);
+            PVPanelAC general = ((PVSystemGrid)p.System).GeneralPanel;
+
+            SystemDesignPageControl page = ShowSystem(p, inv);
+            Answer(DialogResult.OK, f => F<TextEdit>(f, "textEditName").Text = "QDC");
+            page.InsPanel();
+            PVPanelDC dc = p.System.GetPanelDC("QDC");
+            Assert.Same(inv, dc.LinkTo);
+            Assert.Same(dc, p.System.GetString(1).LinkTo);
+
+            page.ShowSystemElement(PVElementType.PanelAC, general.Id);
+            Answer(DialogResult.OK, f => F<TextEdit>(f, "textEditName").Text = "QAC");
+            page.InsPanelAC();
+            PVPanelAC ac = ((PVSystemGrid)p.System).GetPanelAC("QAC");
+            Assert.Same(general, ac.LinkTo);
+            Assert.Same(ac, p.System.GetInverter(1).LinkTo);
+        }
+
+        [Fact]
+        public void MpptDialogJoinsBothStringsOfTheInverterOnOneMppt()
+        {
+            PVDesignProject p = NewProject(2);
+            PVInverter inv = p.System.GetInverter(0);
+            SystemDesignPageControl page = ShowSystem(p, inv);
+            Assert.Equal(2, inv.NMpptDC);
+
+            F<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControlInverter").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPageInverterMppt");
+            Answer(DialogResult.OK, f => F<ToolStripButton>(f, "toolStripButtonRemove").PerformClick());
+            F<SimpleButton>(page, "simpleButtonMppt").PerformClick();
+            Assert.Equal(1, inv.NMpptDC);
+            // both strings on the one MPPT's two inputs
+            Assert.Equal(2, inv.Mppt[0].GetNFillInput());
+        }
+
+        [Fact]
+        public void FieldSizeDialogResizesTheInverterFieldToTheChosenLayout()
+        {
+            PVDesignProject p = NewProject(1);
+            SystemDesignPageControl page = ShowSystem(p, p.System.GetInverter(0));
+
+            Answer(DialogResult.OK, f =>
+            {
+                // a click on the cell of 12 modules in 1 string
+                CompatibilitySchemaControl schema = F<CompatibilitySchemaControl>(f, "compatibilityPVField");
+                DevExpress.XtraGrid.Views.Grid.GridView view = F<DevExpress.XtraGrid.Views.Grid.GridView>(schema, "gridViewCompatibility");
+                DataGridViewCellMouseEventArgs click = new DataGridViewCellMouseEventArgs(view.Columns.ColumnByFieldName("1").VisibleIndex, 12 - F<int>(schema, "minModules") + 1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0));
+                Control grid = F<Control>(schema, "gridControlCompatibility").Controls[0];
+                typeof(DataGridView).GetMethod("OnCellMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { click });
+            });
+            page.PVFieldDimensioning();
+            Assert.Equal(1, p.System.NStrings);
+            Assert.Equal(12, p.System.GetString(0).NModules);
+        }
+
+        [Fact]
         public void SystemPageWritesAnEditedValueToEverySelectedString()
         {
             PVDesignProject p = NewProject(2);
-            SystemDesignPageControl page = new SystemDesignPageControl(p);
-            page.EnableCommandEvent += delegate { };
-            Show(page);
+            SystemDesignPageControl page = ShowSystem(p, p.System.GetString(1));
             TreeList tree = F<TreeList>(page, "treeListSystem");
 
-            page.ShowSystemElement(PVElementType.String, p.System.GetString(1).Id);
             TreeListNodeOf(page, tree, p.System.GetString(0));
             F<TextEdit>(page, "textEditStringTilt").EditValue = 20.0;
 
