@@ -281,6 +281,29 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void LoadAddedToTheLoadsDatabaseIsSavedInTheUserDatabase()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            Drive(() => TestApp.Call(w, "navBarItemLoads_LinkPressed"),
+                On<DialogElectricLoadDb>(f => Click(F<SimpleButton>(f, "simpleButtonNew"))),
+                On<DialogElectricLoadEdit>(f =>
+                {
+                    F<TextEdit>(f, "textDeviceName").Text = "Lavatrice";
+                    F<SpinEdit>(f, "spinEditPower").EditValue = 2m;
+                    f.ValidateChildren(ValidationConstraints.None);
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogElectricLoadDb>(f => Press(f, DialogResult.OK)));
+
+            ElectricLoad load = new ElectricLoad();
+            DbElectricLoads db = new DbElectricLoads(w.DesignApp.DbUserDataPath, true);
+            Assert.True(db.AssignLoad("Lavatrice", load));
+            db.Close();
+            Assert.Equal(2.0, load.Power);
+            Drive(() => TestApp.Call(w, "barButtonItemExit_ItemClick"));
+        }
+
+        [Fact]
         public void CablingWizardGivesTheGridCableItsLength()
         {
             PVDesignApplication app = StartApp();

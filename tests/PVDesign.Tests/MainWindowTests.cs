@@ -1,13 +1,22 @@
 using System;
+using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using TalsaFen.Solar.Radiaction;
+using TalsaFen.Solar.Radiaction.Shades;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.SolarApplication.Application.PVDesign.Controls;
 using TalsaFen.SolarApplication.Controls;
+using TalsaFen.SolarApplication.Forms;
 using Xunit;
 using Application = System.Windows.Forms.Application;
 
@@ -51,12 +60,69 @@ namespace PVDesign.Tests
             Modal(() => TestApp.Call(w, "barButtonItemExit_ItemClick"), Answer(DialogResult.Yes));
         }
 
+        /// <summary>The name of the tab page the window shows.</summary>
+        static string PageShown(MainApplicationWindow w)
+        {
+            return TestApp.Field<DevExpress.XtraTab.XtraTabControl>(w, "xtraTabControlMain").SelectedTabPage.Name;
+        }
+
+        /// <summary>Closes the project unsaved, then exits.</summary>
+        static void DiscardAndExit(MainApplicationWindow w)
+        {
+            Modal(() => TestApp.Call(w, "barButtonItemClose_ItemClick"), Answer(DialogResult.No));
+            Exit(w);
+        }
+
         static void WaitCad(PVDesignProject p)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while ((p.SystemLayout.Broadcast == null || p.SystemElectric.Broadcast == null) && DateTime.Now < end)
                 Application.DoEvents();
         }
+
+        /// <summary>A new empty project of the window saved as Casa.bsp in the work folder, then closed.</summary>
+        static string SavedProject(MainApplicationWindow w)
+        {
+            TestApp.Call(w, "navBarItemNewEmpty_LinkPressed");
+            WaitCad((PVDesignProject)w.DesignApp.Project);
+            string file = Path.Combine(new Registry(w.DesignApp).ProjectsDir, "Casa.bsp");
+            Assert.Equal(0, w.DesignApp.SaveAs(file));
+            TestApp.Call(w, "barButtonItemClose_ItemClick");
+            return file;
+        }
+
+        /// <summary>Raises an input event of c through its method on (OnDragDrop, OnMouseClick, ...), as the user's input does.</summary>
+        static void Raise(Control c, string on, EventArgs e)
+        {
+            typeof(Control).GetMethod(on, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, new object[] { e });
+        }
+
+        /// <summary>A new empty project of the window, placed with the site command in Milano (or where act on the dialog's
+        /// site control chooses); its site page.</summary>
+        static SiteDesignPageControl ProjectInMilano(MainApplicationWindow w, Action<SiteControl> act = null)
+        {
+            TestApp.Call(w, "navBarItemNewEmpty_LinkPressed");
+            WaitCad((PVDesignProject)w.DesignApp.Project);
+            Modal(() => TestApp.Call(w, "barButtonItemOpenSite_ItemClick"), f =>
+            {
+                SiteControl sites = TestApp.Field<SiteControl>(f, "cntrlSite");
+                GridView places = TestApp.Field<GridView>(sites, "gridViewPlaces");
+                places.FocusedRowHandle = Enumerable.Range(0, places.RowCount).First(r => (string)places.GetDataRow(r)[1] == "Milano");
+                act?.Invoke(sites);
+                Answer(DialogResult.OK)(f);
+            });
+            return (SiteDesignPageControl)((BindPageControl)TestApp.Field<DevExpress.XtraTab.XtraTabPage>(w, "xtraTabPageSite").Tag).PageControl;
+        }
+
+        /// <summary>Yearly radiation on the site page: without shading, with it (kWh/m²).</summary>
+        static double[] Radiation(SiteDesignPageControl page)
+        {
+            return new[] { "textEditRadiactionYear", "textEditRadiactionNetYear" }.Select(n => double.Parse((string)TestApp.Field<TextEdit>(page, n).EditValue)).ToArray();
+        }
+
+        /// <summary>Sets the command line of the process (Environment.GetCommandLineArgs) as Mono's start with argv sets it.</summary>
+        [DllImport("__Internal")]
+        static extern int mono_runtime_set_main_args(int argc, string[] argv);
 
         [Fact]
         public void WithItsKeyObjectTheWindowRefusesTheLicenceAndStartsNothing()
@@ -157,6 +223,154 @@ namespace PVDesign.Tests
             MethodInfo electric = typeof(MainApplicationWindow).GetMethod("navBarItemElectricComponent_LinkPressed", BindingFlags.NonPublic | BindingFlags.Instance);
             Assert.Equal("DialogElectricComponentDb", Modal(() => electric.Invoke(w, new object[] { TestApp.Field<DevExpress.XtraNavBar.NavBarItem>(w, "navBarItemCables"), null })));
             Exit(w);
+        }
+
+        [Fact]
+        public void ProjectDroppedOnTheWindowIsOpened()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            string file = SavedProject(w);
+            DragEventArgs drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            Raise(w, "OnDragEnter", drop);
+            Assert.Equal(DragDropEffects.Copy, drop.Effect);
+            Raise(w, "OnDragDrop", drop);
+            Assert.Equal(file, w.DesignApp.Project.Name);
+            Assert.Equal("xtraTabPageProperties", PageShown(w));
+            Exit(w);
+        }
+
+        [Fact]
+        public void ProjectGivenOnTheCommandLineIsOpenedAtStart()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            string file = SavedProject(w);
+            Exit(w);
+            string[] args = Environment.GetCommandLineArgs();
+            mono_runtime_set_main_args(2, new[] { args[0], file });
+            try { w = TestApp.StartWindow(RegistryPath); }
+            finally { mono_runtime_set_main_args(args.Length, args); }
+            Assert.Equal(file, w.DesignApp.Project.Name);
+            Exit(w);
+        }
+
+        [Fact]
+        public void RecoveryFileLeftByALastRunIsOfferedOpenedAndRemoved()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            string recovery = w.DesignApp.RecoveryFileName;
+            File.Copy(SavedProject(w), recovery, true);
+            Exit(w);
+            try
+            {
+                Assert.Equal("MessageBoxForm", Modal(() => w = TestApp.StartWindow(RegistryPath), Answer(DialogResult.Yes)));
+                Assert.False(File.Exists(recovery));
+            }
+            finally { File.Delete(recovery); }      // a file left behind would be offered to every later start
+            Assert.Equal(recovery, w.DesignApp.Project.Name);
+            Exit(w);
+        }
+
+        [Fact]
+        public void StartDialogMakesTheEmptyProjectChosen()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            Assert.Equal("DialogNewProject", Modal(() => TestApp.Call(w, "barButtonItemNewDialog_ItemClick"), f => ((Button)f.Controls["simpleButtonNewEmpty"]).PerformClick()));
+            PVDesignProject p = (PVDesignProject)w.DesignApp.Project;
+            WaitCad(p);
+            Assert.Equal(0, p.System.NInverters);
+            Assert.Equal("xtraTabPageProperties", PageShown(w));
+            DiscardAndExit(w);
+        }
+
+        [Fact]
+        public void SiteChosenForTheProjectShowsItsRadiationOnTheSitePage()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            SiteDesignPageControl page = ProjectInMilano(w);
+            Site site = w.DesignApp.Project.System.LocationSite;
+            Assert.Equal("Milano", site.LocationName);
+            Assert.Equal("xtraTabPageSite", PageShown(w));
+            double[] radiation = Radiation(page);
+            Assert.InRange(radiation[0], site.YearGlobal - 1, site.YearGlobal + 1);     // on the horizontal plane
+            Assert.Equal(radiation[0], radiation[1]);
+            DiscardAndExit(w);
+        }
+
+        [Fact]
+        public void SiteAddedInTheSiteDialogIsStoredAndChosen()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            ProjectInMilano(w, sites => Modal(() => TestApp.Call(sites, "barButtonItemAddSite_ItemClick"), d =>
+            {
+                Site s = ((DialogAddSite)d).CurSite;
+                s.LocationName = "Cortina";
+                s.LocationCountry = "Italia";
+                s.SourceData = "UNI 10349";
+                s.Latitude = 46.5;
+                s.Longitude = 12.1;
+                for (int m = 1; m <= 12; m++) s.SetMonthGlobalRadiaction(m, 10);
+                s.YearGlobal = 120;
+                TestApp.Field<Button>(d, "simpleButtonOk").PerformClick();
+            }));
+            Site site = w.DesignApp.Project.System.LocationSite;
+            Assert.Equal("Cortina", site.LocationName);
+            Assert.True(site.CanModify);
+            Assert.True(w.DesignApp.RadiactionsDB.ExistSite(site));
+            DiscardAndExit(w);
+        }
+
+        [Fact]
+        public void HorizonEnteredInTheShadingDialogShadesTheSite()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            SiteDesignPageControl page = ProjectInMilano(w);
+            Modal(() => TestApp.Call(w, "barButtonItemMakePanoramicShade_ItemClick"), f =>
+            {
+                TestApp.Field<ToolStripButton>(f, "toolStripButtonAddShade").PerformClick();
+                PictureBox picture = TestApp.Field<PictureBox>(TestApp.Field<HorizonShadeControl>(f, "hShadeControl"), "picture");
+                for (int i = 0; i < 2; i++) Raise(picture, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, picture.Width / 2, picture.Height / 2, 0));
+                Modal(() => Raise(f, "OnKeyDown", new KeyEventArgs(Keys.Return)), d =>
+                {
+                    DataTable points = (DataTable)TestApp.Field<GridControl>(d, "gridControlPoints").DataSource;
+                    points.Rows[0].ItemArray = new object[] { -60.0, 30.0 };
+                    points.Rows[1].ItemArray = new object[] { 60.0, 30.0 };
+                    TestApp.Field<Button>(d, "simpleButtonOk").PerformClick();
+                });
+                Answer(DialogResult.OK)(f);
+            });
+            Assert.Equal(30.0, page.CurObservationShades.Horizon[0]);
+            Assert.Equal(0.0, page.CurObservationShades.Horizon[90]);
+            double[] radiation = Radiation(page);
+            Assert.True(radiation[1] < radiation[0]);
+            DiscardAndExit(w);
+        }
+
+        [Fact]
+        public void PanoramicPhotoOfTheSiteGivesItsHorizon()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            SiteDesignPageControl page = ProjectInMilano(w);
+            string photo = Path.Combine(new Registry(w.DesignApp).ProjectsDir, "panorama.png");
+            using (Bitmap b = new Bitmap(1000, 500))
+            using (Graphics g = Graphics.FromImage(b)) { g.Clear(Color.White); g.FillRectangle(Brushes.DarkGreen, 0, 200, 1000, 300); b.Save(photo); }
+            Modal(() => TestApp.Call(w, "barButtonItemMakePanoramicShade_ItemClick"), f =>
+            {
+                Modal(() => TestApp.Field<ToolStripButton>(f, "toolStripButtonLoadPanoramic").PerformClick(), d =>
+                {
+                    BitmapShadeControl photos = TestApp.Field<BitmapShadeControl>(d, "bitmapShadeControl");
+                    TestApp.Field<OpenFileDialog>(photos, "openFileDialogImages").FileName = photo;
+                    Modal(() => TestApp.Field<ToolStripButton>(photos, "toolStripButtonAdd").PerformClick(), o => ((Button)o.AcceptButton).PerformClick());
+                    Raise(TestApp.Field<PictureBox>(photos, "pictureImages"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+                    Answer(DialogResult.OK)(d);
+                });
+                Answer(DialogResult.OK)(f);
+            });
+            // the skyline of the photo, at 100 px once scaled to the height of 250 px, seen from its horizon mark
+            PanoramicShades ps = page.CurObservationShades.Panoramic;
+            Assert.Equal((ps.HorizonLine - 100) * ps.PanoramicAngle / (ps.WestBoundary - ps.EstBoundary), page.CurObservationShades.Horizon[0], 6);
+            double[] radiation = Radiation(page);
+            Assert.True(radiation[1] < radiation[0]);
+            DiscardAndExit(w);
         }
     }
 }

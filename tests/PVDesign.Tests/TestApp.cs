@@ -64,15 +64,15 @@ namespace PVDesign.Tests
             return w;
         }
 
-        public static T Field<T>(MainApplicationWindow w, string name)
+        public static T Field<T>(object w, string name)
         {
-            return (T)typeof(MainApplicationWindow).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
+            return (T)w.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
         }
 
-        /// <summary>Runs one of the window's command handlers as a click on item does.</summary>
-        public static void Call(MainApplicationWindow w, string handler, DevExpress.XtraBars.BarItem item = null)
+        /// <summary>Runs a command handler of w (the window, a control of its dialogs) as a click on item does.</summary>
+        public static void Call(object w, string handler, DevExpress.XtraBars.BarItem item = null)
         {
-            MethodInfo m = typeof(MainApplicationWindow).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
+            MethodInfo m = w.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance);
             m.Invoke(w, m.GetParameters().Length == 0 ? null : new object[] { item, item == null ? null : new DevExpress.XtraBars.ItemClickEventArgs(item) });
         }
     }
