@@ -517,6 +517,7 @@ namespace PVDesign
 					break;
 				case PVApplicationNotifications.SaveAsProject:
 					{
+						this.Text = App.TitleApplication;
 						mostRecentControl.UpdateList(App);
 					}
 					break;

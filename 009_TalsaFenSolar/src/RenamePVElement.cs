@@ -28,20 +28,20 @@ namespace TalsaFen.Solar
 		//properties
 		public bool ModifyInverter {get {return m_ModifyInverter;} set {m_ModifyInverter=value;}}
 		public string BaseNameInverter {get {return m_BaseNameInverter;} set {m_BaseNameInverter=value;}}
-		public int BaseNumberInverter {get {return m_BaseNumberInverter;} set {m_BaseNumberInverter=value;}}
+		public int BaseNumberInverter {get {return m_BaseNumberInverter;} set {m_BaseNumberInverter=value; counterInverter=value-1;}}
 
 		public bool ModifyPanelDC {get {return m_ModifyPanelDC;} set {m_ModifyPanelDC=value;}}
 		public string BaseNamePanelDC {get {return m_BaseNamePanelDC;} set {m_BaseNamePanelDC=value;}}
-		public int BaseNumberPanelDC {get {return m_BaseNumberPanelDC;} set {m_BaseNumberPanelDC=value;}}
+		public int BaseNumberPanelDC {get {return m_BaseNumberPanelDC;} set {m_BaseNumberPanelDC=value; counterPanelDC=value-1;}}
 		public bool OwnerNamePanelDC {get {return m_OwnerNamePanelDC;} set {m_OwnerNamePanelDC=value;}}
 
 		public bool ModifyPanelAC {get {return m_ModifyPanelAC;} set {m_ModifyPanelAC=value;}}
 		public string BaseNamePanelAC {get {return m_BaseNamePanelAC;} set {m_BaseNamePanelAC=value;}}
-		public int BaseNumberPanelAC {get {return m_BaseNumberPanelAC;} set {m_BaseNumberPanelAC=value;}}
+		public int BaseNumberPanelAC {get {return m_BaseNumberPanelAC;} set {m_BaseNumberPanelAC=value; counterPanelAC=value-1;}}
 
 		public bool ModifyString {get {return m_ModifyString;} set {m_ModifyString=value;}}
 		public string BaseNameString{get {return m_BaseNameString;} set {m_BaseNameString=value;}}
-		public int BaseNumberString {get {return m_BaseNumberString;} set {m_BaseNumberString=value;}}
+		public int BaseNumberString {get {return m_BaseNumberString;} set {m_BaseNumberString=value; counterString=value-1;}}
 		public bool OwnerNameString {get {return m_OwnerNameString;} set {m_OwnerNameString=value;}}
 
         bool m_ModifyInverter;

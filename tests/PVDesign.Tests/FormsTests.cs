@@ -301,6 +301,31 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void RenameNumbersFromTheStartNumbersGivenAndKeepsTheSettings()
+        {
+            PVDesignApplication app = StartApp();
+            PVDesignProject p = NewProject(app, 1);
+            PVInverterFeature inverter = new PVInverterFeature();
+            Assert.True(app.InvertersDB.AssignInverter("SMA", "Sunny Boy 3000TL-21", inverter));
+            p.System.AddInverter("INV2", inverter);
+            string panelAC = "QAC-" + Guid.NewGuid().ToString("N").Substring(0, 4);
+            Drive(() => new DialogWizardRename(app).ShowDialog(), On<DialogWizardRename>(f =>
+            {
+                F<TextEdit>(f, "textEditBaseNameInverter").Text = "Inv";
+                F<SpinEdit>(f, "spinEditBaseNumberInverter").Value = 7;
+                F<TextEdit>(f, "textEditBaseNameString").Text = "S";
+                F<SpinEdit>(f, "spinEditBaseNumberString").Value = 101;
+                F<TextEdit>(f, "textEditBaseNamePanelAC").Text = panelAC;
+                for (int i = 0; i < 4; i++) Next(f);
+            }));
+
+            Assert.Equal(new[] { "Inv:7", "Inv:8" }, new[] { p.System.GetInverter(0).Name, p.System.GetInverter(1).Name });
+            Assert.Equal("S:101", p.System.GetString(0).Name);
+            Assert.Equal(panelAC, new Registry(app).RenameBaseNamePanelAC);
+            app.Close();
+        }
+
+        [Fact]
         public void SystemWizardEndsInASystemOfTheChosenModuleAndInverter()
         {
             PVDesignApplication app = StartApp();

@@ -103,6 +103,10 @@ namespace PVDesign.Tests
             Assert.NotNull(p);
             WaitCad(p);
             Assert.True(TestApp.Field<DevExpress.XtraBars.BarItem>(w, "barButtonItemSave").Enabled);
+            Assert.Equal(w.DesignApp.ApplicationName + " - " + Path.GetFileName(p.Name), w.Text);
+            Assert.False(w.DesignApp.IsProjectModified());
+            p.Properties.ProjectName = "Casa";
+            Assert.True(w.DesignApp.IsProjectModified());
 
             DevExpress.XtraBars.Ribbon.RibbonControl ribbon = TestApp.Field<DevExpress.XtraBars.Ribbon.RibbonControl>(w, "MainRibbon");
             DevExpress.XtraTab.XtraTabControl tabs = TestApp.Field<DevExpress.XtraTab.XtraTabControl>(w, "xtraTabControlMain");
@@ -115,10 +119,14 @@ namespace PVDesign.Tests
             Assert.IsType<SystemDesignPageControl>(system.PageControl);
             Assert.Same(p.SystemLayout, ((BindPageControl)TestApp.Field<DevExpress.XtraTab.XtraTabPage>(w, "xtraTabPageLayout").Tag).PageControl);
 
-            Assert.True(w.DesignApp.IsProjectModified());
             Assert.Equal("MessageBoxForm", Modal(() => TestApp.Call(w, "barButtonItemClose_ItemClick"), Answer(DialogResult.No)));
             Assert.Null(w.DesignApp.Project);
+            Assert.Equal(w.DesignApp.ApplicationName, w.Text);
             Assert.False(TestApp.Field<DevExpress.XtraTab.XtraTabPage>(w, "xtraTabPageSystem").PageVisible);
+
+            TestApp.Call(w, "navBarItemNewEmpty_LinkPressed");
+            WaitCad((PVDesignProject)w.DesignApp.Project);
+            Assert.Null(Modal(() => TestApp.Call(w, "barButtonItemClose_ItemClick")));
             Exit(w);
         }
 
@@ -131,7 +139,9 @@ namespace PVDesign.Tests
             WaitCad((PVDesignProject)p);
             string file = Path.Combine(new Registry(w.DesignApp).ProjectsDir, "Casa.bsp");
             Assert.Equal(0, w.DesignApp.SaveAs(file));
+            Assert.Equal(w.DesignApp.ApplicationName + " - Casa.bsp", w.Text);
             p.Properties.ProjectName = "Casa";
+            p.Properties.EvaluationPeriod = 25;     // the pages copy it into the economic data when built
             Assert.True(w.DesignApp.IsProjectModified());
             TestApp.Call(w, "barButtonItemSave_ItemClick");
             Assert.False(w.DesignApp.IsProjectModified());
@@ -141,6 +151,8 @@ namespace PVDesign.Tests
             recent.OpenLast();
             Assert.Equal(file, w.DesignApp.Project.Name);
             Assert.Equal("Casa", w.DesignApp.Project.Properties.ProjectName);
+            Assert.Equal(w.DesignApp.ApplicationName + " - Casa.bsp", w.Text);
+            Assert.False(w.DesignApp.IsProjectModified());
             Assert.Same(TestApp.Field<DevExpress.XtraTab.XtraTabPage>(w, "xtraTabPageProperties"), TestApp.Field<DevExpress.XtraTab.XtraTabControl>(w, "xtraTabControlMain").SelectedTabPage);
             Exit(w);
         }
@@ -154,7 +166,13 @@ namespace PVDesign.Tests
             Assert.Equal("DialogImportExport", Modal(() => TestApp.Call(w, "barButtonItemImportExport_ItemClick")));
             Assert.Equal("DialogModule", Modal(() => TestApp.Call(w, "navBarItemModules_LinkPressed")));
             MethodInfo electric = typeof(MainApplicationWindow).GetMethod("navBarItemElectricComponent_LinkPressed", BindingFlags.NonPublic | BindingFlags.Instance);
-            Assert.Equal("DialogElectricComponentDb", Modal(() => electric.Invoke(w, new object[] { TestApp.Field<DevExpress.XtraNavBar.NavBarItem>(w, "navBarItemCables"), null })));
+            foreach (string kind in new[] { "Cables", "Switchs", "Breakers", "Diodes", "Fuses", "Dischargers", "Transformers", "InterfaceGroups" })
+            {
+                int rows = 0;
+                Assert.Equal("DialogElectricComponentDb", Modal(() => electric.Invoke(w, new object[] { TestApp.Field<DevExpress.XtraNavBar.NavBarItem>(w, "navBarItem" + kind), null }),
+                    f => { rows = ((System.Data.DataTable)((DevExpress.XtraGrid.GridControl)f.Controls.Find("gridControlComponents", true)[0]).DataSource).Rows.Count; f.Close(); }));
+                Assert.True(rows > 0, kind);
+            }
             Exit(w);
         }
     }

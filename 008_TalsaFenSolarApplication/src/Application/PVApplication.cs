@@ -187,6 +187,14 @@ namespace TalsaFen.SolarApplication.Application
 			get { return project; }
 		}
 
+		/// <summary>
+		/// The application's name, with the open project's file name (its default name while unsaved).
+		/// </summary>
+		public override string TitleApplication
+		{
+			get { return ApplicationName + (project != null ? " - " + Path.GetFileName(project.Name) : ""); }
+		}
+
 		protected bool Event(PVApplicationNotifications notify, object param1, object param2, object param3)
 		{
 			return (appEvent != null ? appEvent(notify, param1, param2, param3) : false);
@@ -200,7 +208,6 @@ namespace TalsaFen.SolarApplication.Application
 		private void SetProject(PVProject p)
 		{
 			project = p;
-			projectSaved = p.ToString();
 		}
 
 		/// <summary>
@@ -222,6 +229,7 @@ namespace TalsaFen.SolarApplication.Application
 				Event(PVApplicationNotifications.NewSmartProject, p.GetType().Name, 0, 0);
 			else
 				Event(PVApplicationNotifications.NewDesignProject, p.GetType().Name, 0, 0);
+			projectSaved = p.ToString();	// once the pages are bound: building them writes into the project
 
 			return FileProject.STATUS_OK;
 		}
@@ -253,6 +261,7 @@ namespace TalsaFen.SolarApplication.Application
 			{
 				SetProject(p);
 				Event(PVApplicationNotifications.OpenProject, p.GetType().Name, fName, asTemplate);
+				projectSaved = p.ToString();
 			}
 			else
 			{
@@ -396,6 +405,9 @@ namespace TalsaFen.SolarApplication.Application
 
 		public ElectricComponent NewElectricComponentInstance(Type t, PVElement owner, ElectricInsertion ins)
 		{
+			// Transformer and InterfaceGroup are made with their owner only
+			if (t.GetConstructor(new Type[] { typeof(PVElement), typeof(ElectricInsertion) }) == null)
+				return (ElectricComponent)Activator.CreateInstance(t, new object[] { owner });
 			return (ElectricComponent)Activator.CreateInstance(t, new object[] { owner, ins });
 		}
 

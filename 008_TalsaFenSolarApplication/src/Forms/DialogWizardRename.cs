@@ -127,9 +127,11 @@ namespace TalsaFen.SolarApplication.Forms {
         reg.RenameBaseNameInverter = textEditBaseNameInverter.Text;
         reg.RenameBaseNamePanelDC  = textEditBaseNamePanelDC.Text;
         reg.RenameBaseNameString   = textEditBaseNameString.Text;
+        reg.RenameBaseNamePanelAC  = textEditBaseNamePanelAC.Text;
         reg.RenameBaseNumberInverter = (int)spinEditBaseNumberInverter.Value;
         reg.RenameBaseNumberPanelDC  = (int)spinEditBaseNumberPanelDC.Value;
         reg.RenameBaseNumberString   = (int)spinEditBaseNumberString.Value;
+        reg.RenameBaseNumberPanelAC  = (int)spinEditBaseNumberPanelAC.Value;
       }
       else 
         e.Cancel = true;
