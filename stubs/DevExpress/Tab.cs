@@ -101,6 +101,14 @@ namespace DevExpress.XtraTab {
       if (e.Control is XtraTabPage page && !moving) { order.Remove(page); page.Owner = null; }
     }
 
+    // Mono keeps SelectedIndex past the pages that a Dispose takes and paints that tab: it throws, and with no
+    // ThreadException handler Mono ends the application. The index comes back within the pages before the paint.
+    static readonly System.Reflection.FieldInfo SelectedIndexField = typeof(TabControl).GetField("selected_index", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+    protected override void WndProc(ref Message m) {
+      if (m.Msg == 0x000F && SelectedIndex >= TabPages.Count) SelectedIndexField.SetValue(this, TabPages.Count - 1);
+      base.WndProc(ref m);
+    }
+
     protected override void OnSelecting(TabControlCancelEventArgs e) {
       base.OnSelecting(e);
       if (e.Cancel || initializing > 0 || moving || e.TabPage == current) return;
