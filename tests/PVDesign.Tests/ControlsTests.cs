@@ -228,12 +228,7 @@ namespace PVDesign.Tests
             Application.DoEvents();
 
             // Mono's save dialog: the file name typed into its editable box, then its Save button
-            Answer(DialogResult.OK, f =>
-            {
-                foreach (Control c in f.Controls)
-                    if (c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = png;
-                f.AcceptButton.PerformClick();
-            });
+            Answer(DialogResult.OK, f => TestApp.AcceptFileDialog(f, png));
             page.ExportChart();
             using (System.Drawing.Image image = System.Drawing.Image.FromFile(png))
             {

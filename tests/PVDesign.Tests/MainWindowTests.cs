@@ -471,7 +471,7 @@ namespace PVDesign.Tests
                 {
                     BitmapShadeControl photos = TestApp.Field<BitmapShadeControl>(d, "bitmapShadeControl");
                     TestApp.Field<OpenFileDialog>(photos, "openFileDialogImages").FileName = photo;
-                    Modal(() => TestApp.Field<ToolStripButton>(photos, "toolStripButtonAdd").PerformClick(), o => ((Button)o.AcceptButton).PerformClick());
+                    Modal(() => TestApp.Field<ToolStripButton>(photos, "toolStripButtonAdd").PerformClick(), o => TestApp.AcceptFileDialog(o));
                     Raise(TestApp.Field<PictureBox>(photos, "pictureImages"), "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
                     Answer(DialogResult.OK)(d);
                 });

@@ -64,6 +64,21 @@ namespace PVDesign.Tests
             return w;
         }
 
+        /// <summary>
+        /// Presses the accept button of Mono's file dialog once it has drawn the thumbnails of its folder's images: pressed
+        /// while its thumbnail thread waits on the window, the dialog deadlocks (a user is never that quick). A fileName
+        /// given is typed into its name box first.
+        /// </summary>
+        public static void AcceptFileDialog(System.Windows.Forms.Form dialog, string fileName = null)
+        {
+            for (DateTime end = DateTime.Now.AddSeconds(1); DateTime.Now < end; System.Threading.Thread.Sleep(10))
+                System.Windows.Forms.Application.DoEvents();
+            foreach (System.Windows.Forms.Control c in dialog.Controls)
+                if (fileName != null && c is System.Windows.Forms.ComboBox box && box.DropDownStyle == System.Windows.Forms.ComboBoxStyle.DropDown)
+                    box.Text = fileName;
+            dialog.AcceptButton.PerformClick();
+        }
+
         public static T Field<T>(object w, string name)
         {
             return (T)w.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w);
