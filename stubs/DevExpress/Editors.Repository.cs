@@ -241,6 +241,7 @@ namespace DevExpress.XtraEditors.Repository {
   }
 
   public class RepositoryItemSpinEdit : RepositoryItemButtonEdit {
+    public RepositoryItemSpinEdit() { Mask.MaskType = MaskType.Numeric; }
     public decimal MinValue { get; set; }
     public decimal MaxValue { get; set; }
     public decimal Increment { get; set; } = 1m;

@@ -117,11 +117,14 @@ namespace DevExpress.XtraEditors {
       OnTextChanged(EventArgs.Empty);
     }
 
-    /// <summary>Text of a value: numbers through the numeric edit mask (e.g. "n2", "P", "##0.0 kWh").</summary>
+    /// <summary>Text of a value: numbers through the numeric edit mask (e.g. "n2", "##0.0 kWh"); "P" shows the value as it is, in percent.</summary>
     internal string FormatValue(object value) {
       var m = Properties.Mask;
       if (value is IFormattable f && !(value is string) && m.MaskType == MaskType.Numeric && !string.IsNullOrEmpty(m.EditMask))
-        try { return f.ToString(m.EditMask, CultureInfo.CurrentCulture); } catch (FormatException) { }
+        try {
+          if (m.EditMask[0] == 'P') return f.ToString("N" + m.EditMask.Substring(1), CultureInfo.CurrentCulture) + " " + CultureInfo.CurrentCulture.NumberFormat.PercentSymbol;
+          return f.ToString(m.EditMask, CultureInfo.CurrentCulture);
+        } catch (FormatException) { }
       return Convert.ToString(value, CultureInfo.CurrentCulture) ?? "";
     }
 
@@ -134,8 +137,6 @@ namespace DevExpress.XtraEditors {
         else if (nf.NumberDecimalSeparator.IndexOf(ch) >= 0 || (ch == '.' && nf.NumberGroupSeparator != ".")) sb.Append(nf.NumberDecimalSeparator);
       if (sb.Length == 0) return null;
       if (!decimal.TryParse(sb.ToString(), NumberStyles.Number, nf, out decimal d)) return EditValue;
-      string mask = Properties.Mask.EditMask ?? "";
-      if (mask.StartsWith("P", StringComparison.OrdinalIgnoreCase)) d /= 100m;
       return ToTypeOf(d, EditValue);
     }
     internal static object ToTypeOf(decimal d, object like) {

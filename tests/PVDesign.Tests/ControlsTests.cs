@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.IO;
 using System.Reflection;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -213,6 +214,16 @@ namespace PVDesign.Tests
             // a caption row, then the table's rows with their label column
             Assert.Equal(table.TabView.RowCount, sheet.LastRowNum);
             Assert.Contains(firstYear, sheet.GetRow(production + 1).Cells.ConvertAll(c => c.ToString()));
+
+            // the maintenance is typed in percent and shown as it is
+            F<DevExpress.XtraTab.XtraTabControl>(page, "xtraTabControlEconomicMain").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(page, "xtraTabPageQuotation");
+            TextEdit maintenance = F<TextEdit>(page, "textMaintenanceSystemPerc");
+            TextBox box = maintenance.Controls.OfType<TextBox>().Single();
+            box.Text = "2";
+            page.ValidateChildren(ValidationConstraints.None);
+            typeof(Control).GetMethod("OnLeave", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+            Assert.Equal(2.0, p.Economic.MaintenanceSystemPerc);
+            Assert.Equal("2.00 %", maintenance.Text);
             app.Close();
         }
 

@@ -230,27 +230,36 @@ namespace PVDesign.Tests
         public void SettingsKeepTheDesignerAndTheCableVoltageDropAfterOk()
         {
             MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            decimal pRatioMin = 0;
             Modal(() => TestApp.Call(w, "barButtonItemSettings_ItemClick"), d =>
             {
-                // the user types on the designer's page and on the verifications' page, then presses OK
+                // the user types on the designer's page and on the verifications' page (percent boxes), then presses OK
                 DevExpress.XtraTab.XtraTabControl tabs = (DevExpress.XtraTab.XtraTabControl)d.Controls.Find("xtraTabControl", true)[0];
                 tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)d.Controls.Find("xtraTabPageDesigner", true)[0];
                 d.Controls.Find("textDesignerName", true)[0].Text = "Mario";
                 tabs.SelectedTabPage = (DevExpress.XtraTab.XtraTabPage)d.Controls.Find("xtraTabPageVerify", true)[0];
-                ((DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditCableMaxDownVoltage", true)[0]).EditValue = 2.7m;
+                d.Controls.Find("spinEditCableMaxDownVoltage", true)[0].Controls.OfType<TextBox>().Single().Text = "2.4";
+                var min = (DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditPRatioMin", true)[0];
+                pRatioMin = min.Value;
+                min.Controls.OfType<TextBox>().Single().Text = "130";   // above 100: refused
                 d.ValidateChildren(ValidationConstraints.None);
                 ((Button)d.Controls.Find("simpleButtonOk", true)[0]).PerformClick();
             });
-            string name = null;
-            decimal drop = 0;
+            string name = null, dropText = null;
+            decimal drop = 0, min2 = 0;
             Modal(() => TestApp.Call(w, "barButtonItemSettings_ItemClick"), d =>
             {
                 name = d.Controls.Find("textDesignerName", true)[0].Text;
-                drop = ((DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditCableMaxDownVoltage", true)[0]).Value;
+                var spin = (DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditCableMaxDownVoltage", true)[0];
+                drop = spin.Value;
+                dropText = spin.Text;
+                min2 = ((DevExpress.XtraEditors.SpinEdit)d.Controls.Find("spinEditPRatioMin", true)[0]).Value;
                 d.Close();
             });
             Assert.Equal("Mario", name);
-            Assert.Equal(2.7m, drop);
+            Assert.Equal(2.4m, drop);
+            Assert.Equal("2.40 %", dropText);
+            Assert.Equal(pRatioMin, min2);
             Exit(w);
         }
 
