@@ -497,5 +497,77 @@ namespace PVDesign.Tests
             Assert.Equal("Roma", sys.LocationSite.LocationName);
             app.Close();
         }
+
+        /// <summary>
+        /// A run of the system wizard, module first: site city, power kW, the module'th model of the first maker, the
+        /// field of one string, then on the inverter page the first inverter and Finish, or Cancel.
+        /// </summary>
+        static Step[] SystemWizardRun(string city, decimal power, int module, bool finish)
+        {
+            return new[] {
+                On<DialogExtWizardSystem>(Next),
+                On<DialogExtWizardSystem>(f => Click(F<SimpleButton>(f, "simpleButtonSiteChoice"))),
+                On<DialogSite>(f =>
+                {
+                    GridView places = F<GridView>(F<SiteControl>(f, "cntrlSite"), "gridViewPlaces");
+                    for (int i = 0; i < places.RowCount; i++)
+                        if ((string)places.GetDataRow(i)[1] == city) places.FocusedRowHandle = i;
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogExtWizardSystem>(f =>
+                {
+                    Next(f);
+                    Next(f);
+                    F<RadioButton>(f, "radioButtonSpecPower").Checked = true;
+                    F<SpinEdit>(f, "spinEditPowerPeak").EditValue = power;
+                    Next(f);
+                    F<RadioButton>(f, "radioButtonChoiceModule").Checked = true;
+                    Next(f);
+                    Click(F<SimpleButton>(f, "simpleButtonSelectModule"));
+                }),
+                On<DialogModule>(f =>
+                {
+                    TreeList tree = F<TreeList>(F<ModuleControl>(f, "cntrlMod"), "treeListAllModules");
+                    tree.FocusedNode = tree.Nodes[0].Nodes[module];
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogExtWizardSystem>(f =>
+                {
+                    GridView fields = F<GridView>(f, "gridViewGrid");
+                    for (int i = 0; i < fields.RowCount; i++)
+                        if (Convert.ToInt32(fields.GetRowCellValue(i, fields.Columns["NStrings"])) == 1) fields.FocusedRowHandle = i;
+                    Next(f);
+                    Assert.Same(F<WizardPage>(f, "wizardPageChoiceInverter"), F<WizardControl>(f, "wizardControl").SelectedPage);
+                    if (!finish)
+                    {
+                        F<Button>(F<WizardControl>(f, "wizardControl"), "cancel").PerformClick();
+                        return;
+                    }
+                    F<GridView>(F<CompatibleInverterControl>(f, "compatileInverter"), "gridViewInverter").FocusedRowHandle = 0;
+                    for (int i = 0; i < 10 && !(F<WizardControl>(f, "wizardControl").SelectedPage is CompletionWizardPage); i++) Next(f);
+                    Next(f);
+                }) };
+        }
+
+        [Fact]
+        public void CancelledSystemWizardLeavesTheProjectsYield()
+        {
+            PVDesignApplication app = StartApp();
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            bool done = false;
+            Drive(() => done = app.WizardSystem(), SystemWizardRun("Roma", 3m, 0, true));
+            Assert.True(done);
+            double before = app.Project.System.EnergyYieldAnnual;
+            string shown = new OutputResults(app.Project).EnergyYieldAnnual;
+            Assert.False(double.IsNaN(before));
+            Assert.True(before > 0);
+
+            // another site, power and module, on to the inverter page, then Cancel
+            Drive(() => done = app.WizardSystem(), SystemWizardRun("Milano", 5m, 1, false));
+            Assert.False(done);
+            Assert.Equal(before, app.Project.System.EnergyYieldAnnual);
+            Assert.Equal(shown, new OutputResults(app.Project).EnergyYieldAnnual);
+            app.Close();
+        }
     }
 }

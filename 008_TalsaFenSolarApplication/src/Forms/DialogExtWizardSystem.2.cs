@@ -888,7 +888,7 @@ namespace TalsaFen.SolarApplication.Forms
 					{
 						// A separate scratch project holds one inverter with the chosen field, so
 						// the compatibility check does not touch wizardProject.
-						PVProject project			= App.NewProjectInstance(Project.TypeProject, Project.System.Solver, false);
+						PVProject project			= App.NewProjectInstance(Project.TypeProject, App.NewSolver(), false);
 						project.System.LocationSite	= wizardProject.System.LocationSite;
 						
 						// New field size.
@@ -984,7 +984,7 @@ namespace TalsaFen.SolarApplication.Forms
 			}
 			else
 			{
-				PVProject project			= App.NewProjectInstance(Project.TypeProject, Project.System.Solver, false);
+				PVProject project			= App.NewProjectInstance(Project.TypeProject, App.NewSolver(), false);
 				project.System.LocationSite	= wizardProject.System.LocationSite;
 						
 				// New field size.
