@@ -30,11 +30,11 @@ namespace DevExpress.XtraWizard {
   }
   public delegate void WizardPageChangingEventHandler(object sender, WizardPageChangingEventArgs e);
 
-  /// <summary>A wizard page; Visible says whether the page takes part in the sequence (hidden pages are skipped).</summary>
+  /// <summary>A wizard page; Visible says whether the page takes part in the sequence (hidden pages are skipped; a shown page hidden gives way to the next).</summary>
   public class BaseWizardPage : Panel {
     bool inSequence = true;
     internal WizardControl Owner;
-    public new bool Visible { get => inSequence; set { inSequence = value; Owner?.UpdateButtons(); } }
+    public new bool Visible { get => inSequence; set { inSequence = value; if (!value && Owner?.SelectedPage == this) Owner.LeaveHiddenPage(); else Owner?.UpdateButtons(); } }
   }
   public class WizardPage : BaseWizardPage { public string DescriptionText { get; set; } }
   public class WelcomeWizardPage : BaseWizardPage { }
@@ -119,6 +119,7 @@ namespace DevExpress.XtraWizard {
       for (int i = from + step; i >= 0 && i < Pages.Count; i += step) if (Pages[i].Visible) return Pages[i];
       return null;
     }
+    internal void LeaveHiddenPage() { int i = Pages.IndexOf(selected); Show(Step(i, 1) ?? Step(i, -1)); }
     bool IsLast => selected is CompletionWizardPage || Step(Pages.IndexOf(selected), 1) == null;
 
     void Show(BaseWizardPage page) {

@@ -186,7 +186,6 @@ namespace PVDesign.Tests
             DialogImportExport dlg = new DialogImportExport();
             dlg.App = app;
             List<Step> steps = new List<Step>();
-            steps.Add(On<DialogImportExport>(Next));
             steps.Add(On<DialogImportExport>(f => F<ListBox>(f, "listBoxOperations").SelectedIndex = op));
             steps.Add(On<DialogImportExport>(Next));
             steps.Add(On<DialogImportExport>(f => F<TextEdit>(f, fileField).Text = file));
@@ -434,67 +433,12 @@ namespace PVDesign.Tests
                 F<TextEdit>(f, "textEditBaseNameString").Text = "S";
                 F<SpinEdit>(f, "spinEditBaseNumberString").Value = 101;
                 F<TextEdit>(f, "textEditBaseNamePanelAC").Text = panelAC;
-                for (int i = 0; i < 4; i++) Next(f);
+                for (int i = 0; i < 2; i++) Next(f);     // settings, preview: Applica
             }));
 
             Assert.Equal(new[] { "Inv:7", "Inv:8" }, new[] { p.System.GetInverter(0).Name, p.System.GetInverter(1).Name });
             Assert.Equal("S:101", p.System.GetString(0).Name);
             Assert.Equal(panelAC, new Registry(app).RenameBaseNamePanelAC);
-            app.Close();
-        }
-
-        [Fact]
-        public void SystemWizardEndsInASystemOfTheChosenModuleAndInverter()
-        {
-            PVDesignApplication app = StartApp();
-            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
-            bool done = false;
-            Drive(() => done = app.WizardSystem(),
-                On<DialogExtWizardSystem>(Next),
-                On<DialogExtWizardSystem>(f => Click(F<SimpleButton>(f, "simpleButtonSiteChoice"))),
-                On<DialogSite>(f =>
-                {
-                    GridView places = F<GridView>(F<SiteControl>(f, "cntrlSite"), "gridViewPlaces");
-                    for (int i = 0; i < places.RowCount; i++)
-                        if ((string)places.GetDataRow(i)[1] == "Roma") places.FocusedRowHandle = i;
-                    Press(f, DialogResult.OK);
-                }),
-                On<DialogExtWizardSystem>(f =>
-                {
-                    Next(f);
-                    Next(f);
-                    F<RadioButton>(f, "radioButtonSpecPower").Checked = true;
-                    F<SpinEdit>(f, "spinEditPowerPeak").EditValue = 3m;
-                    Next(f);
-                    F<RadioButton>(f, "radioButtonChoiceModule").Checked = true;
-                    Next(f);
-                    Click(F<SimpleButton>(f, "simpleButtonSelectModule"));
-                }),
-                On<DialogModule>(f =>
-                {
-                    TreeList tree = F<TreeList>(F<ModuleControl>(f, "cntrlMod"), "treeListAllModules");
-                    tree.FocusedNode = tree.Nodes[0].Nodes[0];
-                    Press(f, DialogResult.OK);
-                }),
-                On<DialogExtWizardSystem>(f =>
-                {
-                    // the field of one string
-                    GridView fields = F<GridView>(f, "gridViewGrid");
-                    for (int i = 0; i < fields.RowCount; i++)
-                        if (Convert.ToInt32(fields.GetRowCellValue(i, fields.Columns["NStrings"])) == 1) fields.FocusedRowHandle = i;
-                    Next(f);
-                    GridView inverters = F<GridView>(F<CompatibleInverterControl>(f, "compatileInverter"), "gridViewInverter");
-                    inverters.FocusedRowHandle = 0;
-                    // net, panels, components, results and preview keep their proposals
-                    for (int i = 0; i < 10 && !(F<WizardControl>(f, "wizardControl").SelectedPage is CompletionWizardPage); i++) Next(f);
-                    Next(f);
-                }));
-
-            Assert.True(done);
-            PVSystem sys = app.Project.System;
-            Assert.Equal(1, sys.NInverters);
-            Assert.Equal(1, sys.NStrings);
-            Assert.Equal("Roma", sys.LocationSite.LocationName);
             app.Close();
         }
 
@@ -505,7 +449,6 @@ namespace PVDesign.Tests
         static Step[] SystemWizardRun(string city, decimal power, int module, bool finish)
         {
             return new[] {
-                On<DialogExtWizardSystem>(Next),
                 On<DialogExtWizardSystem>(f => Click(F<SimpleButton>(f, "simpleButtonSiteChoice"))),
                 On<DialogSite>(f =>
                 {
@@ -550,13 +493,17 @@ namespace PVDesign.Tests
         }
 
         [Fact]
-        public void CancelledSystemWizardLeavesTheProjectsYield()
+        public void SystemWizardEndsInASystemOfTheChosenModuleAndInverterAndACancelledOneLeavesItsYield()
         {
             PVDesignApplication app = StartApp();
             Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
             bool done = false;
             Drive(() => done = app.WizardSystem(), SystemWizardRun("Roma", 3m, 0, true));
             Assert.True(done);
+            PVSystem sys = app.Project.System;
+            Assert.Equal(1, sys.NInverters);
+            Assert.Equal(1, sys.NStrings);
+            Assert.Equal("Roma", sys.LocationSite.LocationName);
             double before = app.Project.System.EnergyYieldAnnual;
             string shown = new OutputResults(app.Project).EnergyYieldAnnual;
             Assert.False(double.IsNaN(before));
