@@ -22,6 +22,10 @@ namespace TalsaFen.Memory
 			}
 		}
 		
+		public NamedObject()
+		{
+		}
+
 		public NamedObject(string name)
 		{
 			lName=name;
