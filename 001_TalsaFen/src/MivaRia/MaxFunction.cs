@@ -69,11 +69,15 @@ namespace TalsaFen.MivaRia
                 {
                     if (!PtMax(x, y))
                     {
+                        // No slope change up to past x1: the function is monotone here, so the
+                        // maximum lies at an end of the range.
+                        if (x[0] >= x1 - lx / 2)
+                            return (y[1] > y[0]) ? x1 : x0;
                         x[0] = x[1];
                         y[0] = y[1];
                         x[1] = x[2];
                         y[1] = y[2];
-                        // The window may walk past x1, since x1 is not checked here.
+                        // The window may walk past x1, and stops once its left point reaches x1.
                         x[2] += lx;
                         y[2] = OnFunction(x[2], data);
                     }
@@ -81,7 +85,9 @@ namespace TalsaFen.MivaRia
                     {
                         // Re-gridding [x[0], x[2]] shrinks lx by a factor of nstep, e.g. from 3 to
                         // 2 when nstep=3.
-                        InitParams(x[0], x[2], nstep, ref x, ref y, ref lx, data);
+                        x0 = x[0];
+                        x1 = x[2];
+                        InitParams(x0, x1, nstep, ref x, ref y, ref lx, data);
                     }
                 }
                 dRes = x[1];
