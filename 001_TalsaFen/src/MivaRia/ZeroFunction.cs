@@ -23,7 +23,7 @@ namespace TalsaFen.MivaRia
 
     public double Secant(double x0, double x1, object data)
     {
-      double xsucc                    = x0;
+      double xsucc                    = x1;
       int    step                     = 2;
       while (Math.Abs(OnFunction(x1, data)) > Eps && 
              step <= MAXITERACTIONS)
