@@ -708,11 +708,11 @@ namespace TalsaFen.Utilities
 
                         if (sets != null)
                         {
-                            filtro = sets[0] + "='" + xnode.ChildNodes[dt.Columns.IndexOf(sets[0].Trim())].InnerText.Replace("'", "''") + "'";
+                            filtro = sets[0] + "='" + xnode[System.Xml.XmlConvert.EncodeLocalName(sets[0].Trim())].InnerText.Replace("'", "''") + "'";
                             for (int keys = 1; keys < sets.Length; keys++)
                             {
                                 filtro += " AND " + sets[keys] + "='" +
-                                          xnode.ChildNodes[dt.Columns.IndexOf(sets[keys].Trim())].InnerText.Replace("'", "''") + "'";
+                                          xnode[System.Xml.XmlConvert.EncodeLocalName(sets[keys].Trim())].InnerText.Replace("'", "''") + "'";
                             }
                             isExists = this.Find(tableName, filtro);
                             doUpdate = (isExists ? modify : false);
@@ -761,7 +761,7 @@ namespace TalsaFen.Utilities
                         if (isExists)
                         {
                             // esegue l'update
-                            if (doUpdate) ret = ret && this.Update(tableName, filtro, updFields);
+                            if (doUpdate) ret = this.Update(tableName, filtro, updFields) && ret;
                         }
 
                         else
@@ -770,7 +770,7 @@ namespace TalsaFen.Utilities
                             insFields = insFields.Substring(0, insFields.Length - 1);
                             insValues = insValues.Substring(0, insValues.Length - 1);
 
-                            ret = ret && this.Insert(tableName, insFields, insValues);
+                            ret = this.Insert(tableName, insFields, insValues) && ret;
                         }
                     }
                 }

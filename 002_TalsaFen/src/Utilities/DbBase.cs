@@ -1194,13 +1194,13 @@ namespace TalsaFen.Utilities
                         if (found)
                         {
                             if (val)
-                                done = done && this.Update(tableName, filterSQL, fieldValues);
+                                done = this.Update(tableName, filterSQL, fieldValues) && done;
                         }
                         else
                         {
                             fields = fields.Substring(0, fields.Length - 1);
                             values = values.Substring(0, values.Length - 1);
-                            done = done && this.Insert(tableName, fields, values);
+                            done = this.Insert(tableName, fields, values) && done;
 
                         }
                     }
