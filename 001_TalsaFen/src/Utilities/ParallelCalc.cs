@@ -73,7 +73,7 @@ namespace TalsaFen.Utilities
       }
  
       // Wait until all the asynchronous operations have completed
-      asyncOpsAreDone.WaitOne();
+      if (nAsync > 0) asyncOpsAreDone.WaitOne();
       return result;
     }
  

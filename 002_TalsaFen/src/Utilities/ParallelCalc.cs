@@ -85,7 +85,7 @@ namespace TalsaFen.Utilities
             for (int i = 0; i < nAsync; i++)
                 ThreadPool.QueueUserWorkItem(new WaitCallback(WorkBehind), i);
 
-            asyncOpsAreDone.WaitOne();
+            if (nAsync > 0) asyncOpsAreDone.WaitOne();
 
             return result;
         }
