@@ -841,7 +841,7 @@ namespace TalsaFen.Utilities
                 bResult = this.CreateTable(cloneTabName); // crea la tabella
                 if (bResult && !string.IsNullOrWhiteSpace(primaryKeyField))   // se ha valore la inserisce
                 {
-                    bResult = this.AddField(cloneTabName, primaryKeyField + " " + "COUNTER PRIMARY KEY", "int");
+                    bResult = this.AddField(cloneTabName, primaryKeyField, "COUNTER PRIMARY KEY");
                 }
             }
             if (bResult)
@@ -871,6 +871,18 @@ namespace TalsaFen.Utilities
                         { strType = "YESNO"; }
                         else if (fieldType == typeof(DateTime))
                         { strType = "DATETIME"; }
+                        else if (fieldType == typeof(short))
+                        { strType = "SHORT"; }
+                        else if (fieldType == typeof(byte))
+                        { strType = "BYTE"; }
+                        else if (fieldType == typeof(float))
+                        { strType = "SINGLE"; }
+                        else if (fieldType == typeof(decimal))
+                        { strType = "CURRENCY"; }
+                        else if (fieldType == typeof(byte[]))
+                        { strType = "LONGBINARY"; }
+                        else if (fieldType == typeof(Guid))
+                        { strType = "GUID"; }
                         bResult = (bResult && this.AddField(cloneTabName, fieldName, strType));
                     }
                 }
@@ -987,7 +999,17 @@ namespace TalsaFen.Utilities
             {
                 result = new DataTable();
             }
+            finally
+            {
+                if (reader != null) reader.Close();
+            }
             return result;  // operazione corretta
+        }
+
+        private static string XmlFieldFilter(System.Xml.XmlNode rNode, string field)
+        {
+            System.Xml.XmlNode fNode = rNode[field.Trim()];
+            return fNode == null ? field + " IS NULL" : field + "='" + fNode.InnerText.Replace("'", "''") + "'";
         }
 
         /// <summary>
@@ -1134,10 +1156,10 @@ namespace TalsaFen.Utilities
                         bool found = false;
                         if (eqFields != null)
                         {
-                            filterSQL = eqFields[0] + "='" + rNode.ChildNodes[custTable.Columns.IndexOf(eqFields[0].Trim())].InnerText.Replace("'", "''") + "'";
+                            filterSQL = XmlFieldFilter(rNode, eqFields[0]);
                             for (int i = 1; i < eqFields.Length; i++)
                             {
-                                filterSQL += " AND " + eqFields[i] + "='" + rNode.ChildNodes[custTable.Columns.IndexOf(eqFields[i].Trim())].InnerText.Replace("'", "''") + "'";
+                                filterSQL += " AND " + XmlFieldFilter(rNode, eqFields[i]);
                             }
                             found = this.Find(tableName, filterSQL);
                             val = !found ? false : modify;
