@@ -380,6 +380,7 @@ namespace TalsaFen.Utilities
                             string fName = Path.GetTempFileName();
 
                             client.Download(this.fileUpdateInfo, fName);
+                            lUpdateData.Clear();
                             for (int n = 0;n < productsId.Count;n++)
                             {
                                 lUpdateData.Add(
