@@ -774,6 +774,10 @@ namespace EkRtfReport
 					// Each name is replaced by its variable, which is created empty on first use.
 					for (int jj = 0; jj <= ArgCount - 1; jj++)
 					{
+						if (!(Args[jj] is string))
+						{
+							continue;
+						}
 						k = Args[jj] as System.String;
 						if (!VarList.ContainsKey(k))
 						{
