@@ -539,10 +539,10 @@ namespace EkRtfReport {
                                 // scales to about 234.5 before the 0.5 test. Binary floating point
                                 // can put such a value just under or just over the half.
                                 factor = EkRtfReport.Units.EkRtfReport.ipwr(10,intA);
-                                intB = (int)Borland.Delphi.Units.System.lg(number*factor);
-                                number2 = CheckFinite(number*factor-intB);
-                                if(number2>=0.5)(UDFResult as EkRtfBase.EkReportVariable).AsFloat = CheckFinite(intC*EkRtfReport.Units.EkRtfReport.ipwr(10,-intA)*(intB+1));
-                                else (UDFResult as EkRtfBase.EkReportVariable).AsFloat = CheckFinite(intC*EkRtfReport.Units.EkRtfReport.ipwr(10,-intA)*intB);
+                                product = Borland.Delphi.Units.System.Int(CheckFinite(number*factor));
+                                number2 = CheckFinite(number*factor-product);
+                                if(number2>=0.5)(UDFResult as EkRtfBase.EkReportVariable).AsFloat = CheckFinite(intC*EkRtfReport.Units.EkRtfReport.ipwr(10,-intA)*(product+1));
+                                else (UDFResult as EkRtfBase.EkReportVariable).AsFloat = CheckFinite(intC*EkRtfReport.Units.EkRtfReport.ipwr(10,-intA)*product);
                             }
                         } finally { 
                             valueA.Free();
