@@ -265,7 +265,9 @@ namespace PVDesign {
         // Nothing is read back from the dialog after OK. The site page and the summary are only
         // refreshed.
         if(dhs.ShowDialog() == DialogResult.OK) {
-          ((BindPageControl)xtraTabPageSite.Tag).PageUpdate();
+          if(cPage != null) {
+            cPage.PageUpdate();
+          }
           xtraTabControlMain.SelectedTabPage = xtraTabPageSite;
           App.UpdateProjectSummary();
         }

@@ -796,7 +796,8 @@ namespace PVDesign {
 				}
 				DialogHorizonShade dlg=new DialogHorizonShade(hl,ps,App.Project.LocationSite);
 				if(dlg.ShowDialog()==DialogResult.OK) {
-					((BindPageControl)xtraTabPageSite.Tag).PageUpdate();
+					if(bind!=null)
+						bind.PageUpdate();
 					xtraTabControlMain.SelectedTabPage=xtraTabPageSite;
 					App.UpdateProjectSummary();
 				}
