@@ -124,17 +124,17 @@ namespace TalsaFen.SolarApplication.Application
 			fields.Add(FIELD_DESPROFORDER 			+ "='" + lAppDesigner.ProfOrder.Replace("'","''") + "'");
 			fields.Add(FIELD_DESPROFORDERCODE		+ "='" + lAppDesigner.ProfOrderCode.Replace("'","''") + "'");
 
-			// double.ToString uses the current culture. Under a comma-decimal culture 0.5 is
-			// written as 0,5 in the SQL text.
-			fields.Add(FIELD_CABLEMAXDOWNVOLTAGE	+ "="+lCableMaxDownVoltage.ToString());
+			// Doubles are written with the invariant culture, so 0.5 is always written as 0.5
+			// in the SQL text.
+			fields.Add(FIELD_CABLEMAXDOWNVOLTAGE	+ "="+lCableMaxDownVoltage.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
-			fields.Add(FIELD_INVERTERPRATIOMIN		+ "="+lInverterPRatio.Min.ToString());
-			fields.Add(FIELD_INVERTERPRATIOMAX		+ "="+lInverterPRatio.Max.ToString());
+			fields.Add(FIELD_INVERTERPRATIOMIN		+ "="+lInverterPRatio.Min.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			fields.Add(FIELD_INVERTERPRATIOMAX		+ "="+lInverterPRatio.Max.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
-			fields.Add(FIELD_TEMPERATURELOSS		+ "="+lEfficiencyLoss.TemperatureLoss.ToString());
-			fields.Add(FIELD_MISMATCHLOSS			+ "="+lEfficiencyLoss.MismatchLoss.ToString());
-			fields.Add(FIELD_RESISTIVITYLOSS		+ "="+lEfficiencyLoss.ResistivityLoss.ToString());
-			fields.Add(FIELD_OTHERLOSS				+ "="+lEfficiencyLoss.OtherLoss.ToString());
+			fields.Add(FIELD_TEMPERATURELOSS		+ "="+lEfficiencyLoss.TemperatureLoss.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			fields.Add(FIELD_MISMATCHLOSS			+ "="+lEfficiencyLoss.MismatchLoss.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			fields.Add(FIELD_RESISTIVITYLOSS		+ "="+lEfficiencyLoss.ResistivityLoss.ToString(System.Globalization.CultureInfo.InvariantCulture));
+			fields.Add(FIELD_OTHERLOSS				+ "="+lEfficiencyLoss.OtherLoss.ToString(System.Globalization.CultureInfo.InvariantCulture));
 
 			// Only the database fields are written here. The registry-backed properties below
 			// persist through Registry and are not part of this update.
