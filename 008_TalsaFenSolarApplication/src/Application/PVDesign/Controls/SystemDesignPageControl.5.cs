@@ -1014,8 +1014,8 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
                         {
                             // Controls of other types always show the last value found, even when
                             // the selected elements disagree.
-                            control.Text = element_value.ToString();
-                            svalue = element_value.ToString();
+                            svalue = element_value != null ? element_value.ToString() : "";
+                            control.Text = svalue;
                             break;
                         }
                 }
