@@ -434,6 +434,19 @@ namespace TalsaFen.Solar.FTVElements
 		#endregion Properties
 
 		#region Methods
+		public override void SetProfile(PVElement p)
+		{
+			if(p.Type == PVElementType.PanelAC)
+			{
+				PVPanelAC pAC = (PVPanelAC) p;
+				pAC.UseBreakerOutput = UseBreakerOutput;
+				pAC.UseSwitchOutput = UseSwitchOutput;
+				pAC.UseBreakerInput = UseBreakerInput;
+				pAC.UseSwitchInput = UseSwitchInput;
+				pAC.UseDischargerPanel = UseDischargerPanel;
+			}
+		}
+
 		public override void Default()
 		{
 			UseBreakerOutput = true;

@@ -409,12 +409,12 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             }
             else if (idButton == PanelSchemeSelectControl.ID_BUTTON_SET)
             { // set
-                PanelScheme panelScheme = new PanelSchemeDC(Project.OwnerApplication.DbUserDataPath);
+                PanelScheme panelScheme = new PanelSchemeAC(Project.OwnerApplication.DbUserDataPath);
                 if (panelScheme.LoadFromDb(schName))
                 {
                     for (int i = 0; i < treeListSystem.Selection.Count; i++)
                     {
-                        PVPanelDC panel = GetNodeElement(treeListSystem.Selection[i]) as PVPanelDC;
+                        PVPanelAC panel = GetNodeElement(treeListSystem.Selection[i]) as PVPanelAC;
                         panelScheme.SetProfile(panel);
                     }
                     PageUpdate();
