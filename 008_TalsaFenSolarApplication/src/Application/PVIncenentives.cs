@@ -269,9 +269,9 @@ namespace TalsaFen.SolarApplication.Application
                 el = (XmlElement)node.SelectSingleNode("//" + nodeName + "//add[@key='MaxNetMeteringPower']");
                 aMaxNetMeteringPower = ToDouble(el.GetAttribute("value"));
 
-                // The Bonus entry is looked up but its value is never assigned, so aBonus stays at
-                // its default.
+                // The Bonus entry gives the bonus percentage.
                 el = (XmlElement)node.SelectSingleNode("//" + nodeName + "//add[@key='Bonus']");
+                aBonus = ToDouble(el.GetAttribute("value"));
 
                 el = (XmlElement)node.SelectSingleNode("//" + nodeName + "//add[@key='MaxBonusEfficiency']");
                 aMaxBonusEfficiency = ToDouble(el.GetAttribute("value"));
