@@ -600,6 +600,10 @@ namespace TalsaFen.SolarApplication.Application
 						{
 							if(global::System.IO.File.Exists(workDirectory + FILE_INCENTIVES))
 							{
+								if(projectIncentives == null)
+								{
+									projectIncentives = Apps.NewPVIncentives(new Registry(Apps).PrgmDirectory);
+								}
 								obj = projectIncentives; 
 								endStatus = endStatus && projectIncentives.LoadFromFile(ref obj, workDirectory + FILE_INCENTIVES);
 								projectIncentives = (PVIncentives)obj;
