@@ -175,7 +175,7 @@ namespace TalsaFen.SolarApplication.Controls
             {
                 r.Width = bmp.Width;
                 r.X = 0;
-                r.Height = (int) (bmp.Height/ratio);
+                r.Height = (int) (bmp.Width/ratio);
                 r.Y = (int) ((bmp.Height - r.Height)/2.0);
             }
             g.DrawImage(img, r, 0, 0, pictureImages.Bounds.Width, pictureImages.Bounds.Height, GraphicsUnit.Pixel);
@@ -255,7 +255,7 @@ namespace TalsaFen.SolarApplication.Controls
                 DeleteImage = PSData.ImageFromPoint(e.X, e.Y);
                 pictureImages.Refresh();
             }
-            else if ((South - MARK_RANGE < e.X && e.X < South + MARK_RANGE) || CurMark == MARK_SOUTH)
+            else if ((South - MARK_RANGE < e.X && e.X < South + MARK_RANGE && CurMark == MARK_NONE) || CurMark == MARK_SOUTH)
             {
                 pictureImages.Cursor = Cursors.SizeWE;
                 if (e.Button == MouseButtons.Left)
@@ -264,7 +264,7 @@ namespace TalsaFen.SolarApplication.Controls
                     South = e.X;
                 }
             }
-            else if ((HorizonLine - MARK_RANGE < e.Y && e.Y < HorizonLine + MARK_RANGE) || CurMark == MARK_HORIZON)
+            else if ((HorizonLine - MARK_RANGE < e.Y && e.Y < HorizonLine + MARK_RANGE && CurMark == MARK_NONE) || CurMark == MARK_HORIZON)
             {
                 pictureImages.Cursor = Cursors.SizeNS;
                 if (e.Button == MouseButtons.Left)
@@ -273,7 +273,7 @@ namespace TalsaFen.SolarApplication.Controls
                     HorizonLine = e.Y;
                 }
             }
-            else if ((LeftBoundary - MARK_RANGE < e.X && e.X < LeftBoundary + MARK_RANGE) || CurMark == MARK_LEFT)
+            else if ((LeftBoundary - MARK_RANGE < e.X && e.X < LeftBoundary + MARK_RANGE && CurMark == MARK_NONE) || CurMark == MARK_LEFT)
             {
                 pictureImages.Cursor = Cursors.SizeWE;
                 if (e.Button == MouseButtons.Left)
