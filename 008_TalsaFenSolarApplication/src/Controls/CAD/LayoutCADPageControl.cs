@@ -283,7 +283,7 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 					objectType = PVDataFormatter.GetPropertiesValue(bufferData, "IsStringCable").Trim();
 					if (objectType != "")
 					{
-						bool.Parse(objectType);
+						bool bIsStringCable = objectType == "1";
 					}
 
 					// Reply to the sending process first so it is not blocked while the settings
