@@ -585,11 +585,14 @@ namespace TalsaFen.SolarApplication.Controls
 				// value.
 				this.EditLenPositive = Cable.LengthPlus;
 
-				// The phase section goes in before the PE and neutral sections, so the stored PE
-				// and neutral values overwrite any section that the phase-change handler proposes.
+				// The stored PE and neutral sections are read before the phase section goes in,
+				// because the phase-change handler writes its proposed sections into the cable.
+				// The stored values then overwrite any section that the handler proposes.
+				double storedAreaPE = Cable.AreaPE;
+				double storedAreaNeutral = Cable.IsAc ? ((PVCableAC)Cable).AreaNeutral : 0;
 				this.EditSectPhase = Cable.Area;
 				this.EditNPositiveCond = Cable.NPhaseConductors;
-				this.EditSectPE = Cable.AreaPE;
+				this.EditSectPE = storedAreaPE;
 				this.EditNPECond = Cable.NPEConductors;
 				this.EditLenNegative = Cable.LengthMinus;
 				this.EditNCircuit = Cable.Properties.NCircuit;
@@ -611,7 +614,7 @@ namespace TalsaFen.SolarApplication.Controls
                 // IsAc implies that the cable is a PVCableAC, and the casts below rely on that.
                 if (Cable.IsAc)
                 {
-                    this.EditSectNeutral = ((PVCableAC)Cable).AreaNeutral;
+                    this.EditSectNeutral = storedAreaNeutral;
                     this.EditNNeutralCond = ((PVCableAC)Cable).NNeutralConductors;
                 }
 
