@@ -290,7 +290,7 @@ namespace TalsaFen.SolarApplication.Controls
                     // label column.
                     newCol.VisibleIndex = this.gridViewCompatibility.Columns.Count;
 
-                    newCol.UnboundType = DevExpress.Data.UnboundColumnType.Decimal;
+                    newCol.UnboundType = DevExpress.Data.UnboundColumnType.String;
                     newCol.Width = CELL_WIDTH;
                     
                     newCol.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
@@ -419,7 +419,7 @@ namespace TalsaFen.SolarApplication.Controls
             {
                 int nTotModules = nModules * nStrings;
                 double totModArea = Math.Round(nTotModules * Module.AreaModule, 1);
-                double maxVoltageDC = Math.Round(nModules * Module.TVMpower(tMin), 1);
+                double maxVoltageDC = Math.Round(nModules * Module.TVOpenCirc(tMin), 1);
                 double maxCurrentDC = Math.Round(nStrings * Module.IShortCirc, 1);
 
                 labelControlNStr.Text = nStrings.ToString();
