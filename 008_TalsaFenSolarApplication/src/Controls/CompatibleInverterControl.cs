@@ -205,7 +205,7 @@ namespace TalsaFen.SolarApplication.Controls
 
 				gridControlInverter.DataSource = recordTable;
 
-				if (al.Count > 0)
+				if (recordTable.Count > 0)
 				{
 					gridControlInverter.Visible = true;
 					gridViewInverter.Columns.ColumnByFieldName("Producer").Caption = TalsaFen.SolarApplication.Messages.TEXT_Producer;
