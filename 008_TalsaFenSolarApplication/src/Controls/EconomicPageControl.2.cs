@@ -356,6 +356,11 @@ namespace TalsaFen.SolarApplication.Controls
                 // OutputEconomicResult, the table and the graph series all read the updated
                 // project.
                 Project.UpdateEconomicData(Project.Economic);
+                // The series are given the project only after the data have been recalculated and
+                // before the results and graphs are drawn. At construction they received null.
+                SerieReturn.Project = Project;
+                SerieVAN.Project = Project;
+                SerieNetProfit.Project = Project;
                 OutputEconomicResult();
                 // The table is only refreshed in place when its year count and contract still
                 // match the project. A change to either alters the table's rows and columns, so it
@@ -365,13 +370,6 @@ namespace TalsaFen.SolarApplication.Controls
                     TableYears.RefreshTable();
                 else
                     TableYears.Regen();
-                // The series are given the project only after the data have been recalculated. At
-                // construction they received null, so the graphs draw nothing until the first
-                // update with economic evaluation enabled.
-                SerieReturn.Project = Project;
-                SerieVAN.Project = Project;
-                SerieNetProfit.Project = Project;
-
                 /// Aggiorna la pagina in base a quella selezionata e contenente i dati cambiati
                 UpdatePageByName(xtraTabControlEconomicMain.SelectedTabPage.Name);
                 ShowSelfConsumingComputed();
@@ -469,11 +467,13 @@ namespace TalsaFen.SolarApplication.Controls
 
         private void spinEditFinancingPeriod_EditValueChanged(object sender, EventArgs e)
         {
-            // int.Parse throws on empty or non-numeric text, so this handler relies on the spin
-            // editor always holding an integer string. The value is written into the model before
-            // the financing figures are recomputed, because UpdateFinancing reads it from the
-            // project.
-            Project.Economic.FinancingPeriod = int.Parse(spinEditFinancingPeriod.Text);   /// periodo di finanziamento
+            // Text that is not an integer, such as an empty field while editing, is ignored. The
+            // value is written into the model before the financing figures are recomputed,
+            // because UpdateFinancing reads it from the project.
+            int period;
+            if (!int.TryParse(spinEditFinancingPeriod.Text, out period))
+                return;
+            Project.Economic.FinancingPeriod = period;   /// periodo di finanziamento
             UpdateFinancing();
         }
 
