@@ -141,6 +141,8 @@ namespace TalsaFen.SolarApplication.Controls
 						else
 							this.ContractErrorProvider.ClearErrors();
 					}
+					else
+						this.ContractErrorProvider.ClearErrors();
 
 					// Verifico il bonus selezionato
 					if (SelectedBonus() == BonusTypology.AutoProducing)
