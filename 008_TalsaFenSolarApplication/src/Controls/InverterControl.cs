@@ -351,7 +351,7 @@ namespace TalsaFen.SolarApplication.Controls
 		{
 			ProductLabel product = new ProductLabel();
 			TreeListNode node = SelectedProduct(product);
-			if (node != null && MessageWin.Confirm(Messages.QUESTION_RemoveProductFromFavorite, curProduct.ToString()))
+			if (node != null && MessageWin.Confirm(Messages.QUESTION_RemoveProductFromFavorite, product.ToString()))
 			{	// richiedo cancellazione dai "preferiti"
 				InvertersFavorite _invFav = new InvertersFavorite(this.app, this.app.Project);
 				_invFav.Del(product);
