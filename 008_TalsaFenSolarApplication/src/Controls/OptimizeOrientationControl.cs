@@ -280,7 +280,9 @@ namespace TalsaFen.SolarApplication.Controls
         {
             this.Cursor = Cursors.WaitCursor;
             // Reassigning each property reruns its setter for the current months. Azimuth goes
-            // first, so the Tilt setter's loss uses the OptTilt just found.
+            // first, so the Tilt setter's loss uses the OptTilt just found. OptAzimuth is found
+            // beforehand, so the Azimuth setter's loss uses the current tilt and months.
+            OptAzimuth = Math.Round(Calc.OptimalOrientation(Tilt, Months, -180.0, 180.0), 1);
             Azimuth = Azimuth;
             Tilt = Tilt;
             this.Cursor = Cursors.Default;
