@@ -123,7 +123,7 @@ namespace TalsaFen.SolarApplication.Controls
         /// </summary>
         public String SelectedScheme
         {
-            get { return (mruEdit.SelectedIndex == 0) ? null : mruEdit.SelectedText; }
+            get { return (mruEdit.SelectedIndex == 0) ? null : mruEdit.Text; }
         }
 
         /// <summary>
@@ -193,8 +193,8 @@ namespace TalsaFen.SolarApplication.Controls
                 if (ClickButton != null)
                 {
                     if (mruEdit.SelectedIndex != 0)
-                        if (Windows.MessageWin.Confirm(Messages.QUESTION_PanelSchemeAssign, mruEdit.SelectedText))
-                            ClickButton(this, ID_BUTTON_SET, mruEdit.SelectedText);
+                        if (Windows.MessageWin.Confirm(Messages.QUESTION_PanelSchemeAssign, mruEdit.Text))
+                            ClickButton(this, ID_BUTTON_SET, mruEdit.Text);
                 }
             }
             else if ((e.Button == mruEdit.Properties.Buttons[ID_BUTTON_CFG]) && ConfigScheme)
@@ -227,9 +227,9 @@ namespace TalsaFen.SolarApplication.Controls
                         panelScheme = new PanelSchemeDC(App.DbUserDataPath);
 
                     // The view opens only if the named scheme loads.
-                    if (panelScheme.LoadFromDb(mruEdit.SelectedText))
+                    if (panelScheme.LoadFromDb(mruEdit.Text))
                     {
-                        DialogPanelSchemeView vp = new DialogPanelSchemeView(panelScheme, mruEdit.SelectedText);
+                        DialogPanelSchemeView vp = new DialogPanelSchemeView(panelScheme, mruEdit.Text);
                         Point loc = Parent.PointToScreen(new Point(Location.X + (Size.Width - vp.Size.Width), Location.Y + Size.Height));
                         vp.SetBounds(loc.X, loc.Y, 0, 0, BoundsSpecified.Location);
                         vp.ShowDialog();
