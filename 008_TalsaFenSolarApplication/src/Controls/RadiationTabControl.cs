@@ -346,7 +346,7 @@ namespace TalsaFen.SolarApplication.Controls
 			// After a refresh, a station already used as first or second reference cannot be
 			// picked again in either combo. A null old value means first assignment, which is
 			// always let through.
-			if (e.OldValue != null && canLockNearLocations)
+			if (e.OldValue != null && e.NewValue != null && canLockNearLocations)
 			{
 				if (e.NewValue.ToString() == curSite.FirstDifferentSite || e.NewValue.ToString() == curSite.SecondDifferentSite)
 				{
