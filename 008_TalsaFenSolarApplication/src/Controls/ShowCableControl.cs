@@ -148,6 +148,9 @@ namespace TalsaFen.SolarApplication.Controls
                 // selected cable. The list must not be empty, because index 0 is read.
                 PVCable pCable = new PVCable();
                 pCable.Assign((PVCable)cList[0]);
+                textEditLenNegative.EditValue = "";
+                textEditLenPositive.EditValue = "";
+                textEditArea.EditValue = "";
                 // Each cable is compared with the running copy. When a field differs, it is reset
                 // to 0 and its box cleared. The non-null check then keeps the box empty for the
                 // remaining cables, so a box shows a value only if every selected cable agrees.
