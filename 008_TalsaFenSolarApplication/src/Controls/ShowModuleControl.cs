@@ -577,10 +577,10 @@ namespace TalsaFen.SolarApplication.Controls
                         Double.TryParse(textEditLen.EditValue.ToString(), out editValue1);
                 }
                 // This handler runs before the edited value is committed, so the new dimension
-                // comes from e.NewValue and not from the sender. The other dimension is parsed
-                // with the current culture and this one with the invariant culture. A failed parse
+                // comes from e.NewValue and not from the sender. Both dimensions are parsed
+                // with the current culture. A failed parse
                 // leaves 0, and the area becomes 0.
-                Double.TryParse(e.NewValue.ToString(), NumberStyles.Any, CultureInfo.InvariantCulture, out editValue2);
+                Double.TryParse(e.NewValue.ToString(), NumberStyles.Any, CultureInfo.CurrentCulture, out editValue2);
                 // Both dimensions are in mm, so dividing by 10^6 gives m². For example, 1650 × 992
                 // gives 1.6368 m².
                 selectedModule.AreaModule = editValue1 * editValue2 / 1000000; //mm
