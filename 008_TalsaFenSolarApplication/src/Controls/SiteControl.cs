@@ -184,7 +184,8 @@ namespace TalsaFen.SolarApplication.Controls
                 // A null or empty country falls back to the one stored in the registry.
                 if (curCountry == null || curCountry == "")
                 {
-                    CurrentCountry = new Registry(App).RadiactionCountry;
+                    curCountry = new Registry(App).RadiactionCountry;
+                    barEditItemCountry.EditValue = curCountry;
                 }
 
                 return curCountry;
@@ -273,13 +274,11 @@ namespace TalsaFen.SolarApplication.Controls
             // site through the handler.
             if (gridViewPlaces.FocusedRowHandle == r)
             {
-                // With a single row there is no other row to move to, so a new row is added to
-                // give focus somewhere else to go.
+                // With a single row there is no other row to move to, so the row is loaded
+                // directly.
                 if (gridViewPlaces.RowCount == 1)
                 {
-                    gridViewPlaces.AddNewRow();
-                    gridViewPlaces.FocusedRowHandle = 1;
-                    gridViewPlaces.DeleteRow(0);
+                    SelectLocation(r);
                 }
                 else
                 {
