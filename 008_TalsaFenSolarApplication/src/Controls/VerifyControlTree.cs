@@ -58,8 +58,8 @@ namespace TalsaFen.SolarApplication.Controls
 
         private void contextMenuStrip_Opening(object sender, CancelEventArgs e)
         {
-            var node = treeListVerify.Selection[0];
-            PVElement e1 = (PVElement)node.Tag;
+            var node = treeListVerify.Selection.Count > 0 ? treeListVerify.Selection[0] : null;
+            PVElement e1 = node != null ? node.Tag as PVElement : null;
             // Only result nodes tagged with a PVElement get the menu, so the Click handler sees a
             // non-null element.
             e.Cancel = (e1 == null);
