@@ -29,7 +29,6 @@ namespace TalsaFen.SolarApplication.Controls {
     }
 	    protected override void ExecuteCore() {
 		    ((RichEditControl)Control).SaveDocumentAs();
-        ((RichEditControl)Control).Modified=false;
     }
   }
 	/// <summary>
@@ -232,10 +231,11 @@ namespace TalsaFen.SolarApplication.Controls {
           {
             if (res == DialogResult.Yes){
       
-              // Modified is cleared even if the Save As dialog was cancelled. The close then goes
-              // ahead without the work being written.
+              // Saving clears Modified. A cancelled Save As dialog leaves it set and stops the
+              // close.
               this.richEditControl.SaveDocumentAs();
-		          this.richEditControl.Modified =false;
+              if (this.richEditControl.Modified)
+                result = false;
             }
             else if(res == DialogResult.Cancel)
               result = false;
