@@ -174,7 +174,7 @@ namespace TalsaFen.SolarApplication.Forms
             this.repositoryItemSpinEditTimeZone.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton()});
             this.repositoryItemSpinEditTimeZone.Mask.EditMask = resources.GetString("repositoryItemSpinEditTimeZone.Mask.EditMask");
-            this.repositoryItemSpinEditTimeZone.MaxLength = -12;
+            this.repositoryItemSpinEditTimeZone.MinValue = new decimal(-12);
             this.repositoryItemSpinEditTimeZone.MaxValue = new decimal(new int[] {
             12,
             0,
