@@ -141,7 +141,7 @@ namespace TalsaFen.SolarApplication.Forms {
 
                         again = false;
                     }
-                    else if ( canModify ) {
+                    else if ( canModify && oldName != null && load.Name.ToUpper() == oldName.ToUpper() ) {
                         if ( LoadsDb.ModifyLoad(load) ) {
                             MessageWin.Simple(Messages.MSG_DbUpdateOk);
                             // The list entry is looked up by the current name; if none is found,
