@@ -228,10 +228,10 @@ namespace TalsaFen.SolarApplication.Forms
 						{
 							PVPanelDC pvPanelDC = (PVPanelDC) inverter.GetLinkedElement(i);
 
-							// The remainder goes to the last linked panel, which gets one extra
-							// sub-panel (2 in the example above). Because modInput itself is
-							// incremented, this must stay limited to the last iteration.
-							if(i == nInputDC -1 && resInputPanel > 0)
+							// The remainder goes to the last resInputPanel linked panels, which
+							// get one extra sub-panel each (2 in the example above). Because
+							// modInput itself is incremented, this must happen only once.
+							if(i == nInputDC - resInputPanel && resInputPanel > 0)
 							{
 								modInput++;
 							}
@@ -1029,6 +1029,8 @@ namespace TalsaFen.SolarApplication.Forms
 						if(ChoiceFirstInverter == true)
 						{
 							ResetModuleChoice();
+
+							mustUpdateModuleGrid = true;
 						}
 
 						wizardPageChoiceInverter.Tag			= true;
