@@ -513,23 +513,23 @@ namespace TalsaFen.SolarApplication.Forms
                         // An import id is -1 when the file header did not list that category. The
                         // guard then avoids indexing the list, and the category is passed as
                         // false.
-                        dbImExport.Pvmodule = impModuleId >= 0 ? checkedListImportDbOptions.Items[impModuleId].CheckState == CheckState.Checked : false;
-                        dbImExport.Inverters = impInverterId >= 0 ? checkedListImportDbOptions.Items[impInverterId].CheckState == CheckState.Checked : false;
-                        dbImExport.Diodes = impDiodesId >= 0 ? checkedListImportDbOptions.Items[impDiodesId].CheckState == CheckState.Checked : false;
-                        dbImExport.Fuses = impFusesId >= 0 ? checkedListImportDbOptions.Items[impFusesId].CheckState == CheckState.Checked : false;
-                        dbImExport.Switchs = impSwitchsId >= 0 ? checkedListImportDbOptions.Items[impSwitchsId].CheckState == CheckState.Checked : false;
-                        dbImExport.Breakers = impBreakersId >= 0 ? checkedListImportDbOptions.Items[impBreakersId].CheckState == CheckState.Checked : false;
-                        dbImExport.Dischargers = impDischargersId >= 0 ? checkedListImportDbOptions.Items[impDischargersId].CheckState == CheckState.Checked : false;
-                        dbImExport.Cables = impCablesId >= 0 ? checkedListImportDbOptions.Items[impCablesId].CheckState == CheckState.Checked : false;
-                        dbImExport.FavoriteModule = impFavoriteModuleId >= 0 ? checkedListImportDbOptions.Items[impFavoriteModuleId].CheckState == CheckState.Checked : false;
-                        dbImExport.FavoriteInverter = impFavoriteInverterId >= 0 ? checkedListImportDbOptions.Items[impFavoriteInverterId].CheckState == CheckState.Checked : false;
-                        dbImExport.Radiactions = impRadiactionsId >= 0 ? checkedListImportDbOptions.Items[impRadiactionsId].CheckState == CheckState.Checked : false;
-                        dbImExport.InterfaceGroups = impInterfaceGroupsId >= 0 ? checkedListImportDbOptions.Items[impInterfaceGroupsId].CheckState == CheckState.Checked : false;
-                        dbImExport.Transformers = impTransformersId >= 0 ? checkedListImportDbOptions.Items[impTransformersId].CheckState == CheckState.Checked : false;
-                        dbImExport.UserProperties = impUserPropertiesId >= 0 ? checkedListImportDbOptions.Items[impUserPropertiesId].CheckState == CheckState.Checked : false;
-                        dbImExport.WearProfiles = impWearProfilesId >= 0 ? checkedListImportDbOptions.Items[impWearProfilesId].CheckState == CheckState.Checked : false;
-                        dbImExport.Loads = impLoadsId >= 0 ? checkedListImportDbOptions.Items[impLoadsId].CheckState == CheckState.Checked : false;
-                        dbImExport.PanelSchemes = impPanelSchemesId >= 0 ? checkedListImportDbOptions.Items[impPanelSchemesId].CheckState == CheckState.Checked : false;
+                        dbImExport.Pvmodule = impModuleId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impModuleId].CheckState == CheckState.Checked : false;
+                        dbImExport.Inverters = impInverterId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impInverterId].CheckState == CheckState.Checked : false;
+                        dbImExport.Diodes = impDiodesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impDiodesId].CheckState == CheckState.Checked : false;
+                        dbImExport.Fuses = impFusesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impFusesId].CheckState == CheckState.Checked : false;
+                        dbImExport.Switchs = impSwitchsId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impSwitchsId].CheckState == CheckState.Checked : false;
+                        dbImExport.Breakers = impBreakersId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impBreakersId].CheckState == CheckState.Checked : false;
+                        dbImExport.Dischargers = impDischargersId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impDischargersId].CheckState == CheckState.Checked : false;
+                        dbImExport.Cables = impCablesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impCablesId].CheckState == CheckState.Checked : false;
+                        dbImExport.FavoriteModule = impFavoriteModuleId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impFavoriteModuleId].CheckState == CheckState.Checked : false;
+                        dbImExport.FavoriteInverter = impFavoriteInverterId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impFavoriteInverterId].CheckState == CheckState.Checked : false;
+                        dbImExport.Radiactions = impRadiactionsId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impRadiactionsId].CheckState == CheckState.Checked : false;
+                        dbImExport.InterfaceGroups = impInterfaceGroupsId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impInterfaceGroupsId].CheckState == CheckState.Checked : false;
+                        dbImExport.Transformers = impTransformersId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impTransformersId].CheckState == CheckState.Checked : false;
+                        dbImExport.UserProperties = impUserPropertiesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impUserPropertiesId].CheckState == CheckState.Checked : false;
+                        dbImExport.WearProfiles = impWearProfilesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impWearProfilesId].CheckState == CheckState.Checked : false;
+                        dbImExport.Loads = impLoadsId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impLoadsId].CheckState == CheckState.Checked : false;
+                        dbImExport.PanelSchemes = impPanelSchemesId >= 0 ? ImportDbAllDb || checkedListImportDbOptions.Items[impPanelSchemesId].CheckState == CheckState.Checked : false;
                         // Open runs the import into the archive at App.DbUserDataPath with the
                         // options set above; 0 means success.
                         ok = dbImExport.Open(ImportDbFileName) == 0;
@@ -548,9 +548,10 @@ namespace TalsaFen.SolarApplication.Forms
                     else
                     {
                         // ErrImportFile holds the name of the category file that failed. When it
-                        // is empty, no single category is named and the generic message is used.
-                        // Otherwise the name is turned into its category text.
-                        if (dbImExport.ErrImportFile.Length == 0)
+                        // is empty, or the object was never created, no single category is named
+                        // and the generic message is used. Otherwise the name is turned into its
+                        // category text.
+                        if (dbImExport == null || dbImExport.ErrImportFile.Length == 0)
                             MessageWin.Error(Messages.MSG_ImportUsrDbError);
                         else
                             MessageWin.Error(Messages.MSG_ImportUsrDbError_File, FNameToDBCategory(dbImExport.ErrImportFile));
@@ -650,8 +651,8 @@ namespace TalsaFen.SolarApplication.Forms
         /// <param name="e">argomenti</param>
         private void checkEditAllImportDb_CheckedChanged(object sender, EventArgs e)
         {
-            // Only enables or disables the list. ImportUserDb reads the rows whatever this box
-            // says.
+            // Only enables or disables the list. While this box is checked, ImportUserDb takes
+            // every category of the file whatever its row says.
             checkedListImportDbOptions.Enabled = !checkEditAllImportDb.Checked;
         }
         #endregion
