@@ -199,6 +199,17 @@ namespace TalsaFen.SolarApplication.Forms
             }
         }
 
+        private bool NameStillHeld(string name, bool[] done)
+        {
+            for (int i = 0; i < schemeList.Count; i++) {
+                string[] names = ((string)schemeList[i]).Split(S_Separator);
+                if (!done[i] && names[0] == name && names[0] != names[1] && names[2] == "1") {
+                    return true;
+                }
+            }
+            return false;
+        }
+
         private void Remove(string name)
         {
             for (int i = 0; i < schemeList.Count; i++) {
@@ -283,10 +294,24 @@ namespace TalsaFen.SolarApplication.Forms
                     error = scheme.Remove(names[0]) && error;
                 }
             }
+            bool[] done = new bool[schemeList.Count];
+            bool progress = true;
+            while (progress) {
+                progress = false;
+                for (int i = 0; i < schemeList.Count; i++) {
+                    string[] names = ((string)schemeList[i]).Split(S_Separator);
+                    // Entries with an unchanged name need no rename, and erased ones are already gone.
+                    // A rename waits until no pending rename still holds its target name.
+                    if (!done[i] && names[0] != names[1] && names[2] == "1" && !NameStillHeld(names[1], done)) {
+                        error = scheme.Rename(names[0], names[1]) && error;
+                        done[i] = true;
+                        progress = true;
+                    }
+                }
+            }
             for (int i = 0; i < schemeList.Count; i++) {
                 string[] names = ((string)schemeList[i]).Split(S_Separator);
-                // Entries with an unchanged name need no rename, and erased ones are already gone.
-                if (names[0] != names[1] && names[2] == "1") {
+                if (!done[i] && names[0] != names[1] && names[2] == "1") {
                     error = scheme.Rename(names[0], names[1]) && error;
                 }
             }
