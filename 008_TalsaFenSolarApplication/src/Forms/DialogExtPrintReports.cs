@@ -37,6 +37,11 @@ namespace TalsaFen.SolarApplication.Forms
             EnableAllButtons(false);
             int ind = treeViewToPrint.Nodes.IndexOfKey(DocsConfiguration.KEY_NodeUserDoc);
             if (ind >= 0) treeViewToPrint.Nodes[ind].ContextMenuStrip = contextMenuStripUser;
+            // A right click selects the node, so that its context menu acts on it.
+            treeViewToPrint.NodeMouseClick += delegate(object s, TreeNodeMouseClickEventArgs a)
+            {
+                if (a.Button == MouseButtons.Right) treeViewToPrint.SelectedNode = a.Node;
+            };
         }
 
         /// <summary>

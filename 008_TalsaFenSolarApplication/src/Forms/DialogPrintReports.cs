@@ -241,6 +241,12 @@ namespace TalsaFen.SolarApplication.Forms {
 			int index = treeViewToPrint.Nodes.IndexOfKey(DocsConfiguration.KEY_NodeUserDoc);
 			if (index >=0)
 				treeViewToPrint.Nodes[index].ContextMenuStrip = contextMenuStripUser;
+
+			// a right click selects the node so that its context menu acts on it
+			treeViewToPrint.NodeMouseClick += delegate(object s, TreeNodeMouseClickEventArgs a) {
+				if (a.Button == MouseButtons.Right)
+					treeViewToPrint.SelectedNode = a.Node;
+			};
 				
 		}
 
