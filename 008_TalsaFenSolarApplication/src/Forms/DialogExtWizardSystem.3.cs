@@ -128,7 +128,9 @@ namespace TalsaFen.SolarApplication.Forms
         private void spinEditMaxVoltage_EditValueChanged(object sender, EventArgs e)
         {
             // Parses the displayed text with the current culture.
-            MaxVoltage = double.Parse(this.spinEditMaxVoltage.Text);
+            double maxVoltage;
+            if (!double.TryParse(this.spinEditMaxVoltage.Text, out maxVoltage)) return;
+            MaxVoltage = maxVoltage;
             UpdateGrid(); 
         }
 

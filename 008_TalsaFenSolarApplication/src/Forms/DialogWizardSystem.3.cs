@@ -232,7 +232,9 @@ namespace TalsaFen.SolarApplication.Forms
 
         private void spinEditMaxVoltage_EditValueChanged(object sender, EventArgs e)
         {
-            MaxVoltage = double.Parse(this.spinEditMaxVoltage.Text);
+            double maxVoltage;
+            if (!double.TryParse(this.spinEditMaxVoltage.Text, out maxVoltage)) return;
+            MaxVoltage = maxVoltage;
             // Old module and string counts are cleared because they may no longer meet the new
             // voltage limit.
             this.spinEditNModules.Text = "";
