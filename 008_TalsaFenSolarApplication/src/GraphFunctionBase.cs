@@ -445,9 +445,9 @@ namespace TalsaFen.SolarApplication
 		{
 			lInverter = i;
 			MinX = 0.0;
-			// MaxX is set to 0 here; only the Inverter setter extends it to the number of
-			// efficiency points minus 1.
-			MaxX = 0.0;
+			// The Inverter setter sets MaxX to the number of efficiency points minus 1, or to 0
+			// without an inverter.
+			Inverter = i;
 			Step = 1.0;
 			Type = GraphType.Spline;
 			( (SplineSeriesView)functionSerie.View ).LineMarkerOptions.Visible = true;
@@ -651,11 +651,13 @@ namespace TalsaFen.SolarApplication
 			set
 			{
 				lSite = value;
-				// The calculator is created only once, with the first site; later sites change
-				// lSite but not calc.
+				// The calculator is created only once, with the first site; later sites are
+				// assigned to it.
 				if ( calc == null )
 				{
 					calc = new SiteRadiaction( lSite );
+				} else {
+					calc.Site = lSite;
 				}
 				Update();
 			}
@@ -735,6 +737,8 @@ namespace TalsaFen.SolarApplication
 				if ( calc == null )
 				{
 					calc = new SiteRadiaction( lSite );
+				} else {
+					calc.Site = lSite;
 				}
 				Update();
 			}
