@@ -52,9 +52,12 @@ namespace TalsaFen.SolarApplication
 		{
 			set
 			{
-				// Setting the system does not rebuild the simulator; the old one is kept until the
-				// load profile is set again or it reports itself invalid.
+				// Setting the system rebuilds the simulator when a load profile is present.
 				system = value;
+				if (lLoadProfile != null && system != null)
+					simulator = new WearOutSimulator(system, lLoadProfile);
+				else
+					simulator = null;
 				Update();
 			}
 		}
