@@ -16,19 +16,21 @@ namespace TalsaFen.SolarApplication.Verifications
 		{
 			if (result != VrResult.Ok)
 			{
-				// Each call replaces all text in the control, so only the last printed
-				// verification stays. Ok messages leave null entries in the array at their own
+				// Each call appends its messages after the text already in the control.
+				// Ok messages leave null entries in the array at their own
 				// positions.
-				string[] lines = new string[v.Messages.Count];
+				string[] old = outRtf.Lines ?? new string[0];
+				string[] lines = new string[old.Length + v.Messages.Count];
+				old.CopyTo(lines, 0);
 				for (int i = 0; i < v.Messages.Count; i++)
 				{
 					VrInfo msg = (VrInfo)(v.Messages[i]);
 					if (msg.Status != VrResult.Ok)
 					{
 						if (msg.RefElement != null)
-							lines[i] = msg.RefElement.Name + ": " + msg.Message;
+							lines[old.Length + i] = msg.RefElement.Name + ": " + msg.Message;
 						else
-							lines[i] = msg.Message;
+							lines[old.Length + i] = msg.Message;
 					}
 				}
 				outRtf.Lines = lines;
