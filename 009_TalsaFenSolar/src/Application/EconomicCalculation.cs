@@ -538,7 +538,6 @@ namespace TalsaFen.Solar.Application
                     {
                         Shortage = ExchangeProfit(year);
                     }
-                    Shortage = 0.0;
                 }
                 if (ecoData.TaxOnIncentive) { value = EnergyIncentiveSales(year) + Shortage; }
                 else { value = Shortage; }
