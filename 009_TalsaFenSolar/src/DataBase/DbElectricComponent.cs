@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Collections;
 using System.Reflection;
 using System.Data;
+using System.Globalization;
 using TalsaFen.Utilities;
 using TalsaFen.Solar.Electric;
 using TalsaFen.Solar.Electric.Cables;
@@ -427,7 +428,7 @@ namespace TalsaFen.Solar.DataBase
                         if (p.PropertyType.Name == typeof(String).Name || p.PropertyType.BaseType.Name == typeof(Enum).Name)
                             val_campi += "'" + o.ToString().Replace("'", "''") + "'" + ",";
                         else
-                            val_campi += o.ToString() + ",";
+                            val_campi += Convert.ToString(o, CultureInfo.InvariantCulture) + ",";
                     }
                 }
             }
@@ -468,7 +469,7 @@ namespace TalsaFen.Solar.DataBase
                             if (p.PropertyType.Name == typeof(String).Name || p.PropertyType.BaseType.Name == typeof(Enum).Name)
                                 val += "'" + o.ToString().Replace("'", "''") + "'";
                             else
-                                val += o.ToString();
+                                val += Convert.ToString(o, CultureInfo.InvariantCulture);
                             lst.Add(val);
                         }
                     }
@@ -501,11 +502,11 @@ namespace TalsaFen.Solar.DataBase
             // A blank or whitespace-only code always gives false.
             if (code.Trim() != "")
             {
-                // A row counts only if it has the code and differs from the component in both
-                // Manufacturer and Model. A row that shares either of them is not counted.
+                // A row counts only if it has the code and differs from the component in
+                // Manufacturer or Model. A row that shares both of them is not counted.
                 string  filter = FIELD_DBCODE + "='" + QuoteSql(code) + "'" + 
                     " AND (Manufacturer!='" + QuoteSql(electric.Manufacturer) + "'" +
-                    " AND Model!='" + QuoteSql(electric.Model) + "'" + ")";
+                    " OR Model!='" + QuoteSql(electric.Model) + "'" + ")";
                 return Find(TableName, filter);
             }
             return false;
