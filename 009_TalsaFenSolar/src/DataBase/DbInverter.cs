@@ -347,8 +347,8 @@ namespace TalsaFen.Solar.DataBase
 
         #region Manage Inverter
         /// <summary>
-        /// Saves only to the user database. If no user row with this Id exists, for example when
-        /// the inverter came from the standard database, a new user row is inserted instead.
+        /// Saves only to the user database. If the inverter came from the standard database or no
+        /// user row with this Id exists, a new user row is inserted instead.
         /// </summary>
         public bool ModifyInverter(PVInverterFeature inverter)
         {
@@ -357,7 +357,7 @@ namespace TalsaFen.Solar.DataBase
 
             if (!inverter.Label.IsEmpty())
             {
-                if ( !Find(inverter.Id, TAB_INVERTERS, DbSource.User) )             
+                if ( inverter.DbSrc == DbSource.Standard || !Find(inverter.Id, TAB_INVERTERS, DbSource.User) )             
                     success = NewInverter(inverter);
                 else
                 {
