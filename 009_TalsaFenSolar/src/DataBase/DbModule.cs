@@ -172,7 +172,7 @@ namespace TalsaFen.Solar.DataBase
 		
 		/// <summary>
 		/// Updates the user-database row with module.Id, or inserts a new row when that Id is not
-		/// in the user database, as with a module read from the standard database. Does nothing and
+		/// in the user database or the module was read from the standard database. Does nothing and
 		/// returns false when the label is empty.
 		/// </summary>
 		public bool ModifyModule(PVModuleFeature module)
@@ -180,7 +180,7 @@ namespace TalsaFen.Solar.DataBase
 			bool result = false;
 			if (!module.Label.IsEmpty())
 			{
-				if (!Find(module.Id, TAB_PVMODULES, DbSource.User))
+				if (module.DbSrc != DbSource.User || !Find(module.Id, TAB_PVMODULES, DbSource.User))
 				{
 					result = NewModule(module);
 				}
