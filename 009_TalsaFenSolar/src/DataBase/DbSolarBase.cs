@@ -275,8 +275,7 @@ namespace TalsaFen.Solar.DataBase
                         }
                         while (reader.Read());
                     }
-                    else
-                        reader.Close();
+                    reader.Close();
                 } //End if
 
                 // query the standard database
@@ -332,7 +331,7 @@ namespace TalsaFen.Solar.DataBase
                 bool rVal = false;
                 string extraFilter =
                     ((filterSQL != null) && (filterSQL.Trim().Length > 0)) ?
-                    " AND " + filterSQL : "";
+                    " AND (" + filterSQL + ")" : "";
                 bool byProducer = (producer != null) && (producer.Trim().Length > 0);
 
                 sq = "SELECT " + FIELD_MANUFACTURER + "," + FIELD_MODEL;
@@ -364,8 +363,7 @@ namespace TalsaFen.Solar.DataBase
                         }
                         while (reader.Read());
                     }
-                    else
-                        reader.Close();
+                    reader.Close();
                 } //End if
 
                 // query the standard database
