@@ -342,6 +342,7 @@ namespace TalsaFen.Solar.DataBase
 			}
 			bool success = true;
 			string tmpFile = "";
+			bool snapshotTaken = false;
 			DbBase db = null;
 			// Cleared on each import so it names only a file that failed in this run.
 			ErrImportFile = "";
@@ -352,6 +353,7 @@ namespace TalsaFen.Solar.DataBase
 				// uses this copy to restore it.
 				tmpFile = System.IO.Path.GetTempFileName();
 				System.IO.File.Copy(dbUserDataPath, tmpFile, true);
+				snapshotTaken = true;
 
 				db = new DbBase(dbUserDataPath, "pswdusrdata");
 				if(Pvmodule)
@@ -438,10 +440,11 @@ namespace TalsaFen.Solar.DataBase
 			{
 				if(db != null)
 					db.Close();
-				// The user database is copied back from the snapshot on any nonzero status, so a
-				// failed import leaves no partly cleared or partly updated tables. The connection
-				// is closed first so the file is free to be overwritten.
-				if(status != 0)
+				// The user database is copied back from the snapshot on any nonzero status once
+				// the snapshot is complete, so a failed import leaves no partly cleared or partly
+				// updated tables. The connection is closed first so the file is free to be
+				// overwritten.
+				if(status != 0 && snapshotTaken)
 					System.IO.File.Copy(tmpFile, dbUserDataPath, true);
 				if(File.Exists(tmpFile))
 					File.Delete(tmpFile);
