@@ -23,9 +23,8 @@ namespace TalsaFen.Solar.Electric
 		public override string ElectricVerifyInfo()
 		{
 			string				    result			    = "";
-			// The owner is cast to PVPanelDC without checking its type, unlike ElectricVerify,
-			// which checks it.
-			if (GetOwner()!=null)
+			// The owner is cast to PVPanelDC only after checking its type, as in ElectricVerify.
+			if (GetOwner()!=null && GetOwner().Type==FTVElements.PVElementType.PanelDC)
 			{
 				string			    str				    = Resource.Electric_InfoFuse;
 
