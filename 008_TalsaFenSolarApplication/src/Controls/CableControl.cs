@@ -131,9 +131,9 @@ namespace TalsaFen.SolarApplication.Controls
 							list = (byte[])lImageList[i];
 							MemoryStream mstr = new MemoryStream(list, 0, list.Length);
 							mstr.Write(list, 0, list.Length);
+							mstr.Position = 0;
 							imageListInstallation.Images.Add(Image.FromStream(mstr));
 							item.ImageIndex = imageListInstallation.Images.Count - 1;
-							mstr.Close();
 						}
 						catch (Exception)
 						{

@@ -50,7 +50,11 @@ namespace TalsaFen.Solar.ElectricNormative.Cable
            {
                MemoryStream stream = new MemoryStream(bytes, true);
                stream.Write(bytes, 0, bytes.Length);
-               newImage = new Bitmap(stream);
+               stream.Position = 0;
+               using (Bitmap source = new Bitmap(stream))
+               {
+                   newImage = new Bitmap(source);
+               }
                stream.Close();
            }
            dbn.Close();
