@@ -238,8 +238,10 @@ namespace TalsaFen.Solar.FTVElements
 		public bool IsIdenticMppt(bool checkNinput,bool checkCurrent)
 		{
 			bool result						= true;
-			// Needs at least one channel; the NMppt setter never goes below 1 once an inverter is
-			// set.
+			// An empty pool counts as identical; Reset leaves the list empty when the requested
+			// count exceeds the inverter's DC inputs.
+			if (NMppt==0)
+				return						result;
 			MpptProperties firstmppt		= (MpptProperties)ListMppt[0];
 			if (NMppt>1)
 			{
