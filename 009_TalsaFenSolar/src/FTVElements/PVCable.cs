@@ -729,11 +729,11 @@ namespace TalsaFen.Solar.FTVElements
             get
             {
                 string desc = "";
-                // For any task other than String, both the start and the end are read by name, so
-                // both must be set.
+                // For any task other than String, both the start and the end are read by name, and
+                // the description stays empty when either is missing.
                 if (Task == CableTask.String)
                     desc = Resource.Text_StringCable + ": " + LinkFrom.Name;
-                else
+                else if (LinkFrom != null && LinkTo != null)
                     desc = Resource.Text_From + " " + LinkFrom.Name + " " + Resource.Text_To + " " + LinkTo.Name;
                 return desc;
             }
