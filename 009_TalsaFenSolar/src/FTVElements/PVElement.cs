@@ -534,6 +534,8 @@ namespace TalsaFen.Solar.FTVElements
             PVElement clone = null;
             PVElement lastSrc = null;
             PVElement lastCbl = null;
+            PVSystem lastSys = m_System;
+            PVSystem lastCblSys = null;
             ArrayList list = new ArrayList();
 
             // Serialization follows every referenced field, so the links are cut first to keep
@@ -557,7 +559,10 @@ namespace TalsaFen.Solar.FTVElements
                     // Restoring it below appends the cable again, so its position in that list can
                     // change.
                     Cable.LinkTo = null;
+                    lastCblSys = Cable.System;
+                    Cable.System = null;
                 }
+                m_System = null;
 
                 IFormatter formatter = new BinaryFormatter();
                 formatter.Serialize(myStream, this);
@@ -569,6 +574,7 @@ namespace TalsaFen.Solar.FTVElements
                 clone.lLinkTo = null;
                 clone.listLinkedElements.Clear();
                 clone.lCable = null;
+                clone.m_System = lastSys;
             }
             catch (Exception exc)
             {
@@ -587,9 +593,11 @@ namespace TalsaFen.Solar.FTVElements
                 listLinkedElements.Add(it);
             }
             lLinkTo = lastSrc;
+            m_System = lastSys;
             if (Cable != null)
             {
                 Cable.LinkTo = lastCbl;
+                Cable.System = lastCblSys;
             }
             return clone;
         }
