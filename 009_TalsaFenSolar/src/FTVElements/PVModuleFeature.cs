@@ -246,8 +246,8 @@ namespace TalsaFen.Solar.FTVElements
 			set 
 			{
 				lTecnology = value;
-				// Setting the technology also resets Gamma and EnergyGap. CIGS keeps the previous
-				// EnergyGap, and unknown names get Gamma 1.0 and a gap of 1.12.
+				// Setting the technology also resets Gamma and EnergyGap. CIGS gets the initial
+				// EnergyGap of 1.12, and unknown names get Gamma 1.0 and a gap of 1.12.
 				switch(lTecnology) 
 				{
 					case "Si-Poly":
@@ -276,6 +276,7 @@ namespace TalsaFen.Solar.FTVElements
 						break;
 					case "CIGS":
 						lGamma = 1.5;
+						lEGap = 1.12;
 						break;
 					case "CdTe":
 						lGamma = 1.5;
