@@ -1217,6 +1217,10 @@ namespace TalsaFen.Solar.FTVElements {
 							}
 							if(nLastStr > 0)
 								AddPVField(nLastStr, nmodules, (PVElement)lp[nStr-1], orientation, tilt, module, false);
+						} else {
+							for(int s = 0; s<nstrings; s++) {
+								AddString(null, nmodules, element, orientation, tilt, module);
+							}
 						}
 					} else {
 						for(int s = 0; s<nstrings; s++) {
