@@ -296,7 +296,7 @@ namespace TalsaFen.Solar.FTVElements
 					e.LinkTo= parent;
 				}
 			    //set its cables length to zero!
-				for(int i=0;i<parent.NLinkedElements;i++)
+				for(int i=0;parent!=null && i<parent.NLinkedElements;i++)
 				{
 					parent.GetLinkedElement(i).Cable.Length =0;
 				}
