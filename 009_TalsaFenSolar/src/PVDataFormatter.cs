@@ -243,9 +243,9 @@ namespace TalsaFen.Solar
 					if (pName.Equals(propName, StringComparison.CurrentCultureIgnoreCase))
 					{
 						string[] strBlocks= strMain.Split(new string[] { LINK_SEPARATOR }, StringSplitOptions.None);
-						// Replaces every occurrence of the old text in the whole buffer, not only
-						// this entry.
-						DataBuffer = DataBuffer.Replace(strBlocks[0],pName+EQUAL+newVal);
+						// Replaces only the text of this entry in the buffer.
+						int entryPos = DataBuffer.LastIndexOf(strMain, nextPos-SEPARATOR.Length-1, StringComparison.Ordinal);
+						DataBuffer = DataBuffer.Remove(entryPos, strBlocks[0].Length).Insert(entryPos, pName+EQUAL+newVal);
                         foundOk=true;
 						break;
 					}
@@ -398,8 +398,9 @@ namespace TalsaFen.Solar
 		/// </summary>
 		public void RemoveEnd()
 		{
-			// Removes every "/>" in the buffer, including ends of nested sections.
-			buffer.Replace(END_SECTION,"");
+			// Removes only the trailing "/>" of the buffer.
+			if (buffer.ToString().EndsWith(END_SECTION, StringComparison.Ordinal))
+				buffer.Remove(buffer.Length-END_SECTION.Length, END_SECTION.Length);
 		}
 
 		#endregion
