@@ -380,7 +380,7 @@ namespace TalsaFen.Solar
             // linked element 0, and that panel a string pool as element 0, or the casts throw.
             // Always returns true.
             bool bFlag = true;
-            this.Clear();
+            this.listFields.Clear();
             PVField field;
             foreach (PVInverter inv in sys.ListInverters)
             {
