@@ -508,7 +508,9 @@ namespace TalsaFen.Solar.PVSolvers
 
                 // monthly rate
                 double unshade = EnergyYieldMonth(month, horizon);
-                // Both calls add to the string yields without clearing them.
+                // The string yields are cleared after the unshaded pass, so they hold only the
+                // shaded month.
+                System.ClearStringYields();
                 double shade = EnergyYieldMonth(month);
 
                 if (unshade != 0)
@@ -759,10 +761,14 @@ namespace TalsaFen.Solar.PVSolvers
             {
 
                 u = 0;
-                // The path is walked from the inverter to the net element; the loop has no null
-                // check, so every chain must reach a Net element.
+                // The path is walked from the inverter to the net element; a chain that ends
+                // before a Net element is not computable.
                 for (PVElement el = inv; el.Type != PVElementType.Net; el = el.LinkTo)
                 {
+                    if (el.LinkTo == null)
+                    {
+                        return v;
+                    }
                     double acv = el.Cable.DropVoltage;
                     if (acv == PVCable.NORESULT)
                     {
