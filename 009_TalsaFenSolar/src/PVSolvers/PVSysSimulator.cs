@@ -212,8 +212,8 @@ namespace TalsaFen.Solar.PVSolvers
 					
 						r.Power += cP*pvStr.NModules;
 						double cE;
-						// Energy uses single-module power, step hours and string area over 1000.
-						cE=cP*this.SimulData[d-1].ObservationHourLen*pvStr.Area/1000.0d;
+						// Energy uses string power (module power times NModules) and step hours, over 1000.
+						cE=cP*pvStr.NModules*this.SimulData[d-1].ObservationHourLen/1000.0d;
 						r.Energy += cE;
 					}
 					observation++;
