@@ -44,25 +44,26 @@ namespace TalsaFen.Solar
 		//operatori di comparazione
 		public static bool operator==(ProductLabel a,ProductLabel b) 
 		{
-			// Fields are read directly, so comparing with a null operand throws instead of giving
-			// false.
+			// Fields are read directly once both operands are known to be non-null.
+			if (ReferenceEquals(a,b)) return true;
+			if ((object)a==null || (object)b==null) return false;
 			return (a.Producer==b.Producer && a.Model==b.Model);
 		}
 		public static bool operator!=(ProductLabel a,ProductLabel b) 
 		{
-			return (a.Producer!=b.Producer || a.Model!=b.Model);
+			return !(a==b);
 		}
 		public override bool Equals(object o) 
 		{
-			// Throws on a non-ProductLabel object and on null.
-			ProductLabel p = (ProductLabel)o;
+			// Returns false on a non-ProductLabel object and on null.
+			ProductLabel p = o as ProductLabel;
+			if ((object)p==null) return false;
 			return (Producer==p.Producer && Model==p.Model);
 		}
 		public override int GetHashCode()
 		{
-			// The hash uses object identity, so two equal labels can hash differently and hash
-			// collections will not match them.
-			return base.GetHashCode ();
+			// The hash uses producer and model, so two equal labels hash alike.
+			return lProducer.GetHashCode() ^ (lModel.GetHashCode() * 31);
 		}
 	}
 }
