@@ -101,6 +101,10 @@ namespace TalsaFen.Solar.Radiaction
             if (locationSite != null)
             {
                 Rad = new SiteRadiaction(LocationSite);
+                if (horizon != null)
+                {
+                    Rad.Horizon = horizon;
+                }
                 solInc = new SolarIncidence(locationSite.Latitude, locationSite.Longitude,locationSite.TimeZone);
                 SimulationTime = TimeSimulation.FromSunriseToSunset;
             }
@@ -276,8 +280,8 @@ namespace TalsaFen.Solar.Radiaction
             {
                 if (simulationTime == TimeSimulation.AllDay)
                 {
-                    strTime = SolInc.HoursAngle(0, d, m);
-                    endTime = SolInc.HoursAngle(24, d, m);
+                    strTime = Math.PI * SolInc.HoursAngle(0, d, m) / 180.0;
+                    endTime = Math.PI * SolInc.HoursAngle(24, d, m) / 180.0;
                 }
             }
             // Width of each step in radians of hour angle. For example, a span from -1.8 to 1.8
