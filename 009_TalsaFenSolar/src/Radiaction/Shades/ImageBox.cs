@@ -56,11 +56,13 @@ namespace TalsaFen.Solar.Radiaction.Shades
 
                 try
                 {
-                    Bitmap bmp1 = new Bitmap(fname);
-                    // Keeps the aspect ratio at a fixed height: a 1000×500 source at Height 250
-                    // gives Width 500.
-                    Width = (int)((double)Height / (double)bmp1.Height * bmp1.Width);
-                    bmp = new Bitmap(bmp1, Width, Height);
+                    using (Bitmap bmp1 = new Bitmap(fname))
+                    {
+                        // Keeps the aspect ratio at a fixed height: a 1000×500 source at Height 250
+                        // gives Width 500.
+                        Width = (int)((double)Height / (double)bmp1.Height * bmp1.Width);
+                        bmp = new Bitmap(bmp1, Width, Height);
+                    }
                 }
                 catch (System.Exception) { }
             }
