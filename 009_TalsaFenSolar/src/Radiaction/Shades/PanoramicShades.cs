@@ -414,6 +414,8 @@ namespace TalsaFen.Solar.Radiaction.Shades
 									skilinePixel_array[i].Y == 0)
 									i++;
 								int end = i;
+								if (skilinePixel_array[end].Y == 0)
+									skilinePixel_array[end].Y = skilinePixel_array[start].Y;
 
 								//interpolation 
 								double deltaY = (skilinePixel_array[end].Y - skilinePixel_array[start].Y) / (double) (end-start);
