@@ -93,6 +93,7 @@ namespace TalsaFen.Solar.Radiaction
         {
             if (s != null)
             {
+                radUnit = s.radUnit;
                 System.Reflection.PropertyInfo[] pis = this.GetType().GetProperties();
                 foreach (System.Reflection.PropertyInfo pi in pis)
                 {
@@ -110,6 +111,7 @@ namespace TalsaFen.Solar.Radiaction
                         }
                     }
                 }
+                Array.Copy(s.arrAlbedo, arrAlbedo, 12);
             }
         }
 
@@ -581,7 +583,7 @@ namespace TalsaFen.Solar.Radiaction
             {
                 if (showMsg)MessageWin.Warning(Resource.Text_SiteDefineSource);
             }
-            else if (this.Latitude <= 0 || this.Longitude <= 0)
+            else if (this.Latitude == 0 && this.Longitude == 0)
             {
                 if (showMsg)MessageWin.Warning(Resource.Text_SiteDefineGeoCoord);
             }
