@@ -604,10 +604,10 @@ namespace TalsaFen.Solar.Radiaction
 			HorizonLine horizon;
 
 			horizon = Horizon;
-			// The clear reference uses a default HorizonLine rather than null, so both yearly runs
-			// go through the same slice integration. The caller's horizon is restored before the
-			// second run, which leaves calcR holding the shaded result.
-			this.Horizon = new HorizonLine();
+			// The clear reference uses a default HorizonLine when a horizon is set, and null
+			// otherwise, so both yearly runs go through the same calculation. The caller's horizon
+			// is restored before the second run, which leaves calcR holding the shaded result.
+			this.Horizon = (horizon != null ? new HorizonLine() : null);
 			CalculateYear(angleInclination, angleOrientation);
 			double global;
 			Radiaction r;
