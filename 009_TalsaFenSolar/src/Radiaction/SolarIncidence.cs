@@ -110,7 +110,7 @@ namespace TalsaFen.Solar.Radiaction
 
 				E= 9.87 * Math.Sin(2 * B) - 7.53 * Math.Cos(B) - 1.5 * Math.Sin(B);
 				int i = (int)Math.Truncate(E);
-				int s = (int)Math.Abs((Math.Round(E - i, 2) * 100));
+				int s = (int)Math.Round((E - i) * 60);
 
 				E = GradiConvert(0, i, s);
 			}
