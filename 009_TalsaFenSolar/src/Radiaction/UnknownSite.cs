@@ -270,7 +270,8 @@ namespace TalsaFen.Solar.Radiaction
 			double ret;
 			// Linear interpolation on latitude, e.g. rad1=10 at lat 40 and rad2=12 at lat 42 give
 			// 11 at lat 41. Outside the two latitudes it extrapolates.
-			ret = (rad1 + (rad2-rad1)/(lat2-lat1)*(latLoc-lat1));
+			// With both references at the same latitude there is no slope, so their mean is used.
+			ret = (lat2 == lat1) ? (rad1 + rad2) / 2 : (rad1 + (rad2-rad1)/(lat2-lat1)*(latLoc-lat1));
 			return ret;
 		}
         #endregion
