@@ -160,6 +160,10 @@ namespace TalsaFen.Solar
 		//esegue il rename di tutti gli elementi
 		public void Execute()
 		{
+			counterString = BaseNumberString-1;
+			counterInverter = BaseNumberInverter-1;
+			counterPanelDC = BaseNumberPanelDC-1;
+			counterPanelAC = BaseNumberPanelAC-1;
 			Navigator navSc = new Navigator();
 			// Each element is renamed as the scan visits it, so numbering follows the tree scan
 			// order.
