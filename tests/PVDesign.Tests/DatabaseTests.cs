@@ -221,6 +221,19 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SettingsSavedAndReadBack() => InCulture("it-IT", () =>     // numbers written as '2,4'
+        {
+            string file = Copy("UserData.db");
+            AppSettings settings = new AppSettings(App(), file);
+            settings.CableMaxDownVoltage = 2.4;
+            settings.Save();
+            settings.Close();
+            settings = new AppSettings(App(), file);
+            Assert.Equal(2.4, settings.CableMaxDownVoltage);
+            settings.Close();
+        });
+
+        [Fact]
         public void ShippedUserDatabaseNeedsNoUpdate()
         {
             Assert.True(new DBUserUpdate(Copy("UserData.db")).AllUpdate());
