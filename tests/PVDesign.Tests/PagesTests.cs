@@ -338,6 +338,25 @@ namespace PVDesign.Tests
             Assert.Equal(20.0, p.System.GetString(1).Tilt);
         }
 
+        [Fact]
+        public void AcPanelSchemeSetOnTheSystemPageGivesThePanelItsOutputSwitch()
+        {
+            PVDesignProject p = NewProject(2);
+            p.System.AddInverter("INV2", p.System.GetInverter(0).Inverter);
+            PVPanelAC general = ((PVSystemGrid)p.System).GeneralPanel;
+            PanelSchemeAC scheme = new PanelSchemeAC(app.DbUserDataPath);
+            scheme.UseBreakerOutput = false;
+            scheme.UseSwitchOutput = true;
+            Assert.True(scheme.SaveToDb("AC switch"));
+            SystemDesignPageControl page = ShowSystem(p, general);
+
+            Answer(DialogResult.OK);
+            typeof(SystemDesignPageControl).GetMethod("panelSchemeSelectControlAC_ClickButton", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(page, new object[] { null, PanelSchemeSelectControl.ID_BUTTON_SET, "AC switch" });
+            Assert.True(general.UseSwitchOutput);
+            Assert.False(general.UseBreakerOutput);
+        }
+
         static void TreeListNodeOf(SystemDesignPageControl page, TreeList tree, PVElement elem)
         {
             MethodInfo m = typeof(SystemDesignPageControl).GetMethod("GetNodeTree", BindingFlags.NonPublic | BindingFlags.Instance, null,
