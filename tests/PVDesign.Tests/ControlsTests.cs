@@ -228,6 +228,19 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void FinancingPeriodClearedWhileTypingKeepsThePeriodOfTheProject()
+        {
+            PVDesignApplication app = StartApp();
+            PVDesignProject p = NewProject(app, 1, 10);
+            EconomicPageControl page = (EconomicPageControl)Show(new EconomicPageControl(p)).PageControl;
+            int period = p.Economic.FinancingPeriod;
+
+            F<SpinEdit>(page, "spinEditFinancingPeriod").Controls.OfType<TextBox>().Single().Text = "";
+            Assert.Equal(period, p.Economic.FinancingPeriod);
+            app.Close();
+        }
+
+        [Fact]
         public void EconomicChartIsExportedToThePngFileChosen()
         {
             PVDesignApplication app = StartApp();
