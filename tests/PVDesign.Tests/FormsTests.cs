@@ -338,6 +338,44 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void LoadRenamedToTheNameOfAnotherIsRefusedAndLeavesThatLoad()
+        {
+            MainApplicationWindow w = TestApp.StartWindow(RegistryPath);
+            DbElectricLoads db = new DbElectricLoads(w.DesignApp.DbUserDataPath, true);
+            foreach (string name in new[] { "Frigo", "Forno" })
+            {
+                ElectricLoad l = new ElectricLoad();
+                l.Name = name;
+                l.Power = name == "Frigo" ? 0.2 : 2.0;
+                Assert.True(db.NewLoad(l));
+            }
+            db.Close();
+            Drive(() => TestApp.Call(w, "navBarItemLoads_LinkPressed"),
+                On<DialogElectricLoadDb>(f =>
+                {
+                    GridView loads = F<ElectricLoadsListControl>(f, "UserElectricLoadsCntrl").GridView;
+                    loads.FocusedRowHandle = Enumerable.Range(0, loads.RowCount).First(r => (string)loads.GetRowCellValue(r, loads.Columns["Name"]) == "Frigo");
+                    Click(F<SimpleButton>(f, "simpleButtonModify"));
+                }),
+                On<DialogElectricLoadEdit>(f =>
+                {
+                    F<TextEdit>(f, "textDeviceName").Text = "Forno";
+                    f.ValidateChildren(ValidationConstraints.None);
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogElectricLoadEdit>(f => Press(f, DialogResult.Cancel)),
+                On<DialogElectricLoadDb>(f => Press(f, DialogResult.OK)));
+
+            ElectricLoad load = new ElectricLoad();
+            db = new DbElectricLoads(w.DesignApp.DbUserDataPath, true);
+            Assert.True(db.AssignLoad("Forno", load));
+            Assert.True(db.FindLoad("Frigo"));
+            db.Close();
+            Assert.Equal(2.0, load.Power);
+            Drive(() => TestApp.Call(w, "barButtonItemExit_ItemClick"));
+        }
+
+        [Fact]
         public void CablingWizardGivesTheGridCableItsLength()
         {
             PVDesignApplication app = StartApp();
