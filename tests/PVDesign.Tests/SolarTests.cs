@@ -225,6 +225,16 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void IrapIsTakenOnTheIncomeOfTheEnergySold()
+        {
+            EconomicData d = new EconomicData();
+            d.EnergyProduction = 5000; d.EnergyRiduction = 0; d.SaleContract = NetContract.Sales;
+            d.TaxIrapSubject = true; d.TaxOnSale = true;
+            EconomicCalculation ec = new EconomicCalculation(d);
+            Assert.Equal((ec.EnergySaleProfit(1) + ec.EnergyCTRProfit(1)) * d.TaxIRAP / 100, ec.TaxIRAP(1), 6);
+        }
+
+        [Fact]
         public void SelfConsumptionOfLoadProfile()
         {
             PVInverter inv;
