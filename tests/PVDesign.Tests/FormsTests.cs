@@ -554,5 +554,25 @@ namespace PVDesign.Tests
             Assert.Equal(shown, new OutputResults(app.Project).EnergyYieldAnnual);
             app.Close();
         }
+
+        [Fact]
+        public void SystemWizardTakesAMaximumVoltageTypedAfresh()
+        {
+            PVDesignApplication app = StartApp();
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            int fields = 0;
+            Drive(() => app.WizardSystem(), SystemWizardRun("Roma", 3m, 0, false).Take(4).Concat(new[] {
+                On<DialogExtWizardSystem>(f =>
+                {
+                    // the user clears the maximum voltage and types another
+                    SpinEdit max = F<SpinEdit>(f, "spinEditMaxVoltage");
+                    max.Text = "";
+                    max.Text = "800";
+                    fields = F<GridView>(f, "gridViewGrid").RowCount;
+                    F<Button>(F<WizardControl>(f, "wizardControl"), "cancel").PerformClick();
+                }) }).ToArray());
+            Assert.True(fields > 0);
+            app.Close();
+        }
     }
 }
