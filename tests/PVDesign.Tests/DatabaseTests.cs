@@ -148,6 +148,23 @@ namespace PVDesign.Tests
         });
 
         [Fact]
+        public void StandardModuleSavedBesideAUserModule()
+        {
+            DbModule modules = new DbModule(Shipped("Modules.db"), Copy("UserData.db"), true, false);
+            PVModuleFeature mine = new PVModuleFeature();
+            Assert.True(modules.AssignModule("Kyocera", "KD245GH-4FB2", mine));
+            mine.Model = "KD250GH-4FB2";
+            Assert.True(modules.NewModule(mine));
+
+            PVModuleFeature standard = new PVModuleFeature();
+            Assert.True(modules.AssignModule("Canadian Solar", "CS6P-250P", standard));
+            standard.PowerTollerance = 5;
+            Assert.True(modules.ModifyModule(standard));
+            Assert.True(modules.Find(mine.Label));
+            modules.Close();
+        }
+
+        [Fact]
         public void ElectricComponentInsertedAndFoundByCode()
         {
             string user = Copy("UserData.db");
@@ -168,6 +185,25 @@ namespace PVDesign.Tests
             Assert.Equal(-1, db.GetIDByDBCode("NONE"));
             db.Close();
         }
+
+        [Fact]
+        public void ElectricComponentWithDecimalsInsertedInItalian() => InCulture("it-IT", () =>     // 12.5 written as 12,5
+        {
+            string user = Copy("UserData.db");
+            Fuse fuse = new Fuse(null, ElectricInsertion.Null);
+            fuse.Manufacturer = "Bussmann";
+            fuse.Model = "PV-12.5A10F";
+            fuse.DBCode = "FUS-12.5";
+            fuse.Current = 12.5;
+            fuse.Voltage = 1000;
+            DbFuse db = new DbFuse(user);
+            Assert.True(db.InsertElectric(fuse));
+
+            Fuse found = new Fuse(null, ElectricInsertion.Null);
+            Assert.True(db.AssignElectric("FUS-12.5", found));
+            Assert.Equal(12.5, found.Current);
+            db.Close();
+        });
 
         [Fact]
         public void ComponentTableEditedInItsGrid()
