@@ -298,5 +298,27 @@ namespace PVDesign.Tests
             Assert.Equal("S204-C32", sys.GeneralPanel.BreakerOutput.Model);
             Assert.Equal(VerifyResults.ResultOkOptimal, sys.GeneralPanel.BreakerOutput.ElectricVerify());
         }
+
+        [Fact]
+        public void ACDropOfAnInverterNotReachingTheNetIsNotComputable()
+        {
+            PVInverter inv;
+            PVSystemGrid sys = SmallSystem(new PVSolver(), out inv);
+            inv.LinkTo = sys.AddPanelAC("QAC");                       // a panel not yet linked to the net
+            inv.Cable.Length = 20;
+            Assert.Equal(PVSolver.NotComputable, sys.Solver.MaxACDropVoltage());
+        }
+
+        [Fact]
+        public void RemovingAnUnlinkedACPanelFreesItsInverter()
+        {
+            PVInverter inv;
+            PVSystemGrid sys = SmallSystem(new PVSolver(), out inv);
+            PVPanelAC ac = sys.AddPanelAC("QAC");
+            inv.LinkTo = ac;
+            Assert.True(sys.RemovePanelAC(ac));
+            Assert.Equal(0, sys.NPanelsAC);
+            Assert.Null(inv.LinkTo);
+        }
     }
 }
