@@ -75,6 +75,14 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SunIsHighestAtTheNoonOfTheEquationOfTime()
+        {
+            // Rome, 11 February: the sun is 14.6 min late, so noon is at 12:24:35 local time
+            SolarIncidence sun = new SolarIncidence(41.9, 12.5, 1);
+            Assert.InRange(sun.ZenithTime(11, 2), 12.4096 - 10 / 3600.0, 12.4096 + 10 / 3600.0);
+        }
+
+        [Fact]
         public void EnergyYieldOfSmallSystem()
         {
             PVInverter inv;
