@@ -12,6 +12,7 @@ using TalsaFen.Solar.FTVElements;
 using TalsaFen.Solar.Load;
 using TalsaFen.Solar.PVSolvers;
 using TalsaFen.Solar.Radiaction;
+using TalsaFen.Solar.Radiaction.Shades;
 using Xunit;
 
 namespace PVDesign.Tests
@@ -80,6 +81,26 @@ namespace PVDesign.Tests
             // Rome, 11 February: the sun is 14.6 min late, so noon is at 12:24:35 local time
             SolarIncidence sun = new SolarIncidence(41.9, 12.5, 1);
             Assert.InRange(sun.ZenithTime(11, 2), 12.4096 - 10 / 3600.0, 12.4096 + 10 / 3600.0);
+        }
+
+        [Fact]
+        public void SkylineHoldsItsLastHeightWhereThePhotoShowsNone()
+        {
+            // the hills end 100 px before the right edge of the photo: sky only there
+            string photo = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".png");
+            using (System.Drawing.Bitmap b = new System.Drawing.Bitmap(1000, 500))
+            using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(b))
+            {
+                g.Clear(System.Drawing.Color.White);
+                g.FillRectangle(System.Drawing.Brushes.DarkGreen, 0, 200, 900, 300);
+                b.Save(photo);
+            }
+            PanoramicShades ps = new PanoramicShades();
+            ps.Add(new ImageBox(photo));
+            ps.MakeSkyline();
+            File.Delete(photo);
+            Assert.Equal(100, ps.SkilinePixel[200].Y);
+            Assert.Equal(100, ps.SkilinePixel[ps.SkilinePixel.Length - 1].Y);
         }
 
         [Fact]
