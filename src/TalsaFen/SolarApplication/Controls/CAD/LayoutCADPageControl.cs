@@ -75,22 +75,22 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 			// OnNotifyMessage. Every id, including unknown ones, returns 1.
 			switch (id)
 			{
-				case 2125:
+				case CADBroadcast.MSG_CADHWND:
 					// The buffer holds the tool's window handle as decimal text; a broadcast
 					// channel to that window is set up from it.
 					cglHwnd = new IntPtr(int.Parse(buffer));
 					lBroadcast = new CADBroadcastDll(App, cglHwnd, this.Handle);
 					break;
 
-				case 2133:
+				case CADBroadcast.MSG_CABLEDATA:
 					SetCableData(buffer);
 					break;
 
-				case 2135:
+				case CADBroadcast.MSG_VIEWPVELEMENT_IN_SCHEMA:
 					ShowElementInSchema(buffer);
 					break;
 
-				case 2134:
+				case CADBroadcast.MSG_POSTEDPVSYSTEM:
 					break;
 			}
 
@@ -320,11 +320,11 @@ namespace TalsaFen.SolarApplication.Controls.CAD
 				
 				switch ((int)m.WParam)
 				{
-					case 2133:
+					case CADBroadcast.MSG_CABLEDATA:
 						SetCableData(bufferData);
 						break;
 
-					case 2135:
+					case CADBroadcast.MSG_VIEWPVELEMENT_IN_SCHEMA:
 						ShowElementInSchema(bufferData);
 						break;
 				}
