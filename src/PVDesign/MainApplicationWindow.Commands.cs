@@ -259,7 +259,7 @@ namespace PVDesign {
 			// WM_COPYDATA. The payload is read as an ANSI string of cbData bytes, and wParam
 			// selects how it is handled. Only the update notice value is acted on; any other value
 			// falls through to base.WndProc.
-			if(m.Msg==0x004A) {	// Message WM_COPYDATA
+			if(m.Msg==Win32.WM_COPYDATA) {
 				Win32.COPYDATASTRUCT cdata=(Win32.COPYDATASTRUCT)System.Runtime.InteropServices.Marshal.PtrToStructure(m.LParam,typeof(Win32.COPYDATASTRUCT));
 				string strMsg=System.Runtime.InteropServices.Marshal.PtrToStringAnsi(cdata.lpData,cdata.cbData); 
 				int type=(int)m.WParam;
