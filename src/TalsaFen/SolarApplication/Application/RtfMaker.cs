@@ -632,7 +632,7 @@ namespace TalsaFen.SolarApplication.Application
          Bitmap bmpOut = null;
          if(bmp != null) bmp.Dispose();
 
-         int w = (int)1900;
+         int w = 1900;
          Controls.CAD.CADPageControl ctrl = null; 
          string kind = ((EkRtfBase.EkReportVariable)((object[])e.Args)[0]).AsString;
          if(kind == "Electric")
