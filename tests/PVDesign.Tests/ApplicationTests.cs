@@ -129,6 +129,22 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void FileHoldingAnObjectOfAnotherProgramIsRefusedByTheLoaders()
+        {
+            string file = Path.GetTempFileName();
+            using (FileStream fs = new FileStream(file, FileMode.Create))
+                new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter().Serialize(fs, new System.Text.StringBuilder("not ours"));
+
+            PVSystem sys = null;
+            Assert.False(PVSystem.LoadFromFile(ref sys, file));
+            TalsaFen.Solar.Application.EconomicData eco = null;
+            Assert.False(TalsaFen.Solar.Application.EconomicData.LoadFromFileBin(ref eco, file));
+            TalsaFen.Memory.NamedObjectManager loads = null;
+            Assert.False(TalsaFen.Memory.NamedObjectManager.LoadFromFile(ref loads, file));
+            File.Delete(file);
+        }
+
+        [Fact]
         public void ProjectIsModifiedOnlyAfterAChangeUntilSaved()
         {
             PVDesignApplication app = StartApp();

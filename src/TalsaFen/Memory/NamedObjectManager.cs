@@ -67,6 +67,7 @@ namespace TalsaFen.Memory
 			try
 			{
 				IFormatter formatter=new BinaryFormatter();
+				formatter.Binder=new IO.ProgramTypesBinder();
 				objManager=(NamedObjectManager)formatter.Deserialize(Loader);
                 ret=true;
 			}
@@ -101,6 +102,7 @@ namespace TalsaFen.Memory
 			try
 			{
 				IFormatter formatter=new BinaryFormatter();
+				formatter.Binder=new IO.ProgramTypesBinder();
 				objManager=(NamedObjectManager)formatter.Deserialize(Loader);
 				ret=true;
 			}

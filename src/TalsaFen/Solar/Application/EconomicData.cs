@@ -748,6 +748,7 @@ namespace TalsaFen.Solar.Application
         try
         {
           BinaryFormatter formatter = new BinaryFormatter();
+          formatter.Binder = new TalsaFen.IO.ProgramTypesBinder();
           eco = (EconomicData)formatter.Deserialize(serFile);
           retVal = true;
         }

@@ -886,6 +886,7 @@ namespace TalsaFen.Solar.FTVElements {
             FileStream fs = new FileStream(fName, FileMode.Open);
             try {
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new TalsaFen.IO.ProgramTypesBinder();
                 system = (PVSystem)formatter.Deserialize(fs);
                 loaded = true;
             } catch (SerializationException) {

@@ -58,6 +58,7 @@ namespace TalsaFen.Solar.Radiaction.Shades
 			{
 				streamObj = new FileStream(fName, FileMode.Open);
 				BinaryFormatter formatter = new BinaryFormatter();
+				formatter.Binder = new TalsaFen.IO.ProgramTypesBinder();
 				vShade = (PanoramicShades) formatter.Deserialize(streamObj);
 				bRet = true;
 			}
