@@ -156,6 +156,20 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SitePageChartsTheReflectedRadiationPerMonthAsTheDirectAndDiffuse()
+        {
+            PVDesignProject p = NewProject(2);
+            SiteDesignPageControl page = new SiteDesignPageControl(p, true);
+            Show(page);
+
+            Series reflect = ((DevExpress.XtraCharts.Native.IChartContainer)F<GraphControl>(page, "GraphRad").Maker.Control).Chart.Series[2];
+            SiteRadiaction calc = new SiteRadiaction(p.System.LocationSite);
+            Assert.True(calc.CalculateMonth(6, 30.0, 0.0));     // the strings' tilt and orientation
+            Assert.True(calc.RadiactionsPlane.Reflect > 0);
+            Assert.Equal(Math.Round(calc.RadiactionsPlane.Reflect * SolarIncidence.MonthDays(6), 2), reflect.Points.ElementAt(5).Values[0]);
+        }
+
+        [Fact]
         public void PropertiesPageEditsCustomerAndLosses()
         {
             PVDesignProject p = NewProject(1);

@@ -202,6 +202,7 @@ namespace TalsaFen.SolarApplication.Application.PVDesign.Controls
             
             this.RadDiffuse.TypeOut = (int)RadiactionOut.Month;
             this.RadDirect.TypeOut = (int) RadiactionOut.Month;
+            this.RadReflect.TypeOut = (int)RadiactionOut.Month;
 
             // Definsce l'interfaccia di visualizzazione degli ombreggiamenti
             if (showShading)
