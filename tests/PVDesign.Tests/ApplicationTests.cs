@@ -175,6 +175,17 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void SmartProjectOfAStandaloneSystemIsOfTheStandaloneType()
+        {
+            PVDesignApplication app = StartApp();
+            PVProject p = app.NewProjectInstance(ProjectType.Smart_Standalone, app.NewSolver());
+            Assert.IsType<PVSystemStandalone>(p.System);
+            Assert.Equal(ProjectType.Smart_Standalone, p.TypeProject);
+            Assert.Equal(ProjectType.Smart_GridConnected, app.NewProjectInstance(ProjectType.Smart_GridConnected, app.NewSolver()).TypeProject);
+            app.Close();
+        }
+
+        [Fact]
         public void EconomicCalculationAndResultsOfTheProject()
         {
             PVDesignApplication app = StartApp();

@@ -5,8 +5,8 @@ using TalsaFen.IO;
 
 namespace TalsaFen.SolarApplication.Application.PVSmart {
     /// <summary>
-    /// Grid-connected project variant that also keeps a field manager rebuilt from the system on
-    /// open.
+    /// Grid-connected or stand-alone project variant that also keeps a field manager rebuilt from
+    /// the system on open.
     /// </summary>
     [Serializable]
     public class PVSmartProject : PVProject {
@@ -14,7 +14,7 @@ namespace TalsaFen.SolarApplication.Application.PVSmart {
 
 
         public PVSmartProject(PVApplication app, PVSystem sys)
-            : base(app, sys, ProjectType.Smart_GridConnected) {
+            : base(app, sys, sys is PVSystemStandalone ? ProjectType.Smart_Standalone : ProjectType.Smart_GridConnected) {
             // The field manager must exist before ExecuteOpen runs, since opening calls Regen on
             // it.
             Init();
