@@ -59,9 +59,9 @@ namespace TalsaFen.Solar.FTVElements
 
         /// <summary>
         /// Copies every readable public-typed property of inv onto this instance through
-        /// reflection. Null values are skipped, and any property that fails (for example one
-        /// without a setter, such as Label) is silently ignored. A null inv leaves the instance
-        /// unchanged.
+        /// reflection, then the efficiency curve. Null values are skipped, and any property that
+        /// fails (for example one without a setter, such as Label) is silently ignored. A null inv
+        /// leaves the instance unchanged.
         /// </summary>
         public void Assign(PVInverterFeature inv)
         {
@@ -87,12 +87,13 @@ namespace TalsaFen.Solar.FTVElements
                     }
                 }
             }
+            arrEfficiencyX = (double[])inv.arrEfficiencyX.Clone();
+            arrEfficiencyY = (double[])inv.arrEfficiencyY.Clone();
 
         }
 
         /// <summary>
-        /// Property-level copy via Assign. The efficiency curve arrays are fields rather than
-        /// properties, so they are not carried over.
+        /// Copy via Assign: the properties and the efficiency curve.
         /// </summary>
         public PVInverterFeature Clone()
         {
