@@ -137,17 +137,20 @@ namespace PVDesign.Tests
         }
 
         [Fact]
-        public void CopiedInverterKeepsItsEfficiencyCurve()
+        public void CopiedInverterKeepsItsEfficiencyCurveAndFlags()
         {
             PVInverter inv;
             PVSystemGrid sys = SmallSystem(new PVSolver(), out inv);
             inv.Inverter.SetEfficiencyPoint(0, 10, 90);
             inv.Inverter.SetEfficiencyPoint(1, 50, 96);
+            inv.MpptInAnyInputDC = true; inv.UseMonitor = true;
             PVInverter copy = sys.AddInverter(inv);
             double x = 0, y = 0;
             Assert.Equal(2, copy.Inverter.NEfficiencyPoints);
             copy.Inverter.GetEfficiencyPoint(1, ref x, ref y);
             Assert.Equal(new[] { 50.0, 96.0 }, new[] { x, y });
+            Assert.True(copy.MpptInAnyInputDC);
+            Assert.True(copy.UseMonitor);
         }
 
         [Fact]

@@ -38,6 +38,8 @@ namespace TalsaFen.Solar.FTVElements
             // so a manually changed NInputDC is carried over to the clone.
             ret.NInputDC = NInputDC;
             ret.Phase = this.Phase;
+            ret.MpptInAnyInputDC = MpptInAnyInputDC;
+            ret.UseMonitor = UseMonitor;
             ret.DefaultCables.Assign(DefaultCables);
             // Reading ret.Mppt creates the clone's pool on first access, so this is null only when
             // the inverter feature is null.
