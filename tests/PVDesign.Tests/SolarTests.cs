@@ -154,6 +154,13 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void ExportOfAStandaloneInverterLeavesItsLinkEmpty()
+        {
+            PVInverter inv = new PVSystemStandalone(new PVSolver()).AddInverter("INV1", Inverter(3));
+            Assert.Contains("LinkTo/=/;", inv.ToString());
+        }
+
+        [Fact]
         public void InverterFieldCompatibilityAndSizing()
         {
             InverterPowerDimensioningRange range = new InverterPowerDimensioningRange(90, 120);

@@ -549,8 +549,8 @@ namespace TalsaFen.Solar.FTVElements
             Formatter.Add("InverterProducer", InverterProducer);
             Formatter.Add("InverterModel", InverterModel);
             Formatter.Add("InverterPowerDC", InverterPowerDC);
-            // From here on Inverter, Cable and LinkTo are dereferenced directly, so export needs
-            // an inverter, a cable and a link target.
+            // From here on Inverter and Cable are dereferenced directly, so export needs an
+            // inverter and a cable; LinkTo is left empty when there is no link target.
             Formatter.Add("InverterDimHeight", Inverter.DimHeight);
             Formatter.Add("InverterDimWidth", Inverter.DimWidth);
             Formatter.Add("InverterDimDepth", Inverter.DimDepth);
@@ -560,7 +560,7 @@ namespace TalsaFen.Solar.FTVElements
             Formatter.Add("PEProtection", PEProtection);
             Formatter.Add("CableFormation", Cable.Properties.Feature.Formation);
             Formatter.Add("CableDesignation", Cable.Properties.Feature.Designation);
-            Formatter.Add("LinkTo", LinkTo.GetType().Name + PVDataFormatter.LINK_SEPARATOR + LinkTo.Id);
+            Formatter.Add("LinkTo", (LinkTo != null ? LinkTo.GetType().Name + PVDataFormatter.LINK_SEPARATOR + LinkTo.Id : ""));
             AddNextProtectionInfo(Formatter);
             Formatter.End();
             return Formatter.ToString();
