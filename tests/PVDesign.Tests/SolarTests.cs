@@ -76,6 +76,18 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void PVGISImportFailsWhenTheCoordinatesCannotBeRead()
+        {
+            string table = "Month Hh D/G\n";
+            foreach (string m in new[] { "Jan", "Feb", "Mar", "Apr", "May", "Jun", "Jul", "Aug", "Sep", "Oct", "Nov", "Dec", "Year" })
+                table += m + " 4000 0\n";
+            ImportRadiactionsPVGIS imp = new ImportRadiactionsPVGIS();
+            Assert.True(imp.Import("Monthly Solar Irradiation\nPVGIS Estimates\nLocation: 41°54'0\" North, 12°30'0\" East, Elevation: 20 m\n" + table));
+            Assert.Equal(41.9, imp.ImportedSite.Latitude, 6);
+            Assert.False(new ImportRadiactionsPVGIS().Import("Monthly Solar Irradiation\nPVGIS Estimates\nLocation: unknown\n" + table));
+        }
+
+        [Fact]
         public void SunIsHighestAtTheNoonOfTheEquationOfTime()
         {
             // Rome, 11 February: the sun is 14.6 min late, so noon is at 12:24:35 local time

@@ -199,7 +199,7 @@ namespace TalsaFen.Solar.Radiaction
 								}
 							}
 							catch (Exception)
-							{ }
+							{ bRet = false; }
 						}
 					} // indHGlobal != -1 and indDGlobal != -1
 				} // listdata count > 0 
