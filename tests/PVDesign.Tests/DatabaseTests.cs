@@ -235,6 +235,24 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void ComponentsHiddenByTheVerifyFilterAreKeptWhenTheTableIsSaved()
+        {
+            string user = Copy("UserData.db");
+            PVDesignApplication app = App();
+            new Registry(app).ElectricFilterVerify = true;
+            // a monitor with no owner verifies as fine, so the filter hides every row
+            DialogElectricComponentDb dlg = new DialogElectricComponentDb(app, user, new InsulationMonitor(null), "", true, true, true);
+            dlg.Show();
+            typeof(DialogElectricComponentDb).GetMethod("simpleButtonOk_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(dlg, new object[] { null, EventArgs.Empty });
+            dlg.Close();
+
+            DbInsulationMonitor monitors = new DbInsulationMonitor(user);
+            Assert.NotEqual(-1, monitors.GetIDByDBCode("MON-IR425"));
+            Assert.NotEqual(-1, monitors.GetIDByDBCode("MON-ISL600"));
+            monitors.Close();
+        }
+
+        [Fact]
         public void LoadProfileSavedAndReadBack()
         {
             string file = Copy("LoadProfiles.db");

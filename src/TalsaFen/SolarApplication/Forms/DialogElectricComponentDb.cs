@@ -207,10 +207,12 @@ namespace TalsaFen.SolarApplication.Forms
                     if (DbComponent.AssignElectric(dSet, ID, ecomp))
                     {
                         // Delete marks the row as Deleted, which hides it, so only rows that do
-                        // not verify as Valid stay in the grid.
+                        // not verify as Valid stay in the grid; AcceptChanges below then drops
+                        // them from the table, so saving the table does not delete them.
                         if (ecomp.ElectricVerify() == VerifyResults.ResultOkOptimal) row.Delete();
                     }
                 }
+                table.AcceptChanges();
                 dSet.Clear();
             }
         }
