@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraTab;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraWizard;
 using TalsaFen.Solar;
@@ -373,6 +374,31 @@ namespace PVDesign.Tests
             db.Close();
             Assert.Equal(2.0, load.Power);
             Drive(() => TestApp.Call(w, "barButtonItemExit_ItemClick"));
+        }
+
+        [Fact]
+        public void LoadReadFromTheArchiveKeepsTwoUnitsAndShowsItsHours()
+        {
+            PVDesignApplication app = StartApp();
+            ElectricLoad load = new ElectricLoad("Forno");
+            load.Power = 2.0;
+            load.SetHourWear(18, 0.7);
+            Drive(() => new DialogElectricLoadEdit(app, load, true, true).ShowDialog(),
+                On<DialogElectricLoadEdit>(f => Click(F<SimpleButton>(f, "simpleButtonReadFromDB"))),
+                On<DialogElectricLoadDb>(f =>
+                {
+                    // Illuminazione is in kWh, as the load being edited
+                    F<XtraTabControl>(f, "xtraTabControl").SelectedTabPage = F<XtraTabPage>(f, "xtraTabPagePrgm");
+                    GridView loads = F<ElectricLoadsListControl>(f, "PrgmElectricLoadsCntrl").GridView;
+                    loads.FocusedRowHandle = Enumerable.Range(0, loads.RowCount).First(r => (string)loads.GetRowCellValue(r, loads.Columns["Name"]) == "Illuminazione");
+                    Press(f, DialogResult.OK);
+                }),
+                On<DialogElectricLoadEdit>(f =>
+                {
+                    Assert.Equal(new object[] { "kWh", "Min" }, F<ComboBoxEdit>(f, "comboBoxPropVoltageType").Properties.Items.ToArray());
+                    Press(f, DialogResult.Cancel);
+                }));
+            app.Close();
         }
 
         [Fact]

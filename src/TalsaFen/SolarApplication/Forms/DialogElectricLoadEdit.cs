@@ -686,6 +686,7 @@ namespace TalsaFen.SolarApplication.Forms
         private void Init()
         {
             // inserisco le voci della combo
+            comboBoxPropVoltageType.Properties.Items.Clear();
             comboBoxPropVoltageType.Properties.Items.Add(((LoadUnit)LoadUnit.kWh).ToString());
             // The item order must match the handler, which treats index 0 as PerDevice and any
             // other index as TimePower.
