@@ -19,6 +19,7 @@ using TalsaFen.Solar.Radiaction;
 using TalsaFen.SolarApplication.Application;
 using TalsaFen.SolarApplication.Application.PVDesign;
 using TalsaFen.SolarApplication.Controls;
+using TalsaFen.SolarApplication.Controls.Base;
 using TalsaFen.SolarApplication.Forms;
 using TalsaFen.Utilities;
 using Xunit;
@@ -396,6 +397,7 @@ namespace PVDesign.Tests
                 On<DialogElectricLoadEdit>(f =>
                 {
                     Assert.Equal(new object[] { "kWh", "Min" }, F<ComboBoxEdit>(f, "comboBoxPropVoltageType").Properties.Items.ToArray());
+                    Assert.Equal(0.3, F<HourDayValueControl>(f, "hourDayValueControl").DataVector[18]);
                     Press(f, DialogResult.Cancel);
                 }));
             app.Close();

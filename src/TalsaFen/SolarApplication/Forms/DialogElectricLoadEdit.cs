@@ -1048,8 +1048,11 @@ namespace TalsaFen.SolarApplication.Forms
                     // from the archive.
                     editLoad.Copy(selectedLoad);
                     editLoad.Name = selectedLoad.Name;
-                    // Init runs again so every control shows the copied values.
+                    // Init runs again so every control shows the copied values; the hour grid
+                    // is refilled here, since the unit handler that does it runs only when the
+                    // unit changes.
                     Init();
+                    RegenWearHourVector();
                 }
             }
         }
