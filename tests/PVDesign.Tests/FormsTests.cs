@@ -602,5 +602,50 @@ namespace PVDesign.Tests
             Assert.True(fields > 0);
             app.Close();
         }
+
+        /// <summary>
+        /// The insulation group box on the panels page of a wizard run of power kW, with the last field of nStrings
+        /// strings and the inverter of that model.
+        /// </summary>
+        static bool SystemWizardInsulationGroup(PVDesignApplication app, decimal power, int nStrings, string model)
+        {
+            bool group = false;
+            Drive(() => app.WizardSystem(), SystemWizardRun("Roma", power, 0, false).Take(4).Concat(new[] {
+                On<DialogExtWizardSystem>(f =>
+                {
+                    GridView fields = F<GridView>(f, "gridViewGrid");
+                    for (int i = 0; i < fields.RowCount; i++)
+                        if (Convert.ToInt32(fields.GetRowCellValue(i, fields.Columns["NStrings"])) == nStrings) fields.FocusedRowHandle = i;
+                    Next(f);
+                    GridView inverters = F<GridView>(F<CompatibleInverterControl>(f, "compatileInverter"), "gridViewInverter");
+                    for (int i = 0; i < inverters.RowCount; i++)
+                        if ((string)inverters.GetRowCellValue(i, inverters.Columns["Model"]) == model) inverters.FocusedRowHandle = i;
+                    WizardControl wizard = F<WizardControl>(f, "wizardControl");
+                    for (int i = 0; i < 10 && wizard.SelectedPage != F<WizardPage>(f, "wizardPagePanelsSection"); i++) Next(f);
+                    Assert.Same(F<WizardPage>(f, "wizardPagePanelsSection"), wizard.SelectedPage);
+                    group = F<CheckEdit>(f, "checkEditInsulationGroup").Checked;
+                    F<Button>(wizard, "cancel").PerformClick();
+                }) }).ToArray());
+            return group;
+        }
+
+        [Fact]
+        public void SystemWizardProposesTheInsulationGroupOnlyForAnInverterOffTheNetVoltage()
+        {
+            PVDesignApplication app = StartApp();
+            Assert.Equal(0, app.NewProject(ProjectType.Design_GridConnected, app.NewSolver()));
+            // the user's copy of a single-phase 230 V inverter giving 240 V
+            PVInverterFeature inverter = new PVInverterFeature();
+            Assert.True(app.InvertersDB.AssignInverter("SMA", "Sunny Boy 3000TL-21", inverter));
+            inverter.Model = "Sunny Boy 3000TL-21 240V";
+            inverter.OutputVoltageAC = 240;
+            Assert.True(app.InvertersDB.NewInverter(inverter));
+
+            // 3 kW single-phase, 9.5 kW three-phase
+            Assert.False(SystemWizardInsulationGroup(app, 3m, 1, "Sunny Boy 3000TL-21"));
+            Assert.True(SystemWizardInsulationGroup(app, 3m, 1, "Sunny Boy 3000TL-21 240V"));
+            Assert.False(SystemWizardInsulationGroup(app, 10m, 2, "Sunny Tripower 10000TL"));
+            app.Close();
+        }
     }
 }

@@ -372,10 +372,10 @@ namespace TalsaFen.SolarApplication.Forms
             {
                 checkEditInsulationGroup.Checked =
                     (ConnectionToNet == ConnectionTipology.Mono) &&
-                    ((voltage != 220) || (voltage != 230));
-                checkEditInsulationGroup.Checked =
+                    ((voltage != 220) && (voltage != 230));
+                checkEditInsulationGroup.Checked |=
                     (ConnectionToNet == ConnectionTipology.Tri) &&
-                    ((voltage != 300) || (voltage != 400));
+                    ((voltage != 300) && (voltage != 400));
             }
         }
 
