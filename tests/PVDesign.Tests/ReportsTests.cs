@@ -154,6 +154,18 @@ namespace PVDesign.Tests
         }
 
         [Fact]
+        public void InverterCardGivesTheMaximumACPowerInTheACColumn()
+        {
+            PVInverterFeature inv = (PVInverterFeature)fx.Project.System.GetInvertersFeature()[0];
+            string dc = PVDataFormatter.GetPropertiesValue(inv.ToString(), "MaxPowerDC");
+            string ac = PVDataFormatter.GetPropertiesValue(inv.ToString(), "MaxPowerAC");
+            Assert.NotEqual(dc, ac);
+            string rtf = fx.Export("Cards", "NodeCardInverter", inv.Label.ToString());
+            // the DC column, then the AC column
+            Assert.Contains("Potenza massima\\tab " + dc + "\\tab kW\\tab Potenza massima\\tab " + ac + "\\tab kW\\par", rtf);
+        }
+
+        [Fact]
         public void MissingTemplateGivesFalseAndNoFile()
         {
             Form f = new Form();

@@ -959,7 +959,7 @@ namespace TalsaFen.SolarApplication.Reports
             this.xrLabel29.Size = new System.Drawing.Size(58, 25);
             this.xrLabel29.StylePriority.UseFont = false;
             this.xrLabel29.StylePriority.UseTextAlignment = false;
-            this.xrLabel29.Tag = "MaxPowerDC";
+            this.xrLabel29.Tag = "MaxPowerAC";
             this.xrLabel29.Text = "0.0";
             this.xrLabel29.TextAlignment = DevExpress.XtraPrinting.TextAlignment.TopRight;
             this.xrLabel29.BeforePrint += new System.Drawing.Printing.PrintEventHandler(this.xrLabel_BeforePrint);
